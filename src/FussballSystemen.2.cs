@@ -4,7 +4,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using System.Drawing.Drawing2D;
-using NORMEREL.Startformular;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using TrainerApp.Properties;

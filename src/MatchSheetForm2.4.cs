@@ -7,7 +7,6 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
-using TrainerApp.module;
 
 namespace TrainerApp
 {
