@@ -422,7 +422,7 @@ namespace TrainerApp
 
         private void btnLanguage_Click(object sender, EventArgs e)
         {
-            using (var langForm = new LanguageForm())
+            using (var langForm = new Sprache())
             {
                 if (langForm.ShowDialog() == DialogResult.OK)
                 {
@@ -469,7 +469,7 @@ namespace TrainerApp
 
         private void languageToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            using (var langForm = new LanguageForm())
+            using (var langForm = new Sprache())
             {
                 if (langForm.ShowDialog() == DialogResult.OK)
                 {

@@ -214,7 +214,7 @@ namespace TrainerApp
         }
 
         // Device-ID erzeugen
-        private static string GetDeviceId()
+        internal static string GetDeviceId()
         {
             using (SHA256 sha = SHA256.Create())
             {

@@ -26,6 +26,9 @@ namespace TrainerApp
 
         SqlConnection con = new SqlConnection(Properties.Settings.Default.Teammanager);
 
+        /// <summary>The language code chosen in the list ("de" or "en"), as Form1 saves it.</summary>
+        public string SelectedLanguage => cbSprache.SelectedItem?.ToString();
+
         private void Sprache_Load(object sender, EventArgs e)
         {
              
@@ -94,6 +97,7 @@ namespace TrainerApp
                 // form title keep their text.
                 LoadTexts();
                 MessageBox.Show("Sprache wurde gespeichert und angewendet.");
+                DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
             {

@@ -1132,5 +1132,23 @@ namespace TrainerApp.Properties {
                 return ResourceManager.GetString("MsgBox_No", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Neu in Version {0} ({1}) ähnelt.
+        /// </summary>
+        internal static string UpdateNotes_Title {
+            get {
+                return ResourceManager.GetString("UpdateNotes_Title", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Diese Version läuft mit einer lokalen Datenbank (Teammanager.mdf im Programmordn ähnelt.
+        /// </summary>
+        internal static string UpdateNotes {
+            get {
+                return ResourceManager.GetString("UpdateNotes", resourceCulture);
+            }
+        }
     }
 }
