@@ -78,6 +78,12 @@ namespace TrainerApp.Tests
                         Texts.Add(Ui.Get<Label>(box, "lblMessage").Text);
                         box.DialogResult = (Answer == DialogResult.Yes || Answer == DialogResult.No) && box.AcceptButton != null ? DialogResult.OK : Answer;
                     }
+                    else if (f.GetType().Name == "MessageBoxForm" && f.Visible)
+                    {
+                        // a plain MessageBox.Show of the existing code (Mono's own message form)
+                        Texts.Add(Ui.Get<string>(f, "msgbox_text"));
+                        f.DialogResult = DialogResult.OK;
+                    }
                 }
             };
             timer.Start();
