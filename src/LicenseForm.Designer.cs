@@ -144,14 +144,6 @@ namespace TrainerApp
             this.PerformLayout();
         }
 
-        private System.Windows.Forms.TextBox txtLicenseKey;
-        private System.Windows.Forms.Button btnSubmit;
-        private System.Windows.Forms.Button btnBuyLicense;
-        private System.Windows.Forms.Label lblLizenzaktivierung;
-        private System.Windows.Forms.Label lblLizenzAktiviert;
-        private System.Windows.Forms.Label lblLizenzAblauf;
-        private System.Windows.Forms.Label lblLizAkt;
-        private System.Windows.Forms.Label lblLizAblDatum;
         private System.Windows.Forms.GroupBox groupBoxLizenz;
         private System.Windows.Forms.GroupBox gbEingabeLizenz;
         private System.Windows.Forms.GroupBox gbLizenzKaufen;
