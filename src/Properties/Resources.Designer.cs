@@ -1150,5 +1150,392 @@ namespace TrainerApp.Properties {
                 return ResourceManager.GetString("UpdateNotes", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielerkader ähnelt.
+        /// </summary>
+        internal static string Spieler_Text {
+            get {
+                return ResourceManager.GetString("Spieler_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Id ähnelt.
+        /// </summary>
+        internal static string lblSpielerId {
+            get {
+                return ResourceManager.GetString("lblSpielerId", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Name ähnelt.
+        /// </summary>
+        internal static string lblSpielerName {
+            get {
+                return ResourceManager.GetString("lblSpielerName", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vorname ähnelt.
+        /// </summary>
+        internal static string lblSpielerVorname {
+            get {
+                return ResourceManager.GetString("lblSpielerVorname", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trikotnummer ähnelt.
+        /// </summary>
+        internal static string lblSpielerTrikot {
+            get {
+                return ResourceManager.GetString("lblSpielerTrikot", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Position ähnelt.
+        /// </summary>
+        internal static string lblSpielerPosition {
+            get {
+                return ResourceManager.GetString("lblSpielerPosition", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Altersklasse ähnelt.
+        /// </summary>
+        internal static string lblSpielerAltersklasse {
+            get {
+                return ResourceManager.GetString("lblSpielerAltersklasse", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Geburtsdatum ähnelt.
+        /// </summary>
+        internal static string lblSpielerGeburtsdatum {
+            get {
+                return ResourceManager.GetString("lblSpielerGeburtsdatum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Anwesend (im Trainings-/Spielkader) ähnelt.
+        /// </summary>
+        internal static string chkSpielerAnwesend {
+            get {
+                return ResourceManager.GetString("chkSpielerAnwesend", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Foto wählen ähnelt.
+        /// </summary>
+        internal static string btnSpielerBild {
+            get {
+                return ResourceManager.GetString("btnSpielerBild", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
+        /// </summary>
+        internal static string btnSpielerNeu {
+            get {
+                return ResourceManager.GetString("btnSpielerNeu", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
+        /// </summary>
+        internal static string btnSpielerSpeichern {
+            get {
+                return ResourceManager.GetString("btnSpielerSpeichern", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        /// </summary>
+        internal static string btnSpielerAktualisieren {
+            get {
+                return ResourceManager.GetString("btnSpielerAktualisieren", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Löschen ähnelt.
+        /// </summary>
+        internal static string btnSpielerLoeschen {
+            get {
+                return ResourceManager.GetString("btnSpielerLoeschen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Drucken ähnelt.
+        /// </summary>
+        internal static string btnSpielerDrucken {
+            get {
+                return ResourceManager.GetString("btnSpielerDrucken", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Name ähnelt.
+        /// </summary>
+        internal static string dgvSpieler_Name {
+            get {
+                return ResourceManager.GetString("dgvSpieler_Name", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vorname ähnelt.
+        /// </summary>
+        internal static string dgvSpieler_Vorname {
+            get {
+                return ResourceManager.GetString("dgvSpieler_Vorname", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trikot-Nr. ähnelt.
+        /// </summary>
+        internal static string dgvSpieler_Trikotnummer {
+            get {
+                return ResourceManager.GetString("dgvSpieler_Trikotnummer", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Position ähnelt.
+        /// </summary>
+        internal static string dgvSpieler_Position {
+            get {
+                return ResourceManager.GetString("dgvSpieler_Position", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Anwesend ähnelt.
+        /// </summary>
+        internal static string dgvSpieler_Anwesend {
+            get {
+                return ResourceManager.GetString("dgvSpieler_Anwesend", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Altersklasse ähnelt.
+        /// </summary>
+        internal static string dgvSpieler_Altersklasse {
+            get {
+                return ResourceManager.GetString("dgvSpieler_Altersklasse", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Geburtsdatum ähnelt.
+        /// </summary>
+        internal static string dgvSpieler_Geburtsdatum {
+            get {
+                return ResourceManager.GetString("dgvSpieler_Geburtsdatum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschützen-Eingabe ähnelt.
+        /// </summary>
+        internal static string Ergebnis_Text {
+            get {
+                return ResourceManager.GetString("Ergebnis_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spiel ähnelt.
+        /// </summary>
+        internal static string lblErgebnisSpiel {
+            get {
+                return ResourceManager.GetString("lblErgebnisSpiel", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschütze ähnelt.
+        /// </summary>
+        internal static string lblErgebnisSpieler {
+            get {
+                return ResourceManager.GetString("lblErgebnisSpieler", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tore ähnelt.
+        /// </summary>
+        internal static string lblErgebnisTore {
+            get {
+                return ResourceManager.GetString("lblErgebnisTore", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
+        /// </summary>
+        internal static string btnErgebnisNeu {
+            get {
+                return ResourceManager.GetString("btnErgebnisNeu", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
+        /// </summary>
+        internal static string btnErgebnisSpeichern {
+            get {
+                return ResourceManager.GetString("btnErgebnisSpeichern", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        /// </summary>
+        internal static string btnErgebnisAktualisieren {
+            get {
+                return ResourceManager.GetString("btnErgebnisAktualisieren", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Löschen ähnelt.
+        /// </summary>
+        internal static string btnErgebnisLoeschen {
+            get {
+                return ResourceManager.GetString("btnErgebnisLoeschen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschütze ähnelt.
+        /// </summary>
+        internal static string dgvTore_Name {
+            get {
+                return ResourceManager.GetString("dgvTore_Name", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tore ähnelt.
+        /// </summary>
+        internal static string dgvTore_Tor {
+            get {
+                return ResourceManager.GetString("dgvTore_Tor", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner ähnelt.
+        /// </summary>
+        internal static string dgvTore_Gegner {
+            get {
+                return ResourceManager.GetString("dgvTore_Gegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Saison ähnelt.
+        /// </summary>
+        internal static string dgvTore_Saison {
+            get {
+                return ResourceManager.GetString("dgvTore_Saison", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ort (H/A) ähnelt.
+        /// </summary>
+        internal static string dgvTore_Ort {
+            get {
+                return ResourceManager.GetString("dgvTore_Ort", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spiel-Nr. ähnelt.
+        /// </summary>
+        internal static string dgvTore_Spiel_Id {
+            get {
+                return ResourceManager.GetString("dgvTore_Spiel_Id", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschützenliste ähnelt.
+        /// </summary>
+        internal static string Torliste_Text {
+            get {
+                return ResourceManager.GetString("Torliste_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Saison ähnelt.
+        /// </summary>
+        internal static string lblTorlisteSaison {
+            get {
+                return ResourceManager.GetString("lblTorlisteSaison", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Alle Saisons ähnelt.
+        /// </summary>
+        internal static string Torliste_AlleSaisons {
+            get {
+                return ResourceManager.GetString("Torliste_AlleSaisons", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spieler ähnelt.
+        /// </summary>
+        internal static string dgvTorliste_Name {
+            get {
+                return ResourceManager.GetString("dgvTorliste_Name", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tore ähnelt.
+        /// </summary>
+        internal static string dgvTorliste_Tore {
+            get {
+                return ResourceManager.GetString("dgvTorliste_Tore", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Positionen ähnelt.
+        /// </summary>
+        internal static string Positionen_Text {
+            get {
+                return ResourceManager.GetString("Positionen_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Positionen ähnelt.
+        /// </summary>
+        internal static string lblPositionenTitle {
+            get {
+                return ResourceManager.GetString("lblPositionenTitle", resourceCulture);
+            }
+        }
     }
 }
