@@ -19,6 +19,9 @@ namespace TrainerApp
             InitializeComponent();
             Text = caption;
             lblMessage.Text = text;
+            // The window fits the text, wrapped at 380 pixels.
+            lblMessage.Size = TextRenderer.MeasureText(text, lblMessage.Font, new Size(380, 0), TextFormatFlags.WordBreak) + new Size(4, 4);
+            ClientSize = new Size(Math.Max(300, lblMessage.Right + 15), Math.Max(47, lblMessage.Bottom) + 15 + panelButtons.Height);
             pictureBoxIcon.Image = GetIcon(icon)?.ToBitmap();
 
             if (buttons == MessageBoxButtons.YesNo)
@@ -76,8 +79,6 @@ namespace TrainerApp
             // lblMessage
             // 
             this.lblMessage.Location = new Point(60, 15);
-            this.lblMessage.MaximumSize = new Size(380, 0);
-            this.lblMessage.AutoSize = true;
             this.lblMessage.Name = "lblMessage";
             // 
             // panelButtons
@@ -89,9 +90,6 @@ namespace TrainerApp
             // 
             // LocalizedMessageBox
             // 
-            this.AutoSize = true;
-            this.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-            this.MinimumSize = new Size(300, 140);
             this.Controls.Add(this.lblMessage);
             this.Controls.Add(this.pictureBoxIcon);
             this.Controls.Add(this.panelButtons);
