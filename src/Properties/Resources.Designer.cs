@@ -1132,5 +1132,410 @@ namespace TrainerApp.Properties {
                 return ResourceManager.GetString("MsgBox_No", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
+        /// </summary>
+        internal static string BtnStammNeu {
+            get {
+                return ResourceManager.GetString("BtnStammNeu", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
+        /// </summary>
+        internal static string BtnStammSpeichern {
+            get {
+                return ResourceManager.GetString("BtnStammSpeichern", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        /// </summary>
+        internal static string BtnStammAktualisieren {
+            get {
+                return ResourceManager.GetString("BtnStammAktualisieren", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Löschen ähnelt.
+        /// </summary>
+        internal static string BtnStammLoeschen {
+            get {
+                return ResourceManager.GetString("BtnStammLoeschen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Id: ähnelt.
+        /// </summary>
+        internal static string lblStammId {
+            get {
+                return ResourceManager.GetString("lblStammId", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner ähnelt.
+        /// </summary>
+        internal static string Gegner_Text {
+            get {
+                return ResourceManager.GetString("Gegner_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner: ähnelt.
+        /// </summary>
+        internal static string lblStammGegner {
+            get {
+                return ResourceManager.GetString("lblStammGegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Gegner {
+            get {
+                return ResourceManager.GetString("dgvStamm_Gegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Wettbewerbe ähnelt.
+        /// </summary>
+        internal static string Wettbewerb_Text {
+            get {
+                return ResourceManager.GetString("Wettbewerb_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Wettbewerb: ähnelt.
+        /// </summary>
+        internal static string lblStammWettbewerb {
+            get {
+                return ResourceManager.GetString("lblStammWettbewerb", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Wettbewerb ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Wettbewerb {
+            get {
+                return ResourceManager.GetString("dgvStamm_Wettbewerb", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Orte (Vorbereitung) ähnelt.
+        /// </summary>
+        internal static string Ort_Text {
+            get {
+                return ResourceManager.GetString("Ort_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ort: ähnelt.
+        /// </summary>
+        internal static string lblStammOrt {
+            get {
+                return ResourceManager.GetString("lblStammOrt", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ort ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Ort {
+            get {
+                return ResourceManager.GetString("dgvStamm_Ort", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingseinheiten (Vorbereitung) ähnelt.
+        /// </summary>
+        internal static string Einheit_Text {
+            get {
+                return ResourceManager.GetString("Einheit_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Einheit: ähnelt.
+        /// </summary>
+        internal static string lblStammEinheit {
+            get {
+                return ResourceManager.GetString("lblStammEinheit", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Einheit ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Einheit {
+            get {
+                return ResourceManager.GetString("dgvStamm_Einheit", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt körperlich ähnelt.
+        /// </summary>
+        internal static string SchwehrpunktKörperlich_Text {
+            get {
+                return ResourceManager.GetString("SchwehrpunktKörperlich_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt körperlich: ähnelt.
+        /// </summary>
+        internal static string lblStammSchwerpunktK {
+            get {
+                return ResourceManager.GetString("lblStammSchwerpunktK", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt körperlich ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Schwerpunkt_körperlich {
+            get {
+                return ResourceManager.GetString("dgvStamm_Schwerpunkt_körperlich", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt taktisch ähnelt.
+        /// </summary>
+        internal static string SchwerpunktTaktisch_Text {
+            get {
+                return ResourceManager.GetString("SchwerpunktTaktisch_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt taktisch: ähnelt.
+        /// </summary>
+        internal static string lblStammSchwerpunktT {
+            get {
+                return ResourceManager.GetString("lblStammSchwerpunktT", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt taktisch ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Schwerpunkt_taktisch {
+            get {
+                return ResourceManager.GetString("dgvStamm_Schwerpunkt_taktisch", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingsmaterialien ähnelt.
+        /// </summary>
+        internal static string Trainingsmaterial_Text {
+            get {
+                return ResourceManager.GetString("Trainingsmaterial_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Material: ähnelt.
+        /// </summary>
+        internal static string lblStammMaterial {
+            get {
+                return ResourceManager.GetString("lblStammMaterial", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Material ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Material {
+            get {
+                return ResourceManager.GetString("dgvStamm_Material", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielsysteme ähnelt.
+        /// </summary>
+        internal static string Spielsystem_Text {
+            get {
+                return ResourceManager.GetString("Spielsystem_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die System: ähnelt.
+        /// </summary>
+        internal static string lblStammSystem {
+            get {
+                return ResourceManager.GetString("lblStammSystem", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die System ähnelt.
+        /// </summary>
+        internal static string dgvStamm_System {
+            get {
+                return ResourceManager.GetString("dgvStamm_System", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vereinsname, Saison, Liga ähnelt.
+        /// </summary>
+        internal static string VorbereitungVereinsDaten_Text {
+            get {
+                return ResourceManager.GetString("VorbereitungVereinsDaten_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vereinsname: ähnelt.
+        /// </summary>
+        internal static string lblStammVereinsname {
+            get {
+                return ResourceManager.GetString("lblStammVereinsname", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vereinsname ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Vereinsname {
+            get {
+                return ResourceManager.GetString("dgvStamm_Vereinsname", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Saison: ähnelt.
+        /// </summary>
+        internal static string lblStammSaison {
+            get {
+                return ResourceManager.GetString("lblStammSaison", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Saison ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Saison {
+            get {
+                return ResourceManager.GetString("dgvStamm_Saison", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Liga: ähnelt.
+        /// </summary>
+        internal static string lblStammLiga {
+            get {
+                return ResourceManager.GetString("lblStammLiga", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Liga ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Liga {
+            get {
+                return ResourceManager.GetString("dgvStamm_Liga", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vereinsdaten ähnelt.
+        /// </summary>
+        internal static string Einstellung_Text {
+            get {
+                return ResourceManager.GetString("Einstellung_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spitzname: ähnelt.
+        /// </summary>
+        internal static string lblStammSpitzname {
+            get {
+                return ResourceManager.GetString("lblStammSpitzname", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spitzname ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Spitzname {
+            get {
+                return ResourceManager.GetString("dgvStamm_Spitzname", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Stadion: ähnelt.
+        /// </summary>
+        internal static string lblStammStadion {
+            get {
+                return ResourceManager.GetString("lblStammStadion", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Stadion ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Stadion {
+            get {
+                return ResourceManager.GetString("dgvStamm_Stadion", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Adresse: ähnelt.
+        /// </summary>
+        internal static string lblStammAdresse {
+            get {
+                return ResourceManager.GetString("lblStammAdresse", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Adresse ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Adresse {
+            get {
+                return ResourceManager.GetString("dgvStamm_Adresse", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Logo wählen ähnelt.
+        /// </summary>
+        internal static string BtnStammLogo {
+            get {
+                return ResourceManager.GetString("BtnStammLogo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bilder|*.png;*.jpg;*.jpeg;*.bmp;*.gif|Alle Dateien|*.* ähnelt.
+        /// </summary>
+        internal static string Einstellung_LogoFilter {
+            get {
+                return ResourceManager.GetString("Einstellung_LogoFilter", resourceCulture);
+            }
+        }
     }
 }
