@@ -1139,6 +1139,11 @@ namespace TrainerApp.Properties {
         internal static string BtnStammNeu {
             get {
                 return ResourceManager.GetString("BtnStammNeu", resourceCulture);
+        ///   Sucht eine lokalisierte Zeichenfolge, die Neu in Version {0} ({1}) ähnelt.
+        /// </summary>
+        internal static string UpdateNotes_Title {
+            get {
+                return ResourceManager.GetString("UpdateNotes_Title", resourceCulture);
             }
         }
         
@@ -1535,6 +1540,11 @@ namespace TrainerApp.Properties {
         internal static string Einstellung_LogoFilter {
             get {
                 return ResourceManager.GetString("Einstellung_LogoFilter", resourceCulture);
+        ///   Sucht eine lokalisierte Zeichenfolge, die Diese Version läuft mit einer lokalen Datenbank (Teammanager.mdf im Programmordn ähnelt.
+        /// </summary>
+        internal static string UpdateNotes {
+            get {
+                return ResourceManager.GetString("UpdateNotes", resourceCulture);
             }
         }
     }
