@@ -1134,16 +1134,29 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
-        /// </summary>
-        internal static string BtnStammNeu {
-            get {
-                return ResourceManager.GetString("BtnStammNeu", resourceCulture);
         ///   Sucht eine lokalisierte Zeichenfolge, die Neu in Version {0} ({1}) ähnelt.
         /// </summary>
         internal static string UpdateNotes_Title {
             get {
                 return ResourceManager.GetString("UpdateNotes_Title", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Diese Version läuft mit einer lokalen Datenbank (Teammanager.mdf im Programmordn ähnelt.
+        /// </summary>
+        internal static string UpdateNotes {
+            get {
+                return ResourceManager.GetString("UpdateNotes", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
+        /// </summary>
+        internal static string BtnStammNeu {
+            get {
+                return ResourceManager.GetString("BtnStammNeu", resourceCulture);
             }
         }
         
@@ -1540,11 +1553,6 @@ namespace TrainerApp.Properties {
         internal static string Einstellung_LogoFilter {
             get {
                 return ResourceManager.GetString("Einstellung_LogoFilter", resourceCulture);
-        ///   Sucht eine lokalisierte Zeichenfolge, die Diese Version läuft mit einer lokalen Datenbank (Teammanager.mdf im Programmordn ähnelt.
-        /// </summary>
-        internal static string UpdateNotes {
-            get {
-                return ResourceManager.GetString("UpdateNotes", resourceCulture);
             }
         }
     }
