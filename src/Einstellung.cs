@@ -165,7 +165,7 @@ namespace TrainerApp
             befehl.Parameters.AddWithValue("@Spitzname", txtSpitzname.Text.Trim());
             befehl.Parameters.AddWithValue("@Stadion", txtStadion.Text.Trim());
             befehl.Parameters.AddWithValue("@Adresse", txtAdresse.Text.Trim());
-            befehl.Parameters.AddWithValue("@Logo", (object)logo ?? DBNull.Value).SqlDbType = SqlDbType.VarBinary;
+            befehl.Parameters.AddWithValue("@Logo", (object)logo ?? DBNull.Value).DbType = DbType.Binary;
         }
 
         private void BtnStammSpeichern_Click(object sender, EventArgs e)
