@@ -518,8 +518,9 @@ namespace TrainerApp
             using (SqlConnection con = new SqlConnection(TrainerApp.Properties.Settings.Default.Teammanager))
             {
                 // Das SQL-Kommando, das zum Abrufen der Daten verwendet wird
-                using (SqlCommand sqlCmd = new SqlCommand("SELECT SchüsseT1,SchüsseT2,Gelbe_KarteT1,Gelbe_KarteT2,Rote_KarteT1,Rote_KarteT2,Abseits, Flanken, Fauls, AbseitsGegner, FlankenGegner, FaulsGegner,Tore_G, Tore, Torschüsse, Eckbälle, Torchancen100,Torschüsse_G,Eckbälle_G, Torchancen100_G FROM TblStatistik"))
+                using (SqlCommand sqlCmd = new SqlCommand("SELECT SchüsseT1,SchüsseT2,Gelbe_KarteT1,Gelbe_KarteT2,Rote_KarteT1,Rote_KarteT2,Abseits, Flanken, Fauls, AbseitsGegner, FlankenGegner, FaulsGegner,Tore_G, Tore, Torschüsse, Eckbälle, Torchancen100,Torschüsse_G,Eckbälle_G, Torchancen100_G FROM TblStatistik WHERE Id=@Id"))
                 {
+                    sqlCmd.Parameters.AddWithValue("@Id", txtIdStatistik.Text);
                     // Das Kommando wird als Text-Typ behandelt
                     sqlCmd.CommandType = CommandType.Text;
 

@@ -1150,5 +1150,383 @@ namespace TrainerApp.Properties {
                 return ResourceManager.GetString("UpdateNotes", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Live-Statistik ähnelt.
+        /// </summary>
+        internal static string Ballbesitz_Text {
+            get {
+                return ResourceManager.GetString("Ballbesitz_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ballbesitz ähnelt.
+        /// </summary>
+        internal static string groupBoxBallbesitz {
+            get {
+                return ResourceManager.GetString("groupBoxBallbesitz", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Insgesamt ähnelt.
+        /// </summary>
+        internal static string lblInsgesamt {
+            get {
+                return ResourceManager.GetString("lblInsgesamt", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die All Reset ähnelt.
+        /// </summary>
+        internal static string btnAllReset {
+            get {
+                return ResourceManager.GetString("btnAllReset", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die 1.Halbzeit ähnelt.
+        /// </summary>
+        internal static string lbl1Halbzeit {
+            get {
+                return ResourceManager.GetString("lbl1Halbzeit", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die 2.Halbzeit ähnelt.
+        /// </summary>
+        internal static string lbl2Halbzeit {
+            get {
+                return ResourceManager.GetString("lbl2Halbzeit", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die 1.Halbzeit ähnelt.
+        /// </summary>
+        internal static string rb1HZ {
+            get {
+                return ResourceManager.GetString("rb1HZ", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die 2.Halbzeit ähnelt.
+        /// </summary>
+        internal static string rb2HZ {
+            get {
+                return ResourceManager.GetString("rb2HZ", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Statistik Id: ähnelt.
+        /// </summary>
+        internal static string lblStatistikId {
+            get {
+                return ResourceManager.GetString("lblStatistikId", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spiel Id: ähnelt.
+        /// </summary>
+        internal static string lblIdSpiele {
+            get {
+                return ResourceManager.GetString("lblIdSpiele", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tore ähnelt.
+        /// </summary>
+        internal static string lblToreG {
+            get {
+                return ResourceManager.GetString("lblToreG", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschüsse ähnelt.
+        /// </summary>
+        internal static string lblTorSchGegner {
+            get {
+                return ResourceManager.GetString("lblTorSchGegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Eckbälle ähnelt.
+        /// </summary>
+        internal static string lblEckballG {
+            get {
+                return ResourceManager.GetString("lblEckballG", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die 100 % Torch. ähnelt.
+        /// </summary>
+        internal static string lbl100ProzTorSchG {
+            get {
+                return ResourceManager.GetString("lbl100ProzTorSchG", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Abseits ähnelt.
+        /// </summary>
+        internal static string lblAbseits {
+            get {
+                return ResourceManager.GetString("lblAbseits", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Abseits ähnelt.
+        /// </summary>
+        internal static string lblAbseitsG {
+            get {
+                return ResourceManager.GetString("lblAbseitsG", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Fouls ähnelt.
+        /// </summary>
+        internal static string lblFoulsG {
+            get {
+                return ResourceManager.GetString("lblFoulsG", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Flanken ähnelt.
+        /// </summary>
+        internal static string lblFlankenG {
+            get {
+                return ResourceManager.GetString("lblFlankenG", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schüsse ähnelt.
+        /// </summary>
+        internal static string lblSchusseG {
+            get {
+                return ResourceManager.GetString("lblSchusseG", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gelbe K. ähnelt.
+        /// </summary>
+        internal static string lblGelbeKarte {
+            get {
+                return ResourceManager.GetString("lblGelbeKarte", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gelbe K. ähnelt.
+        /// </summary>
+        internal static string lblGelbeKarteG {
+            get {
+                return ResourceManager.GetString("lblGelbeKarteG", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Rote ähnelt.
+        /// </summary>
+        internal static string lblRoteKarte {
+            get {
+                return ResourceManager.GetString("lblRoteKarte", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Rote Karte ähnelt.
+        /// </summary>
+        internal static string lblRoteKarteG {
+            get {
+                return ResourceManager.GetString("lblRoteKarteG", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Statistik-Übersicht ähnelt.
+        /// </summary>
+        internal static string StatistikArchiv_Text {
+            get {
+                return ResourceManager.GetString("StatistikArchiv_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Statistiken aller Spiele ähnelt.
+        /// </summary>
+        internal static string lblStatistikArchiv {
+            get {
+                return ResourceManager.GetString("lblStatistikArchiv", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Live-Statistik öffnen ähnelt.
+        /// </summary>
+        internal static string btnLiveStatistik {
+            get {
+                return ResourceManager.GetString("btnLiveStatistik", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Id ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_Id {
+            get {
+                return ResourceManager.GetString("dgvStatistik_Id", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_Datum {
+            get {
+                return ResourceManager.GetString("dgvStatistik_Datum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_Gegner {
+            get {
+                return ResourceManager.GetString("dgvStatistik_Gegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die H/A ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_Ort {
+            get {
+                return ResourceManager.GetString("dgvStatistik_Ort", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Statistik Nr ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_Statistik_Nr {
+            get {
+                return ResourceManager.GetString("dgvStatistik_Statistik_Nr", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spiel Id ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_SpielId {
+            get {
+                return ResourceManager.GetString("dgvStatistik_SpielId", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tore ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_Tore {
+            get {
+                return ResourceManager.GetString("dgvStatistik_Tore", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tore Gegner ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_Tore_G {
+            get {
+                return ResourceManager.GetString("dgvStatistik_Tore_G", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschüsse ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_Torschuesse {
+            get {
+                return ResourceManager.GetString("dgvStatistik_Torschuesse", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschüsse Gegner ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_Torschuesse_G {
+            get {
+                return ResourceManager.GetString("dgvStatistik_Torschuesse_G", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Eckbälle ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_Eckbaelle {
+            get {
+                return ResourceManager.GetString("dgvStatistik_Eckbaelle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Eckbälle Gegner ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_Eckbaelle_G {
+            get {
+                return ResourceManager.GetString("dgvStatistik_Eckbaelle_G", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schüsse ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_SchuesseT1 {
+            get {
+                return ResourceManager.GetString("dgvStatistik_SchuesseT1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schüsse Gegner ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_SchuesseT2 {
+            get {
+                return ResourceManager.GetString("dgvStatistik_SchuesseT2", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ballbesitz % ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_InsgesamtProzentMann1 {
+            get {
+                return ResourceManager.GetString("dgvStatistik_InsgesamtProzentMann1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ballbesitz Gegner % ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_InsgesamtProzentMann2 {
+            get {
+                return ResourceManager.GetString("dgvStatistik_InsgesamtProzentMann2", resourceCulture);
+            }
+        }
     }
 }
