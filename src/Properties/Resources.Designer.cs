@@ -1528,5 +1528,104 @@ namespace TrainerApp.Properties {
                 return ResourceManager.GetString("dgvStatistik_InsgesamtProzentMann2", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschüsse ähnelt.
+        /// </summary>
+        internal static string lblTorschusse {
+            get {
+                return ResourceManager.GetString("lblTorschusse", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die 100 % Torchancen ähnelt.
+        /// </summary>
+        internal static string lbl100Torschansen {
+            get {
+                return ResourceManager.GetString("lbl100Torschansen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Eckbälle ähnelt.
+        /// </summary>
+        internal static string lblEckball {
+            get {
+                return ResourceManager.GetString("lblEckball", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Flanken ähnelt.
+        /// </summary>
+        internal static string lblFlanken {
+            get {
+                return ResourceManager.GetString("lblFlanken", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Fouls ähnelt.
+        /// </summary>
+        internal static string lblFouls {
+            get {
+                return ResourceManager.GetString("lblFouls", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schüsse ähnelt.
+        /// </summary>
+        internal static string lblSchusse {
+            get {
+                return ResourceManager.GetString("lblSchusse", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum: ähnelt.
+        /// </summary>
+        internal static string lblDatum {
+            get {
+                return ResourceManager.GetString("lblDatum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tore ähnelt.
+        /// </summary>
+        internal static string lblTore {
+            get {
+                return ResourceManager.GetString("lblTore", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner: ähnelt.
+        /// </summary>
+        internal static string lblGegner {
+            get {
+                return ResourceManager.GetString("lblGegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Statistik Nr: ähnelt.
+        /// </summary>
+        internal static string lblStatistik {
+            get {
+                return ResourceManager.GetString("lblStatistik", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        /// </summary>
+        internal static string btnAktualisieren {
+            get {
+                return ResourceManager.GetString("btnAktualisieren", resourceCulture);
+            }
+        }
     }
 }
