@@ -1627,5 +1627,140 @@ namespace TrainerApp.Properties {
                 return ResourceManager.GetString("btnAktualisieren", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Taktiktafel – Hilfe ähnelt.
+        /// </summary>
+        internal static string TaktiktafelInfo_Text {
+            get {
+                return ResourceManager.GetString("TaktiktafelInfo_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die So benutzen Sie die Taktiktafel ähnelt.
+        /// </summary>
+        internal static string lblTaktiktafelInfo {
+            get {
+                return ResourceManager.GetString("lblTaktiktafelInfo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Die Taktiktafel zeigt ein ganzes Spielfeld, auf dem Sie Spielzüge und Aufstellun ähnelt.
+        /// </summary>
+        internal static string Text_TaktiktafelInfo {
+            get {
+                return ResourceManager.GetString("Text_TaktiktafelInfo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Erste Schritte ähnelt.
+        /// </summary>
+        internal static string ErsteSchritte_Text {
+            get {
+                return ResourceManager.GetString("ErsteSchritte_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Erste Schritte mit TrainerApp ähnelt.
+        /// </summary>
+        internal static string lblErsteSchritte {
+            get {
+                return ResourceManager.GetString("lblErsteSchritte", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die 1. Einstellungen ▸ Vereinsdaten: Vereinsname, Spitzname, Stadion, Adresse und Lo ähnelt.
+        /// </summary>
+        internal static string Text_ErsteSchritte {
+            get {
+                return ResourceManager.GetString("Text_ErsteSchritte", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Info ähnelt.
+        /// </summary>
+        internal static string Infofeld_Text {
+            get {
+                return ResourceManager.GetString("Infofeld_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Version {0} ähnelt.
+        /// </summary>
+        internal static string Infofeld_Version {
+            get {
+                return ResourceManager.GetString("Infofeld_Version", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die TrainerApp – das Programm für Fußballtrainer: Spielerkader, Aufstellungen für ac ähnelt.
+        /// </summary>
+        internal static string Text_Infofeld {
+            get {
+                return ResourceManager.GetString("Text_Infofeld", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datenschutzerklärung ähnelt.
+        /// </summary>
+        internal static string Datenschutzerklaerung_Text {
+            get {
+                return ResourceManager.GetString("Datenschutzerklaerung_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datenschutzerklärung ähnelt.
+        /// </summary>
+        internal static string lblDatenschutz {
+            get {
+                return ResourceManager.GetString("lblDatenschutz", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Feedback senden ähnelt.
+        /// </summary>
+        internal static string Feedback_Text {
+            get {
+                return ResourceManager.GetString("Feedback_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schreiben Sie uns Ihre Meinung, Wünsche oder Fehler. Beim Senden öffnet sich Ihr ähnelt.
+        /// </summary>
+        internal static string lblFeedback {
+            get {
+                return ResourceManager.GetString("lblFeedback", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Senden ähnelt.
+        /// </summary>
+        internal static string btnFeedbackSenden {
+            get {
+                return ResourceManager.GetString("btnFeedbackSenden", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Was TrainerApp speichert und wo: • Ihre Vereins-, Spieler-, Spiel-, Statistik- u ähnelt.
+        /// </summary>
+        internal static string Text_Datenschutz {
+            get {
+                return ResourceManager.GetString("Text_Datenschutz", resourceCulture);
+            }
+        }
     }
 }
