@@ -136,42 +136,43 @@ namespace TrainerApp
                 return;
             }
             this.Hide();
-            Training UgTraining = new Training();
-            // Every slot group of the new Training form gets the same two cell values from the
-            // selected row. The column indexes depend on the column order that SELECT * returns
-            // from TblTraining.
-            UgTraining.txtAW1.Text = dataGridView1.CurrentRow.Cells[1].Value.ToString();
-            UgTraining.txtAW2.Text = dataGridView1.CurrentRow.Cells[1].Value.ToString();
-            UgTraining.txtAW3.Text = dataGridView1.CurrentRow.Cells[1].Value.ToString();
-            UgTraining.txtAW4.Text = dataGridView1.CurrentRow.Cells[1].Value.ToString();
-            UgTraining.txtAWZ1.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
-            UgTraining.txtAWZ2.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
-            UgTraining.txtAWZ3.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
-            UgTraining.txtAWZ4.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
+            Training UgTraining = Owner as Training ?? new Training();
+            // Every slot group of the Training that opened the catalogue gets the selected row's
+            // Bezeichnung and Zeit. The column indexes depend on the column order that SELECT *
+            // returns from TblTraining (Id, Kategorie, Bezeichnung, Zeit).
+            UgTraining.txtAW1.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
+            UgTraining.txtAW2.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
+            UgTraining.txtAW3.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
+            UgTraining.txtAW4.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
+            UgTraining.txtAWZ1.Text = dataGridView1.CurrentRow.Cells[3].Value.ToString();
+            UgTraining.txtAWZ2.Text = dataGridView1.CurrentRow.Cells[3].Value.ToString();
+            UgTraining.txtAWZ3.Text = dataGridView1.CurrentRow.Cells[3].Value.ToString();
+            UgTraining.txtAWZ4.Text = dataGridView1.CurrentRow.Cells[3].Value.ToString();
 
-            UgTraining.txtHT1_1.Text = dataGridView1.CurrentRow.Cells[1].Value.ToString();
-            UgTraining.txtHT1_2.Text = dataGridView1.CurrentRow.Cells[1].Value.ToString();
-            UgTraining.txtHT1_3.Text = dataGridView1.CurrentRow.Cells[1].Value.ToString();
-            UgTraining.txtHT1_4.Text = dataGridView1.CurrentRow.Cells[1].Value.ToString();
-            UgTraining.txtHTZeit1_1.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
-            UgTraining.txtHTZeit1_2.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
-            UgTraining.txtHTZeit1_3.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
-            UgTraining.txtHTZeit1_4.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
+            UgTraining.txtHT1_1.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
+            UgTraining.txtHT1_2.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
+            UgTraining.txtHT1_3.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
+            UgTraining.txtHT1_4.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
+            UgTraining.txtHTZeit1_1.Text = dataGridView1.CurrentRow.Cells[3].Value.ToString();
+            UgTraining.txtHTZeit1_2.Text = dataGridView1.CurrentRow.Cells[3].Value.ToString();
+            UgTraining.txtHTZeit1_3.Text = dataGridView1.CurrentRow.Cells[3].Value.ToString();
+            UgTraining.txtHTZeit1_4.Text = dataGridView1.CurrentRow.Cells[3].Value.ToString();
 
-            UgTraining.txtHT2_1.Text = dataGridView1.CurrentRow.Cells[1].Value.ToString();
-            UgTraining.txtHT2_2.Text = dataGridView1.CurrentRow.Cells[1].Value.ToString();
-            UgTraining.txtHT2_3.Text = dataGridView1.CurrentRow.Cells[1].Value.ToString();
-            UgTraining.txtHT2_4.Text = dataGridView1.CurrentRow.Cells[1].Value.ToString();
-            UgTraining.txtHTZeit2_1.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
-            UgTraining.txtHTZeit2_2.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
-            UgTraining.txtHTZeit2_3.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
-            UgTraining.txtHTZeit2_4.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
+            UgTraining.txtHT2_1.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
+            UgTraining.txtHT2_2.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
+            UgTraining.txtHT2_3.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
+            UgTraining.txtHT2_4.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
+            UgTraining.txtHTZeit2_1.Text = dataGridView1.CurrentRow.Cells[3].Value.ToString();
+            UgTraining.txtHTZeit2_2.Text = dataGridView1.CurrentRow.Cells[3].Value.ToString();
+            UgTraining.txtHTZeit2_3.Text = dataGridView1.CurrentRow.Cells[3].Value.ToString();
+            UgTraining.txtHTZeit2_4.Text = dataGridView1.CurrentRow.Cells[3].Value.ToString();
 
-            UgTraining.txtAbS1.Text = dataGridView1.CurrentRow.Cells[1].Value.ToString();
-            UgTraining.txtAbSZ1.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
+            UgTraining.txtAbS1.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
+            UgTraining.txtAbSZ1.Text = dataGridView1.CurrentRow.Cells[3].Value.ToString();
 
-            UgTraining.txtRegeneration.Text = dataGridView1.CurrentRow.Cells[1].Value.ToString();
-            UgTraining.txtRegZeit.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
+            UgTraining.txtRegeneration.Text = dataGridView1.CurrentRow.Cells[2].Value.ToString();
+            UgTraining.txtRegZeit.Text = dataGridView1.CurrentRow.Cells[3].Value.ToString();
+            if (!UgTraining.Visible) UgTraining.Show();
         }
         int i = 0;
         // ==========================

@@ -1150,5 +1150,788 @@ namespace TrainerApp.Properties {
                 return ResourceManager.GetString("UpdateNotes", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingsplan 1 ähnelt.
+        /// </summary>
+        internal static string Training_Text {
+            get {
+                return ResourceManager.GetString("Training_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingsplan ähnelt.
+        /// </summary>
+        internal static string lblTrainingTitle {
+            get {
+                return ResourceManager.GetString("lblTrainingTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum: ähnelt.
+        /// </summary>
+        internal static string lblTrDatum {
+            get {
+                return ResourceManager.GetString("lblTrDatum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aufwärmen ähnelt.
+        /// </summary>
+        internal static string gbTrAufwaermen {
+            get {
+                return ResourceManager.GetString("gbTrAufwaermen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Hauptteil 1 ähnelt.
+        /// </summary>
+        internal static string gbTrHauptteil1 {
+            get {
+                return ResourceManager.GetString("gbTrHauptteil1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Hauptteil 2 ähnelt.
+        /// </summary>
+        internal static string gbTrHauptteil2 {
+            get {
+                return ResourceManager.GetString("gbTrHauptteil2", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Abschluss ähnelt.
+        /// </summary>
+        internal static string gbTrAbschluss {
+            get {
+                return ResourceManager.GetString("gbTrAbschluss", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Regeneration ähnelt.
+        /// </summary>
+        internal static string gbTrRegeneration {
+            get {
+                return ResourceManager.GetString("gbTrRegeneration", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bemerkung: ähnelt.
+        /// </summary>
+        internal static string lblTrBemerkung {
+            get {
+                return ResourceManager.GetString("lblTrBemerkung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
+        /// </summary>
+        internal static string btnTrNeu {
+            get {
+                return ResourceManager.GetString("btnTrNeu", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
+        /// </summary>
+        internal static string btnTrSpeichern {
+            get {
+                return ResourceManager.GetString("btnTrSpeichern", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingseinheiten – Archiv 1 ähnelt.
+        /// </summary>
+        internal static string Trainingseinheiten_Text {
+            get {
+                return ResourceManager.GetString("Trainingseinheiten_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingseinheiten (Trainingsplan 1) ähnelt.
+        /// </summary>
+        internal static string lblTrainingseinheitenTitle {
+            get {
+                return ResourceManager.GetString("lblTrainingseinheitenTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Öffnen ähnelt.
+        /// </summary>
+        internal static string btnTeOeffnen {
+            get {
+                return ResourceManager.GetString("btnTeOeffnen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Drucken ähnelt.
+        /// </summary>
+        internal static string btnTeDrucken {
+            get {
+                return ResourceManager.GetString("btnTeDrucken", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Löschen ähnelt.
+        /// </summary>
+        internal static string btnTeLoeschen {
+            get {
+                return ResourceManager.GetString("btnTeLoeschen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum ähnelt.
+        /// </summary>
+        internal static string dgvTrainingseinheiten_Datum {
+            get {
+                return ResourceManager.GetString("dgvTrainingseinheiten_Datum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aufwärmen ähnelt.
+        /// </summary>
+        internal static string dgvTrainingseinheiten_AW1 {
+            get {
+                return ResourceManager.GetString("dgvTrainingseinheiten_AW1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Hauptteil 1 ähnelt.
+        /// </summary>
+        internal static string dgvTrainingseinheiten_HT1_1 {
+            get {
+                return ResourceManager.GetString("dgvTrainingseinheiten_HT1_1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Hauptteil 2 ähnelt.
+        /// </summary>
+        internal static string dgvTrainingseinheiten_HT2_1 {
+            get {
+                return ResourceManager.GetString("dgvTrainingseinheiten_HT2_1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Abschluss ähnelt.
+        /// </summary>
+        internal static string dgvTrainingseinheiten_AbS1 {
+            get {
+                return ResourceManager.GetString("dgvTrainingseinheiten_AbS1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bemerkung ähnelt.
+        /// </summary>
+        internal static string dgvTrainingseinheiten_Bemerkung {
+            get {
+                return ResourceManager.GetString("dgvTrainingseinheiten_Bemerkung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingsplan 2 ähnelt.
+        /// </summary>
+        internal static string Trainingsplan2_Text {
+            get {
+                return ResourceManager.GetString("Trainingsplan2_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingsplan 2 ähnelt.
+        /// </summary>
+        internal static string lblTrainingsplan2Title {
+            get {
+                return ResourceManager.GetString("lblTrainingsplan2Title", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum: ähnelt.
+        /// </summary>
+        internal static string lblTp2Datum {
+            get {
+                return ResourceManager.GetString("lblTp2Datum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Übung 1 ähnelt.
+        /// </summary>
+        internal static string gbTp2Uebung1 {
+            get {
+                return ResourceManager.GetString("gbTp2Uebung1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Übung 2 ähnelt.
+        /// </summary>
+        internal static string gbTp2Uebung2 {
+            get {
+                return ResourceManager.GetString("gbTp2Uebung2", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Übung 3 ähnelt.
+        /// </summary>
+        internal static string gbTp2Uebung3 {
+            get {
+                return ResourceManager.GetString("gbTp2Uebung3", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bezeichnung: ähnelt.
+        /// </summary>
+        internal static string lblTp2Uebung {
+            get {
+                return ResourceManager.GetString("lblTp2Uebung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Beschreibung: ähnelt.
+        /// </summary>
+        internal static string lblTp2Beschreibung {
+            get {
+                return ResourceManager.GetString("lblTp2Beschreibung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Material: ähnelt.
+        /// </summary>
+        internal static string lblTp2Material {
+            get {
+                return ResourceManager.GetString("lblTp2Material", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bild laden ähnelt.
+        /// </summary>
+        internal static string btnTp2Bild {
+            get {
+                return ResourceManager.GetString("btnTp2Bild", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
+        /// </summary>
+        internal static string btnTp2Neu {
+            get {
+                return ResourceManager.GetString("btnTp2Neu", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
+        /// </summary>
+        internal static string btnTp2Speichern {
+            get {
+                return ResourceManager.GetString("btnTp2Speichern", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingseinheiten – Archiv 2 ähnelt.
+        /// </summary>
+        internal static string Trainingseinheiten2_Text {
+            get {
+                return ResourceManager.GetString("Trainingseinheiten2_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingseinheiten (Trainingsplan 2) ähnelt.
+        /// </summary>
+        internal static string lblTrainingseinheiten2Title {
+            get {
+                return ResourceManager.GetString("lblTrainingseinheiten2Title", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Öffnen ähnelt.
+        /// </summary>
+        internal static string btnTe2Oeffnen {
+            get {
+                return ResourceManager.GetString("btnTe2Oeffnen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Löschen ähnelt.
+        /// </summary>
+        internal static string btnTe2Loeschen {
+            get {
+                return ResourceManager.GetString("btnTe2Loeschen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum ähnelt.
+        /// </summary>
+        internal static string dgvTrainingseinheiten2_Datum {
+            get {
+                return ResourceManager.GetString("dgvTrainingseinheiten2_Datum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Übung 1 ähnelt.
+        /// </summary>
+        internal static string dgvTrainingseinheiten2_Trainingsuebung1 {
+            get {
+                return ResourceManager.GetString("dgvTrainingseinheiten2_Trainingsuebung1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Übung 2 ähnelt.
+        /// </summary>
+        internal static string dgvTrainingseinheiten2_Trainingsuebung2 {
+            get {
+                return ResourceManager.GetString("dgvTrainingseinheiten2_Trainingsuebung2", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Übung 3 ähnelt.
+        /// </summary>
+        internal static string dgvTrainingseinheiten2_Trainingsuebung3 {
+            get {
+                return ResourceManager.GetString("dgvTrainingseinheiten2_Trainingsuebung3", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Workout ähnelt.
+        /// </summary>
+        internal static string Workout_Text {
+            get {
+                return ResourceManager.GetString("Workout_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Workout ähnelt.
+        /// </summary>
+        internal static string lblWorkoutTitle {
+            get {
+                return ResourceManager.GetString("lblWorkoutTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Name: ähnelt.
+        /// </summary>
+        internal static string lblWoName {
+            get {
+                return ResourceManager.GetString("lblWoName", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Dauer (Min.): ähnelt.
+        /// </summary>
+        internal static string lblWoDauer {
+            get {
+                return ResourceManager.GetString("lblWoDauer", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Beschreibung: ähnelt.
+        /// </summary>
+        internal static string lblWoBeschreibung {
+            get {
+                return ResourceManager.GetString("lblWoBeschreibung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
+        /// </summary>
+        internal static string btnWoNeu {
+            get {
+                return ResourceManager.GetString("btnWoNeu", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
+        /// </summary>
+        internal static string btnWoSpeichern {
+            get {
+                return ResourceManager.GetString("btnWoSpeichern", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        /// </summary>
+        internal static string btnWoAktualisieren {
+            get {
+                return ResourceManager.GetString("btnWoAktualisieren", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Löschen ähnelt.
+        /// </summary>
+        internal static string btnWoLoeschen {
+            get {
+                return ResourceManager.GetString("btnWoLoeschen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Beschreibung ähnelt.
+        /// </summary>
+        internal static string dgvWorkout_Beschreibung {
+            get {
+                return ResourceManager.GetString("dgvWorkout_Beschreibung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Dauer (Min.) ähnelt.
+        /// </summary>
+        internal static string dgvWorkout_Dauer {
+            get {
+                return ResourceManager.GetString("dgvWorkout_Dauer", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vorbereitungsplan ähnelt.
+        /// </summary>
+        internal static string Vorbereitungsplan_Text {
+            get {
+                return ResourceManager.GetString("Vorbereitungsplan_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vorbereitungsplan ähnelt.
+        /// </summary>
+        internal static string lblVorbereitungsplanTitle {
+            get {
+                return ResourceManager.GetString("lblVorbereitungsplanTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum: ähnelt.
+        /// </summary>
+        internal static string lblVpDatum {
+            get {
+                return ResourceManager.GetString("lblVpDatum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Uhrzeit Vormittag: ähnelt.
+        /// </summary>
+        internal static string lblVpVormittag {
+            get {
+                return ResourceManager.GetString("lblVpVormittag", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Uhrzeit Nachmittag: ähnelt.
+        /// </summary>
+        internal static string lblVpNachmittag {
+            get {
+                return ResourceManager.GetString("lblVpNachmittag", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Einheit: ähnelt.
+        /// </summary>
+        internal static string lblVpEinheit {
+            get {
+                return ResourceManager.GetString("lblVpEinheit", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ort: ähnelt.
+        /// </summary>
+        internal static string lblVpOrt {
+            get {
+                return ResourceManager.GetString("lblVpOrt", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt körperlich: ähnelt.
+        /// </summary>
+        internal static string lblVpSchwerpunktK {
+            get {
+                return ResourceManager.GetString("lblVpSchwerpunktK", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt taktisch: ähnelt.
+        /// </summary>
+        internal static string lblVpSchwerpunktT {
+            get {
+                return ResourceManager.GetString("lblVpSchwerpunktT", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vereinsname: ähnelt.
+        /// </summary>
+        internal static string lblVpVereinsname {
+            get {
+                return ResourceManager.GetString("lblVpVereinsname", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Saison: ähnelt.
+        /// </summary>
+        internal static string lblVpSaison {
+            get {
+                return ResourceManager.GetString("lblVpSaison", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Liga: ähnelt.
+        /// </summary>
+        internal static string lblVpLiga {
+            get {
+                return ResourceManager.GetString("lblVpLiga", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bemerkung: ähnelt.
+        /// </summary>
+        internal static string lblVpBemerkung {
+            get {
+                return ResourceManager.GetString("lblVpBemerkung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
+        /// </summary>
+        internal static string btnVpNeu {
+            get {
+                return ResourceManager.GetString("btnVpNeu", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
+        /// </summary>
+        internal static string btnVpSpeichern {
+            get {
+                return ResourceManager.GetString("btnVpSpeichern", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        /// </summary>
+        internal static string btnVpAktualisieren {
+            get {
+                return ResourceManager.GetString("btnVpAktualisieren", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Löschen ähnelt.
+        /// </summary>
+        internal static string btnVpLoeschen {
+            get {
+                return ResourceManager.GetString("btnVpLoeschen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum ähnelt.
+        /// </summary>
+        internal static string dgvVorbereitung_Datum {
+            get {
+                return ResourceManager.GetString("dgvVorbereitung_Datum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vormittag ähnelt.
+        /// </summary>
+        internal static string dgvVorbereitung_Uhrzeit_Vormittag {
+            get {
+                return ResourceManager.GetString("dgvVorbereitung_Uhrzeit_Vormittag", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Nachmittag ähnelt.
+        /// </summary>
+        internal static string dgvVorbereitung_Uhrzeit_Nachmittag {
+            get {
+                return ResourceManager.GetString("dgvVorbereitung_Uhrzeit_Nachmittag", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Einheit ähnelt.
+        /// </summary>
+        internal static string dgvVorbereitung_Einheit {
+            get {
+                return ResourceManager.GetString("dgvVorbereitung_Einheit", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ort ähnelt.
+        /// </summary>
+        internal static string dgvVorbereitung_Ort {
+            get {
+                return ResourceManager.GetString("dgvVorbereitung_Ort", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bemerkung ähnelt.
+        /// </summary>
+        internal static string dgvVorbereitung_Bemerkung {
+            get {
+                return ResourceManager.GetString("dgvVorbereitung_Bemerkung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Saison ähnelt.
+        /// </summary>
+        internal static string dgvVorbereitung_Saison {
+            get {
+                return ResourceManager.GetString("dgvVorbereitung_Saison", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Liga ähnelt.
+        /// </summary>
+        internal static string dgvVorbereitung_Liga {
+            get {
+                return ResourceManager.GetString("dgvVorbereitung_Liga", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt körperlich ähnelt.
+        /// </summary>
+        internal static string dgvVorbereitung_Schwerpunkt_körperlich {
+            get {
+                return ResourceManager.GetString("dgvVorbereitung_Schwerpunkt_körperlich", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt taktisch ähnelt.
+        /// </summary>
+        internal static string dgvVorbereitung_Schwerpunkt_taktisch {
+            get {
+                return ResourceManager.GetString("dgvVorbereitung_Schwerpunkt_taktisch", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainervorlagen ähnelt.
+        /// </summary>
+        internal static string Vorlagen_Text {
+            get {
+                return ResourceManager.GetString("Vorlagen_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainervorlagen ähnelt.
+        /// </summary>
+        internal static string lblVorlagenTitle {
+            get {
+                return ResourceManager.GetString("lblVorlagenTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Drucken ähnelt.
+        /// </summary>
+        internal static string btnVlDrucken {
+            get {
+                return ResourceManager.GetString("btnVlDrucken", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielfeld (Aufstellung) ähnelt.
+        /// </summary>
+        internal static string Vorlage_spielfeld4 {
+            get {
+                return ResourceManager.GetString("Vorlage_spielfeld4", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ganzes Spielfeld ähnelt.
+        /// </summary>
+        internal static string Vorlage_GanzesSpielfeld2 {
+            get {
+                return ResourceManager.GetString("Vorlage_GanzesSpielfeld2", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielberichtsbogen 1 ähnelt.
+        /// </summary>
+        internal static string Vorlage_Spielberichtsbogen10 {
+            get {
+                return ResourceManager.GetString("Vorlage_Spielberichtsbogen10", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielberichtsbogen 2 ähnelt.
+        /// </summary>
+        internal static string Vorlage_spielberichtsbogen_7 {
+            get {
+                return ResourceManager.GetString("Vorlage_spielberichtsbogen_7", resourceCulture);
+            }
+        }
     }
 }
