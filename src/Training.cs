@@ -75,6 +75,8 @@ namespace TrainerApp
                 kategorie(auswahl).Checked = true;
                 auswahl.ShowDialog(this);
             }
+            // Aufwärmen ends its dialog with Hide(); Mono then leaves the owner disabled.
+            Enabled = true;
             string n = name.Text, z = zeit.Text;
             for (int i = 0; i < Slots.Length; i++) Slots[i].Text = vorher[i];
             name.Text = n;
@@ -109,7 +111,7 @@ namespace TrainerApp
                     cmd.Parameters.AddWithValue("@Datum", dtpDatum.Value.Date);
                     cmd.Parameters.AddWithValue("@Bemerkung", txtBemerkung.Text);
                     foreach (TextBox t in Slots)
-                        cmd.Parameters.AddWithValue("@" + t.Name.Substring(3), t.Text.Trim());
+                        cmd.Parameters.AddWithValue("@" + t.Name.Substring(3), t.Text.Trim() == "" ? (object)DBNull.Value : t.Text.Trim());
                     cmd.Parameters.AddWithValue("@Id", txtId.Text);
                     cmd.ExecuteNonQuery();
                 }

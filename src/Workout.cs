@@ -78,7 +78,7 @@ namespace TrainerApp
                     con.Open();
                     cmd.Parameters.AddWithValue("@Name", txtWoName.Text.Trim());
                     cmd.Parameters.AddWithValue("@Beschreibung", txtWoBeschreibung.Text);
-                    cmd.Parameters.AddWithValue("@Dauer", txtWoDauer.Text.Trim());
+                    cmd.Parameters.AddWithValue("@Dauer", txtWoDauer.Text.Trim() == "" ? (object)DBNull.Value : txtWoDauer.Text.Trim());
                     cmd.Parameters.AddWithValue("@Id", txtId.Text);
                     cmd.ExecuteNonQuery();
                 }
