@@ -184,7 +184,7 @@ namespace TrainerApp
                 gbTrAbschluss, gbTrRegeneration, lblTrBemerkung, txtBemerkung, btnTrNeu, btnTrSpeichern });
             AutoScaleMode = AutoScaleMode.Font;
             BackColor = Color.White;
-            ClientSize = new Size(1040, 600);
+            ClientSize = new Size(1040, 615);
             Name = "Training";
             Text = "Trainingsplan 1";
             StartPosition = FormStartPosition.CenterScreen;

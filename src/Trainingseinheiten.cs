@@ -99,7 +99,8 @@ namespace TrainerApp
                     {
                         if (gruppe.Controls[i].Text == "") continue;
                         e.Graphics.DrawString(gruppe.Controls[i].Text, text, Brushes.Black, x + 20, y);
-                        e.Graphics.DrawString(gruppe.Controls[i + 1].Text + " min", text, Brushes.Black, x + 500, y);
+                        if (gruppe.Controls[i + 1].Text != "")
+                            e.Graphics.DrawString(gruppe.Controls[i + 1].Text + " min", text, Brushes.Black, x + 500, y);
                         y += 24;
                     }
                     y += 10;

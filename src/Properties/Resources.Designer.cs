@@ -1933,5 +1933,32 @@ namespace TrainerApp.Properties {
                 return ResourceManager.GetString("Vorlage_spielberichtsbogen_7", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Kategorie ähnelt.
+        /// </summary>
+        internal static string dataGridView1_Kategorie {
+            get {
+                return ResourceManager.GetString("dataGridView1_Kategorie", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bezeichnung ähnelt.
+        /// </summary>
+        internal static string dataGridView1_Bezeichnung {
+            get {
+                return ResourceManager.GetString("dataGridView1_Bezeichnung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Zeit (Min.) ähnelt.
+        /// </summary>
+        internal static string dataGridView1_Zeit {
+            get {
+                return ResourceManager.GetString("dataGridView1_Zeit", resourceCulture);
+            }
+        }
     }
 }

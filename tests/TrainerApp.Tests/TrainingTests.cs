@@ -174,6 +174,24 @@ namespace TrainerApp.Tests
         }
 
         [Fact]
+        public void Trainingseinheiten_PrintsTheSelectedSession()
+        {
+            TestDb.Fresh();
+            TestDb.Exec("INSERT INTO TblTrainingseinheiten (Datum, AbS1, AbSZ1) VALUES (@p0, 'Spiel 7 gegen 7', 20)", new DateTime(2026, 3, 2));
+            using (var archive = Ui.Show(new Trainingseinheiten()))
+            using (var page = new System.Drawing.Bitmap(850, 1100))
+            using (var g = System.Drawing.Graphics.FromImage(page))
+            {
+                g.Clear(System.Drawing.Color.White);
+                var area = new System.Drawing.Rectangle(50, 50, 750, 1000);
+                Ui.Call(archive, "printDocument1_PrintPage", null, new System.Drawing.Printing.PrintPageEventArgs(g, area, area, null));
+                // The exercise (black, headings are green) under "Abschluss": title 50 px, three empty groups of 42 px, the heading 32 px.
+                int line = 50 + 50 + 3 * 42 + 32;
+                Assert.Contains(Enumerable.Range(70, 200), x => Enumerable.Range(line, 18).Any(y => page.GetPixel(x, y).G < 60));
+            }
+        }
+
+        [Fact]
         public void Trainingsplan2_SavesExercisesWithMaterials_AndTrainingseinheiten2ListsAndOpensThem()
         {
             TestDb.Fresh();
