@@ -1152,6 +1152,798 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
+        /// </summary>
+        internal static string BtnStammNeu {
+            get {
+                return ResourceManager.GetString("BtnStammNeu", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
+        /// </summary>
+        internal static string BtnStammSpeichern {
+            get {
+                return ResourceManager.GetString("BtnStammSpeichern", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        /// </summary>
+        internal static string BtnStammAktualisieren {
+            get {
+                return ResourceManager.GetString("BtnStammAktualisieren", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Löschen ähnelt.
+        /// </summary>
+        internal static string BtnStammLoeschen {
+            get {
+                return ResourceManager.GetString("BtnStammLoeschen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Id: ähnelt.
+        /// </summary>
+        internal static string lblStammId {
+            get {
+                return ResourceManager.GetString("lblStammId", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner ähnelt.
+        /// </summary>
+        internal static string Gegner_Text {
+            get {
+                return ResourceManager.GetString("Gegner_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner: ähnelt.
+        /// </summary>
+        internal static string lblStammGegner {
+            get {
+                return ResourceManager.GetString("lblStammGegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Gegner {
+            get {
+                return ResourceManager.GetString("dgvStamm_Gegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Wettbewerbe ähnelt.
+        /// </summary>
+        internal static string Wettbewerb_Text {
+            get {
+                return ResourceManager.GetString("Wettbewerb_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Wettbewerb: ähnelt.
+        /// </summary>
+        internal static string lblStammWettbewerb {
+            get {
+                return ResourceManager.GetString("lblStammWettbewerb", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Wettbewerb ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Wettbewerb {
+            get {
+                return ResourceManager.GetString("dgvStamm_Wettbewerb", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Orte (Vorbereitung) ähnelt.
+        /// </summary>
+        internal static string Ort_Text {
+            get {
+                return ResourceManager.GetString("Ort_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ort: ähnelt.
+        /// </summary>
+        internal static string lblStammOrt {
+            get {
+                return ResourceManager.GetString("lblStammOrt", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ort ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Ort {
+            get {
+                return ResourceManager.GetString("dgvStamm_Ort", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingseinheiten (Vorbereitung) ähnelt.
+        /// </summary>
+        internal static string Einheit_Text {
+            get {
+                return ResourceManager.GetString("Einheit_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Einheit: ähnelt.
+        /// </summary>
+        internal static string lblStammEinheit {
+            get {
+                return ResourceManager.GetString("lblStammEinheit", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Einheit ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Einheit {
+            get {
+                return ResourceManager.GetString("dgvStamm_Einheit", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt körperlich ähnelt.
+        /// </summary>
+        internal static string SchwehrpunktKörperlich_Text {
+            get {
+                return ResourceManager.GetString("SchwehrpunktKörperlich_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt körperlich: ähnelt.
+        /// </summary>
+        internal static string lblStammSchwerpunktK {
+            get {
+                return ResourceManager.GetString("lblStammSchwerpunktK", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt körperlich ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Schwerpunkt_körperlich {
+            get {
+                return ResourceManager.GetString("dgvStamm_Schwerpunkt_körperlich", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt taktisch ähnelt.
+        /// </summary>
+        internal static string SchwerpunktTaktisch_Text {
+            get {
+                return ResourceManager.GetString("SchwerpunktTaktisch_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt taktisch: ähnelt.
+        /// </summary>
+        internal static string lblStammSchwerpunktT {
+            get {
+                return ResourceManager.GetString("lblStammSchwerpunktT", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt taktisch ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Schwerpunkt_taktisch {
+            get {
+                return ResourceManager.GetString("dgvStamm_Schwerpunkt_taktisch", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingsmaterialien ähnelt.
+        /// </summary>
+        internal static string Trainingsmaterial_Text {
+            get {
+                return ResourceManager.GetString("Trainingsmaterial_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Material: ähnelt.
+        /// </summary>
+        internal static string lblStammMaterial {
+            get {
+                return ResourceManager.GetString("lblStammMaterial", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Material ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Material {
+            get {
+                return ResourceManager.GetString("dgvStamm_Material", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielsysteme ähnelt.
+        /// </summary>
+        internal static string Spielsystem_Text {
+            get {
+                return ResourceManager.GetString("Spielsystem_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die System: ähnelt.
+        /// </summary>
+        internal static string lblStammSystem {
+            get {
+                return ResourceManager.GetString("lblStammSystem", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die System ähnelt.
+        /// </summary>
+        internal static string dgvStamm_System {
+            get {
+                return ResourceManager.GetString("dgvStamm_System", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vereinsname, Saison, Liga ähnelt.
+        /// </summary>
+        internal static string VorbereitungVereinsDaten_Text {
+            get {
+                return ResourceManager.GetString("VorbereitungVereinsDaten_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vereinsname: ähnelt.
+        /// </summary>
+        internal static string lblStammVereinsname {
+            get {
+                return ResourceManager.GetString("lblStammVereinsname", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vereinsname ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Vereinsname {
+            get {
+                return ResourceManager.GetString("dgvStamm_Vereinsname", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Saison: ähnelt.
+        /// </summary>
+        internal static string lblStammSaison {
+            get {
+                return ResourceManager.GetString("lblStammSaison", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Saison ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Saison {
+            get {
+                return ResourceManager.GetString("dgvStamm_Saison", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Liga: ähnelt.
+        /// </summary>
+        internal static string lblStammLiga {
+            get {
+                return ResourceManager.GetString("lblStammLiga", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Liga ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Liga {
+            get {
+                return ResourceManager.GetString("dgvStamm_Liga", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vereinsdaten ähnelt.
+        /// </summary>
+        internal static string Einstellung_Text {
+            get {
+                return ResourceManager.GetString("Einstellung_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spitzname: ähnelt.
+        /// </summary>
+        internal static string lblStammSpitzname {
+            get {
+                return ResourceManager.GetString("lblStammSpitzname", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spitzname ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Spitzname {
+            get {
+                return ResourceManager.GetString("dgvStamm_Spitzname", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Stadion: ähnelt.
+        /// </summary>
+        internal static string lblStammStadion {
+            get {
+                return ResourceManager.GetString("lblStammStadion", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Stadion ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Stadion {
+            get {
+                return ResourceManager.GetString("dgvStamm_Stadion", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Adresse: ähnelt.
+        /// </summary>
+        internal static string lblStammAdresse {
+            get {
+                return ResourceManager.GetString("lblStammAdresse", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Adresse ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Adresse {
+            get {
+                return ResourceManager.GetString("dgvStamm_Adresse", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Logo wählen ähnelt.
+        /// </summary>
+        internal static string BtnStammLogo {
+            get {
+                return ResourceManager.GetString("BtnStammLogo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bilder|*.png;*.jpg;*.jpeg;*.bmp;*.gif|Alle Dateien|*.* ähnelt.
+        /// </summary>
+        internal static string Einstellung_LogoFilter {
+            get {
+                return ResourceManager.GetString("Einstellung_LogoFilter", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielerkader ähnelt.
+        /// </summary>
+        internal static string Spieler_Text {
+            get {
+                return ResourceManager.GetString("Spieler_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Id ähnelt.
+        /// </summary>
+        internal static string lblSpielerId {
+            get {
+                return ResourceManager.GetString("lblSpielerId", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Name ähnelt.
+        /// </summary>
+        internal static string lblSpielerName {
+            get {
+                return ResourceManager.GetString("lblSpielerName", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vorname ähnelt.
+        /// </summary>
+        internal static string lblSpielerVorname {
+            get {
+                return ResourceManager.GetString("lblSpielerVorname", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trikotnummer ähnelt.
+        /// </summary>
+        internal static string lblSpielerTrikot {
+            get {
+                return ResourceManager.GetString("lblSpielerTrikot", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Position ähnelt.
+        /// </summary>
+        internal static string lblSpielerPosition {
+            get {
+                return ResourceManager.GetString("lblSpielerPosition", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Altersklasse ähnelt.
+        /// </summary>
+        internal static string lblSpielerAltersklasse {
+            get {
+                return ResourceManager.GetString("lblSpielerAltersklasse", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Geburtsdatum ähnelt.
+        /// </summary>
+        internal static string lblSpielerGeburtsdatum {
+            get {
+                return ResourceManager.GetString("lblSpielerGeburtsdatum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Anwesend (im Trainings-/Spielkader) ähnelt.
+        /// </summary>
+        internal static string chkSpielerAnwesend {
+            get {
+                return ResourceManager.GetString("chkSpielerAnwesend", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Foto wählen ähnelt.
+        /// </summary>
+        internal static string btnSpielerBild {
+            get {
+                return ResourceManager.GetString("btnSpielerBild", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
+        /// </summary>
+        internal static string btnSpielerNeu {
+            get {
+                return ResourceManager.GetString("btnSpielerNeu", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
+        /// </summary>
+        internal static string btnSpielerSpeichern {
+            get {
+                return ResourceManager.GetString("btnSpielerSpeichern", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        /// </summary>
+        internal static string btnSpielerAktualisieren {
+            get {
+                return ResourceManager.GetString("btnSpielerAktualisieren", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Löschen ähnelt.
+        /// </summary>
+        internal static string btnSpielerLoeschen {
+            get {
+                return ResourceManager.GetString("btnSpielerLoeschen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Drucken ähnelt.
+        /// </summary>
+        internal static string btnSpielerDrucken {
+            get {
+                return ResourceManager.GetString("btnSpielerDrucken", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Name ähnelt.
+        /// </summary>
+        internal static string dgvSpieler_Name {
+            get {
+                return ResourceManager.GetString("dgvSpieler_Name", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vorname ähnelt.
+        /// </summary>
+        internal static string dgvSpieler_Vorname {
+            get {
+                return ResourceManager.GetString("dgvSpieler_Vorname", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trikot-Nr. ähnelt.
+        /// </summary>
+        internal static string dgvSpieler_Trikotnummer {
+            get {
+                return ResourceManager.GetString("dgvSpieler_Trikotnummer", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Position ähnelt.
+        /// </summary>
+        internal static string dgvSpieler_Position {
+            get {
+                return ResourceManager.GetString("dgvSpieler_Position", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Anwesend ähnelt.
+        /// </summary>
+        internal static string dgvSpieler_Anwesend {
+            get {
+                return ResourceManager.GetString("dgvSpieler_Anwesend", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Altersklasse ähnelt.
+        /// </summary>
+        internal static string dgvSpieler_Altersklasse {
+            get {
+                return ResourceManager.GetString("dgvSpieler_Altersklasse", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Geburtsdatum ähnelt.
+        /// </summary>
+        internal static string dgvSpieler_Geburtsdatum {
+            get {
+                return ResourceManager.GetString("dgvSpieler_Geburtsdatum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschützen-Eingabe ähnelt.
+        /// </summary>
+        internal static string Ergebnis_Text {
+            get {
+                return ResourceManager.GetString("Ergebnis_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spiel ähnelt.
+        /// </summary>
+        internal static string lblErgebnisSpiel {
+            get {
+                return ResourceManager.GetString("lblErgebnisSpiel", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschütze ähnelt.
+        /// </summary>
+        internal static string lblErgebnisSpieler {
+            get {
+                return ResourceManager.GetString("lblErgebnisSpieler", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tore ähnelt.
+        /// </summary>
+        internal static string lblErgebnisTore {
+            get {
+                return ResourceManager.GetString("lblErgebnisTore", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
+        /// </summary>
+        internal static string btnErgebnisNeu {
+            get {
+                return ResourceManager.GetString("btnErgebnisNeu", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
+        /// </summary>
+        internal static string btnErgebnisSpeichern {
+            get {
+                return ResourceManager.GetString("btnErgebnisSpeichern", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        /// </summary>
+        internal static string btnErgebnisAktualisieren {
+            get {
+                return ResourceManager.GetString("btnErgebnisAktualisieren", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Löschen ähnelt.
+        /// </summary>
+        internal static string btnErgebnisLoeschen {
+            get {
+                return ResourceManager.GetString("btnErgebnisLoeschen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschütze ähnelt.
+        /// </summary>
+        internal static string dgvTore_Name {
+            get {
+                return ResourceManager.GetString("dgvTore_Name", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tore ähnelt.
+        /// </summary>
+        internal static string dgvTore_Tor {
+            get {
+                return ResourceManager.GetString("dgvTore_Tor", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner ähnelt.
+        /// </summary>
+        internal static string dgvTore_Gegner {
+            get {
+                return ResourceManager.GetString("dgvTore_Gegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Saison ähnelt.
+        /// </summary>
+        internal static string dgvTore_Saison {
+            get {
+                return ResourceManager.GetString("dgvTore_Saison", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ort (H/A) ähnelt.
+        /// </summary>
+        internal static string dgvTore_Ort {
+            get {
+                return ResourceManager.GetString("dgvTore_Ort", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spiel-Nr. ähnelt.
+        /// </summary>
+        internal static string dgvTore_Spiel_Id {
+            get {
+                return ResourceManager.GetString("dgvTore_Spiel_Id", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschützenliste ähnelt.
+        /// </summary>
+        internal static string Torliste_Text {
+            get {
+                return ResourceManager.GetString("Torliste_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Saison ähnelt.
+        /// </summary>
+        internal static string lblTorlisteSaison {
+            get {
+                return ResourceManager.GetString("lblTorlisteSaison", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Alle Saisons ähnelt.
+        /// </summary>
+        internal static string Torliste_AlleSaisons {
+            get {
+                return ResourceManager.GetString("Torliste_AlleSaisons", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spieler ähnelt.
+        /// </summary>
+        internal static string dgvTorliste_Name {
+            get {
+                return ResourceManager.GetString("dgvTorliste_Name", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tore ähnelt.
+        /// </summary>
+        internal static string dgvTorliste_Tore {
+            get {
+                return ResourceManager.GetString("dgvTorliste_Tore", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Positionen ähnelt.
+        /// </summary>
+        internal static string Positionen_Text {
+            get {
+                return ResourceManager.GetString("Positionen_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Positionen ähnelt.
+        /// </summary>
+        internal static string lblPositionenTitle {
+            get {
+                return ResourceManager.GetString("lblPositionenTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Sucht eine lokalisierte Zeichenfolge, die Trainingsplan 1 ähnelt.
         /// </summary>
         internal static string Training_Text {
@@ -1238,11 +2030,6 @@ namespace TrainerApp.Properties {
         internal static string btnTrNeu {
             get {
                 return ResourceManager.GetString("btnTrNeu", resourceCulture);
-        ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
-        /// </summary>
-        internal static string BtnStammNeu {
-            get {
-                return ResourceManager.GetString("BtnStammNeu", resourceCulture);
             }
         }
         
@@ -1594,9 +2381,6 @@ namespace TrainerApp.Properties {
         internal static string btnWoSpeichern {
             get {
                 return ResourceManager.GetString("btnWoSpeichern", resourceCulture);
-        internal static string BtnStammSpeichern {
-            get {
-                return ResourceManager.GetString("BtnStammSpeichern", resourceCulture);
             }
         }
         
@@ -1606,9 +2390,6 @@ namespace TrainerApp.Properties {
         internal static string btnWoAktualisieren {
             get {
                 return ResourceManager.GetString("btnWoAktualisieren", resourceCulture);
-        internal static string BtnStammAktualisieren {
-            get {
-                return ResourceManager.GetString("BtnStammAktualisieren", resourceCulture);
             }
         }
         
@@ -1618,9 +2399,6 @@ namespace TrainerApp.Properties {
         internal static string btnWoLoeschen {
             get {
                 return ResourceManager.GetString("btnWoLoeschen", resourceCulture);
-        internal static string BtnStammLoeschen {
-            get {
-                return ResourceManager.GetString("BtnStammLoeschen", resourceCulture);
             }
         }
         
@@ -1630,11 +2408,6 @@ namespace TrainerApp.Properties {
         internal static string dgvWorkout_Beschreibung {
             get {
                 return ResourceManager.GetString("dgvWorkout_Beschreibung", resourceCulture);
-        ///   Sucht eine lokalisierte Zeichenfolge, die Id: ähnelt.
-        /// </summary>
-        internal static string lblStammId {
-            get {
-                return ResourceManager.GetString("lblStammId", resourceCulture);
             }
         }
         
@@ -1644,11 +2417,6 @@ namespace TrainerApp.Properties {
         internal static string dgvWorkout_Dauer {
             get {
                 return ResourceManager.GetString("dgvWorkout_Dauer", resourceCulture);
-        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner ähnelt.
-        /// </summary>
-        internal static string Gegner_Text {
-            get {
-                return ResourceManager.GetString("Gegner_Text", resourceCulture);
             }
         }
         
@@ -1658,11 +2426,6 @@ namespace TrainerApp.Properties {
         internal static string Vorbereitungsplan_Text {
             get {
                 return ResourceManager.GetString("Vorbereitungsplan_Text", resourceCulture);
-        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner: ähnelt.
-        /// </summary>
-        internal static string lblStammGegner {
-            get {
-                return ResourceManager.GetString("lblStammGegner", resourceCulture);
             }
         }
         
@@ -1672,11 +2435,6 @@ namespace TrainerApp.Properties {
         internal static string lblVorbereitungsplanTitle {
             get {
                 return ResourceManager.GetString("lblVorbereitungsplanTitle", resourceCulture);
-        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner ähnelt.
-        /// </summary>
-        internal static string dgvStamm_Gegner {
-            get {
-                return ResourceManager.GetString("dgvStamm_Gegner", resourceCulture);
             }
         }
         
@@ -1686,11 +2444,6 @@ namespace TrainerApp.Properties {
         internal static string lblVpDatum {
             get {
                 return ResourceManager.GetString("lblVpDatum", resourceCulture);
-        ///   Sucht eine lokalisierte Zeichenfolge, die Wettbewerbe ähnelt.
-        /// </summary>
-        internal static string Wettbewerb_Text {
-            get {
-                return ResourceManager.GetString("Wettbewerb_Text", resourceCulture);
             }
         }
         
@@ -1700,11 +2453,6 @@ namespace TrainerApp.Properties {
         internal static string lblVpVormittag {
             get {
                 return ResourceManager.GetString("lblVpVormittag", resourceCulture);
-        ///   Sucht eine lokalisierte Zeichenfolge, die Wettbewerb: ähnelt.
-        /// </summary>
-        internal static string lblStammWettbewerb {
-            get {
-                return ResourceManager.GetString("lblStammWettbewerb", resourceCulture);
             }
         }
         
@@ -1714,11 +2462,6 @@ namespace TrainerApp.Properties {
         internal static string lblVpNachmittag {
             get {
                 return ResourceManager.GetString("lblVpNachmittag", resourceCulture);
-        ///   Sucht eine lokalisierte Zeichenfolge, die Wettbewerb ähnelt.
-        /// </summary>
-        internal static string dgvStamm_Wettbewerb {
-            get {
-                return ResourceManager.GetString("dgvStamm_Wettbewerb", resourceCulture);
             }
         }
         
@@ -1728,11 +2471,6 @@ namespace TrainerApp.Properties {
         internal static string lblVpEinheit {
             get {
                 return ResourceManager.GetString("lblVpEinheit", resourceCulture);
-        ///   Sucht eine lokalisierte Zeichenfolge, die Orte (Vorbereitung) ähnelt.
-        /// </summary>
-        internal static string Ort_Text {
-            get {
-                return ResourceManager.GetString("Ort_Text", resourceCulture);
             }
         }
         
@@ -1868,9 +2606,6 @@ namespace TrainerApp.Properties {
         internal static string dgvVorbereitung_Einheit {
             get {
                 return ResourceManager.GetString("dgvVorbereitung_Einheit", resourceCulture);
-        internal static string lblStammOrt {
-            get {
-                return ResourceManager.GetString("lblStammOrt", resourceCulture);
             }
         }
         
@@ -1880,9 +2615,6 @@ namespace TrainerApp.Properties {
         internal static string dgvVorbereitung_Ort {
             get {
                 return ResourceManager.GetString("dgvVorbereitung_Ort", resourceCulture);
-        internal static string dgvStamm_Ort {
-            get {
-                return ResourceManager.GetString("dgvStamm_Ort", resourceCulture);
             }
         }
         
@@ -1892,11 +2624,6 @@ namespace TrainerApp.Properties {
         internal static string dgvVorbereitung_Bemerkung {
             get {
                 return ResourceManager.GetString("dgvVorbereitung_Bemerkung", resourceCulture);
-        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingseinheiten (Vorbereitung) ähnelt.
-        /// </summary>
-        internal static string Einheit_Text {
-            get {
-                return ResourceManager.GetString("Einheit_Text", resourceCulture);
             }
         }
         
@@ -1906,11 +2633,6 @@ namespace TrainerApp.Properties {
         internal static string dgvVorbereitung_Saison {
             get {
                 return ResourceManager.GetString("dgvVorbereitung_Saison", resourceCulture);
-        ///   Sucht eine lokalisierte Zeichenfolge, die Einheit: ähnelt.
-        /// </summary>
-        internal static string lblStammEinheit {
-            get {
-                return ResourceManager.GetString("lblStammEinheit", resourceCulture);
             }
         }
         
@@ -1920,11 +2642,6 @@ namespace TrainerApp.Properties {
         internal static string dgvVorbereitung_Liga {
             get {
                 return ResourceManager.GetString("dgvVorbereitung_Liga", resourceCulture);
-        ///   Sucht eine lokalisierte Zeichenfolge, die Einheit ähnelt.
-        /// </summary>
-        internal static string dgvStamm_Einheit {
-            get {
-                return ResourceManager.GetString("dgvStamm_Einheit", resourceCulture);
             }
         }
         
@@ -1934,27 +2651,6 @@ namespace TrainerApp.Properties {
         internal static string dgvVorbereitung_Schwerpunkt_körperlich {
             get {
                 return ResourceManager.GetString("dgvVorbereitung_Schwerpunkt_körperlich", resourceCulture);
-        internal static string SchwehrpunktKörperlich_Text {
-            get {
-                return ResourceManager.GetString("SchwehrpunktKörperlich_Text", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt körperlich: ähnelt.
-        /// </summary>
-        internal static string lblStammSchwerpunktK {
-            get {
-                return ResourceManager.GetString("lblStammSchwerpunktK", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt körperlich ähnelt.
-        /// </summary>
-        internal static string dgvStamm_Schwerpunkt_körperlich {
-            get {
-                return ResourceManager.GetString("dgvStamm_Schwerpunkt_körperlich", resourceCulture);
             }
         }
         
@@ -1964,9 +2660,6 @@ namespace TrainerApp.Properties {
         internal static string dgvVorbereitung_Schwerpunkt_taktisch {
             get {
                 return ResourceManager.GetString("dgvVorbereitung_Schwerpunkt_taktisch", resourceCulture);
-        internal static string SchwerpunktTaktisch_Text {
-            get {
-                return ResourceManager.GetString("SchwerpunktTaktisch_Text", resourceCulture);
             }
         }
         
@@ -1976,11 +2669,6 @@ namespace TrainerApp.Properties {
         internal static string Vorlagen_Text {
             get {
                 return ResourceManager.GetString("Vorlagen_Text", resourceCulture);
-        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt taktisch: ähnelt.
-        /// </summary>
-        internal static string lblStammSchwerpunktT {
-            get {
-                return ResourceManager.GetString("lblStammSchwerpunktT", resourceCulture);
             }
         }
         
@@ -1990,335 +2678,6 @@ namespace TrainerApp.Properties {
         internal static string lblVorlagenTitle {
             get {
                 return ResourceManager.GetString("lblVorlagenTitle", resourceCulture);
-        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt taktisch ähnelt.
-        /// </summary>
-        internal static string dgvStamm_Schwerpunkt_taktisch {
-            get {
-                return ResourceManager.GetString("dgvStamm_Schwerpunkt_taktisch", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingsmaterialien ähnelt.
-        /// </summary>
-        internal static string Trainingsmaterial_Text {
-            get {
-                return ResourceManager.GetString("Trainingsmaterial_Text", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Material: ähnelt.
-        /// </summary>
-        internal static string lblStammMaterial {
-            get {
-                return ResourceManager.GetString("lblStammMaterial", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Material ähnelt.
-        /// </summary>
-        internal static string dgvStamm_Material {
-            get {
-                return ResourceManager.GetString("dgvStamm_Material", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Spielsysteme ähnelt.
-        /// </summary>
-        internal static string Spielsystem_Text {
-            get {
-                return ResourceManager.GetString("Spielsystem_Text", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die System: ähnelt.
-        /// </summary>
-        internal static string lblStammSystem {
-            get {
-                return ResourceManager.GetString("lblStammSystem", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die System ähnelt.
-        /// </summary>
-        internal static string dgvStamm_System {
-            get {
-                return ResourceManager.GetString("dgvStamm_System", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Vereinsname, Saison, Liga ähnelt.
-        /// </summary>
-        internal static string VorbereitungVereinsDaten_Text {
-            get {
-                return ResourceManager.GetString("VorbereitungVereinsDaten_Text", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Vereinsname: ähnelt.
-        /// </summary>
-        internal static string lblStammVereinsname {
-            get {
-                return ResourceManager.GetString("lblStammVereinsname", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Vereinsname ähnelt.
-        /// </summary>
-        internal static string dgvStamm_Vereinsname {
-            get {
-                return ResourceManager.GetString("dgvStamm_Vereinsname", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Saison: ähnelt.
-        /// </summary>
-        internal static string lblStammSaison {
-            get {
-                return ResourceManager.GetString("lblStammSaison", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Saison ähnelt.
-        /// </summary>
-        internal static string dgvStamm_Saison {
-            get {
-                return ResourceManager.GetString("dgvStamm_Saison", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Liga: ähnelt.
-        /// </summary>
-        internal static string lblStammLiga {
-            get {
-                return ResourceManager.GetString("lblStammLiga", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Liga ähnelt.
-        /// </summary>
-        internal static string dgvStamm_Liga {
-            get {
-                return ResourceManager.GetString("dgvStamm_Liga", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Vereinsdaten ähnelt.
-        /// </summary>
-        internal static string Einstellung_Text {
-            get {
-                return ResourceManager.GetString("Einstellung_Text", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Spitzname: ähnelt.
-        /// </summary>
-        internal static string lblStammSpitzname {
-            get {
-                return ResourceManager.GetString("lblStammSpitzname", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Spitzname ähnelt.
-        /// </summary>
-        internal static string dgvStamm_Spitzname {
-            get {
-                return ResourceManager.GetString("dgvStamm_Spitzname", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Stadion: ähnelt.
-        /// </summary>
-        internal static string lblStammStadion {
-            get {
-                return ResourceManager.GetString("lblStammStadion", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Stadion ähnelt.
-        /// </summary>
-        internal static string dgvStamm_Stadion {
-            get {
-                return ResourceManager.GetString("dgvStamm_Stadion", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Adresse: ähnelt.
-        /// </summary>
-        internal static string lblStammAdresse {
-            get {
-                return ResourceManager.GetString("lblStammAdresse", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Adresse ähnelt.
-        /// </summary>
-        internal static string dgvStamm_Adresse {
-            get {
-                return ResourceManager.GetString("dgvStamm_Adresse", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Logo wählen ähnelt.
-        /// </summary>
-        internal static string BtnStammLogo {
-            get {
-                return ResourceManager.GetString("BtnStammLogo", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Bilder|*.png;*.jpg;*.jpeg;*.bmp;*.gif|Alle Dateien|*.* ähnelt.
-        /// </summary>
-        internal static string Einstellung_LogoFilter {
-            get {
-                return ResourceManager.GetString("Einstellung_LogoFilter", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Spielerkader ähnelt.
-        /// </summary>
-        internal static string Spieler_Text {
-            get {
-                return ResourceManager.GetString("Spieler_Text", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Id ähnelt.
-        /// </summary>
-        internal static string lblSpielerId {
-            get {
-                return ResourceManager.GetString("lblSpielerId", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Name ähnelt.
-        /// </summary>
-        internal static string lblSpielerName {
-            get {
-                return ResourceManager.GetString("lblSpielerName", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Vorname ähnelt.
-        /// </summary>
-        internal static string lblSpielerVorname {
-            get {
-                return ResourceManager.GetString("lblSpielerVorname", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Trikotnummer ähnelt.
-        /// </summary>
-        internal static string lblSpielerTrikot {
-            get {
-                return ResourceManager.GetString("lblSpielerTrikot", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Position ähnelt.
-        /// </summary>
-        internal static string lblSpielerPosition {
-            get {
-                return ResourceManager.GetString("lblSpielerPosition", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Altersklasse ähnelt.
-        /// </summary>
-        internal static string lblSpielerAltersklasse {
-            get {
-                return ResourceManager.GetString("lblSpielerAltersklasse", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Geburtsdatum ähnelt.
-        /// </summary>
-        internal static string lblSpielerGeburtsdatum {
-            get {
-                return ResourceManager.GetString("lblSpielerGeburtsdatum", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Anwesend (im Trainings-/Spielkader) ähnelt.
-        /// </summary>
-        internal static string chkSpielerAnwesend {
-            get {
-                return ResourceManager.GetString("chkSpielerAnwesend", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Foto wählen ähnelt.
-        /// </summary>
-        internal static string btnSpielerBild {
-            get {
-                return ResourceManager.GetString("btnSpielerBild", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
-        /// </summary>
-        internal static string btnSpielerNeu {
-            get {
-                return ResourceManager.GetString("btnSpielerNeu", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
-        /// </summary>
-        internal static string btnSpielerSpeichern {
-            get {
-                return ResourceManager.GetString("btnSpielerSpeichern", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
-        /// </summary>
-        internal static string btnSpielerAktualisieren {
-            get {
-                return ResourceManager.GetString("btnSpielerAktualisieren", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Löschen ähnelt.
-        /// </summary>
-        internal static string btnSpielerLoeschen {
-            get {
-                return ResourceManager.GetString("btnSpielerLoeschen", resourceCulture);
             }
         }
         
@@ -2328,9 +2687,6 @@ namespace TrainerApp.Properties {
         internal static string btnVlDrucken {
             get {
                 return ResourceManager.GetString("btnVlDrucken", resourceCulture);
-        internal static string btnSpielerDrucken {
-            get {
-                return ResourceManager.GetString("btnSpielerDrucken", resourceCulture);
             }
         }
         
@@ -2340,11 +2696,6 @@ namespace TrainerApp.Properties {
         internal static string Vorlage_spielfeld4 {
             get {
                 return ResourceManager.GetString("Vorlage_spielfeld4", resourceCulture);
-        ///   Sucht eine lokalisierte Zeichenfolge, die Name ähnelt.
-        /// </summary>
-        internal static string dgvSpieler_Name {
-            get {
-                return ResourceManager.GetString("dgvSpieler_Name", resourceCulture);
             }
         }
         
@@ -2354,11 +2705,6 @@ namespace TrainerApp.Properties {
         internal static string Vorlage_GanzesSpielfeld2 {
             get {
                 return ResourceManager.GetString("Vorlage_GanzesSpielfeld2", resourceCulture);
-        ///   Sucht eine lokalisierte Zeichenfolge, die Vorname ähnelt.
-        /// </summary>
-        internal static string dgvSpieler_Vorname {
-            get {
-                return ResourceManager.GetString("dgvSpieler_Vorname", resourceCulture);
             }
         }
         
@@ -2368,11 +2714,6 @@ namespace TrainerApp.Properties {
         internal static string Vorlage_Spielberichtsbogen10 {
             get {
                 return ResourceManager.GetString("Vorlage_Spielberichtsbogen10", resourceCulture);
-        ///   Sucht eine lokalisierte Zeichenfolge, die Trikot-Nr. ähnelt.
-        /// </summary>
-        internal static string dgvSpieler_Trikotnummer {
-            get {
-                return ResourceManager.GetString("dgvSpieler_Trikotnummer", resourceCulture);
             }
         }
         
@@ -2382,11 +2723,6 @@ namespace TrainerApp.Properties {
         internal static string Vorlage_spielberichtsbogen_7 {
             get {
                 return ResourceManager.GetString("Vorlage_spielberichtsbogen_7", resourceCulture);
-        ///   Sucht eine lokalisierte Zeichenfolge, die Position ähnelt.
-        /// </summary>
-        internal static string dgvSpieler_Position {
-            get {
-                return ResourceManager.GetString("dgvSpieler_Position", resourceCulture);
             }
         }
         
@@ -2396,11 +2732,6 @@ namespace TrainerApp.Properties {
         internal static string dataGridView1_Kategorie {
             get {
                 return ResourceManager.GetString("dataGridView1_Kategorie", resourceCulture);
-        ///   Sucht eine lokalisierte Zeichenfolge, die Anwesend ähnelt.
-        /// </summary>
-        internal static string dgvSpieler_Anwesend {
-            get {
-                return ResourceManager.GetString("dgvSpieler_Anwesend", resourceCulture);
             }
         }
         
@@ -2410,11 +2741,6 @@ namespace TrainerApp.Properties {
         internal static string dataGridView1_Bezeichnung {
             get {
                 return ResourceManager.GetString("dataGridView1_Bezeichnung", resourceCulture);
-        ///   Sucht eine lokalisierte Zeichenfolge, die Altersklasse ähnelt.
-        /// </summary>
-        internal static string dgvSpieler_Altersklasse {
-            get {
-                return ResourceManager.GetString("dgvSpieler_Altersklasse", resourceCulture);
             }
         }
         
@@ -2424,200 +2750,6 @@ namespace TrainerApp.Properties {
         internal static string dataGridView1_Zeit {
             get {
                 return ResourceManager.GetString("dataGridView1_Zeit", resourceCulture);
-        ///   Sucht eine lokalisierte Zeichenfolge, die Geburtsdatum ähnelt.
-        /// </summary>
-        internal static string dgvSpieler_Geburtsdatum {
-            get {
-                return ResourceManager.GetString("dgvSpieler_Geburtsdatum", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Torschützen-Eingabe ähnelt.
-        /// </summary>
-        internal static string Ergebnis_Text {
-            get {
-                return ResourceManager.GetString("Ergebnis_Text", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Spiel ähnelt.
-        /// </summary>
-        internal static string lblErgebnisSpiel {
-            get {
-                return ResourceManager.GetString("lblErgebnisSpiel", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Torschütze ähnelt.
-        /// </summary>
-        internal static string lblErgebnisSpieler {
-            get {
-                return ResourceManager.GetString("lblErgebnisSpieler", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Tore ähnelt.
-        /// </summary>
-        internal static string lblErgebnisTore {
-            get {
-                return ResourceManager.GetString("lblErgebnisTore", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
-        /// </summary>
-        internal static string btnErgebnisNeu {
-            get {
-                return ResourceManager.GetString("btnErgebnisNeu", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
-        /// </summary>
-        internal static string btnErgebnisSpeichern {
-            get {
-                return ResourceManager.GetString("btnErgebnisSpeichern", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
-        /// </summary>
-        internal static string btnErgebnisAktualisieren {
-            get {
-                return ResourceManager.GetString("btnErgebnisAktualisieren", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Löschen ähnelt.
-        /// </summary>
-        internal static string btnErgebnisLoeschen {
-            get {
-                return ResourceManager.GetString("btnErgebnisLoeschen", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Torschütze ähnelt.
-        /// </summary>
-        internal static string dgvTore_Name {
-            get {
-                return ResourceManager.GetString("dgvTore_Name", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Tore ähnelt.
-        /// </summary>
-        internal static string dgvTore_Tor {
-            get {
-                return ResourceManager.GetString("dgvTore_Tor", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner ähnelt.
-        /// </summary>
-        internal static string dgvTore_Gegner {
-            get {
-                return ResourceManager.GetString("dgvTore_Gegner", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Saison ähnelt.
-        /// </summary>
-        internal static string dgvTore_Saison {
-            get {
-                return ResourceManager.GetString("dgvTore_Saison", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Ort (H/A) ähnelt.
-        /// </summary>
-        internal static string dgvTore_Ort {
-            get {
-                return ResourceManager.GetString("dgvTore_Ort", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Spiel-Nr. ähnelt.
-        /// </summary>
-        internal static string dgvTore_Spiel_Id {
-            get {
-                return ResourceManager.GetString("dgvTore_Spiel_Id", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Torschützenliste ähnelt.
-        /// </summary>
-        internal static string Torliste_Text {
-            get {
-                return ResourceManager.GetString("Torliste_Text", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Saison ähnelt.
-        /// </summary>
-        internal static string lblTorlisteSaison {
-            get {
-                return ResourceManager.GetString("lblTorlisteSaison", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Alle Saisons ähnelt.
-        /// </summary>
-        internal static string Torliste_AlleSaisons {
-            get {
-                return ResourceManager.GetString("Torliste_AlleSaisons", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Spieler ähnelt.
-        /// </summary>
-        internal static string dgvTorliste_Name {
-            get {
-                return ResourceManager.GetString("dgvTorliste_Name", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Tore ähnelt.
-        /// </summary>
-        internal static string dgvTorliste_Tore {
-            get {
-                return ResourceManager.GetString("dgvTorliste_Tore", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Positionen ähnelt.
-        /// </summary>
-        internal static string Positionen_Text {
-            get {
-                return ResourceManager.GetString("Positionen_Text", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Positionen ähnelt.
-        /// </summary>
-        internal static string lblPositionenTitle {
-            get {
-                return ResourceManager.GetString("lblPositionenTitle", resourceCulture);
             }
         }
     }
