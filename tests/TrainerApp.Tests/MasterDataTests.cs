@@ -31,14 +31,14 @@ namespace TrainerApp.Tests
         }
 
         [Theory]
-        [InlineData("Gegner", "TblGegner", "Gegner", "txtGegner")]
-        [InlineData("Wettbewerb", "TblWettbewerb", "Wettbewerb", "txtWettbewerb")]
-        [InlineData("Ort", "TblOrt", "Ort", "txtOrt")]
-        [InlineData("Einheit", "TblEinheit", "Einheit", "txtEinheit")]
-        [InlineData("SchwehrpunktKörperlich", "TblSchwerPK", "Schwerpunkt_körperlich", "txtSchwerpunkt")]
-        [InlineData("SchwerpunktTaktisch", "TblSchwerPT", "Schwerpunkt_taktisch", "txtSchwerpunkt")]
-        [InlineData("Trainingsmaterial", "TblMaterialien", "Material", "txtMaterial")]
-        [InlineData("Spielsystem", "TblSpielsystem", "System", "txtSystem")]
+        [InlineData("Gegner", "TblGegner", "Gegner", "txtWert")]
+        [InlineData("Wettbewerb", "TblWettbewerb", "Wettbewerb", "txtWert")]
+        [InlineData("Ort", "TblOrt", "Ort", "txtWert")]
+        [InlineData("Einheit", "TblEinheit", "Einheit", "txtWert")]
+        [InlineData("SchwehrpunktKörperlich", "TblSchwerPK", "Schwerpunkt_körperlich", "txtWert")]
+        [InlineData("SchwerpunktTaktisch", "TblSchwerPT", "Schwerpunkt_taktisch", "txtWert")]
+        [InlineData("Trainingsmaterial", "TblMaterialien", "Material", "txtWert")]
+        [InlineData("Spielsystem", "TblSpielsystem", "System", "txtWert")]
         [InlineData("VorbereitungVereinsDaten", "tblVorDaten", "Vereinsname", "txtVereinsname")]
         public void Window_AddsShowsChangesAndDeletesEntries(string cls, string table, string column, string box)
         {
@@ -86,7 +86,7 @@ namespace TrainerApp.Tests
                 Assert.Equal("Opponents", form.Text);
                 Assert.Equal("Save", Ui.Get<Button>(form, "BtnStammSpeichern").Text);
 
-                Ui.Get<TextBox>(form, "txtGegner").Text = "  ";
+                Ui.Get<TextBox>(form, "txtWert").Text = "  ";
                 Click(form, "BtnStammSpeichern");
                 Assert.Equal("0", TestDb.Scalar("select count(*) from TblGegner").ToString());
                 Assert.Equal(LanguageHelper.GetString("Msg_LeereFelder"), dialogs.Last);
@@ -94,7 +94,7 @@ namespace TrainerApp.Tests
                 Click(form, "BtnStammLoeschen");
                 Assert.Equal(LanguageHelper.GetString("Msg_ZeileAuswaehlen"), dialogs.Last);
 
-                Ui.Get<TextBox>(form, "txtGegner").Text = "FC Nord";
+                Ui.Get<TextBox>(form, "txtWert").Text = "FC Nord";
                 Click(form, "BtnStammSpeichern");
                 Ui.ClickRow(form, "dataGridView1", 0);
                 Click(form, "BtnStammLoeschen");
