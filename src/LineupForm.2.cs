@@ -92,5 +92,51 @@ namespace TrainerApp
             // boxes from comboBox14 to comboBox26 less the opened one.
             UpdateComboBox(comboBox26, new List<ComboBox> { FullBackLeftBox, cbINVL, cbINVR, FullBackRightBox, CentralMidfield6Box, AttackLeftBox, CentralMidfield10Box, CentralMidfield8Box, AttackRightBox, RightStrikerBox, comboBox12, comboBox13, comboBox14, comboBox15, comboBox16, comboBox17, comboBox18, comboBox19, comboBox20, comboBox21, comboBox22, comboBox23, comboBox24, comboBox25 });
         }
+
+        /// <summary>
+        /// Same rule as in the sibling line-up forms: a goalkeeper box lists the present players with
+        /// Position 'GK', an outfield box the present others; picks in the boxes passed in are left out.
+        /// </summary>
+        private void UpdateTorwartComboBox(ComboBox currentComboBox, List<ComboBox> allComboBoxes)
+        {
+            FillPlayerBox(currentComboBox, allComboBoxes, "SELECT Name, Vorname, Trikotnummer FROM TblSpieler WHERE Position = 'GK' AND Anwesend = 1");
+        }
+
+        private void UpdateComboBox(ComboBox currentComboBox, List<ComboBox> allComboBoxes)
+        {
+            FillPlayerBox(currentComboBox, allComboBoxes, "Select Name,Vorname,Trikotnummer from TblSpieler where Anwesend=1 AND Position <> 'GK' order by Name asc");
+        }
+
+        private void FillPlayerBox(ComboBox currentComboBox, List<ComboBox> allComboBoxes, string query)
+        {
+            currentComboBox.Items.Clear();
+            currentComboBox.Select();
+            Connection.Open();
+            cmd = Connection.CreateCommand();
+            cmd.CommandText = query;
+            System.Data.DataTable dt = new System.Data.DataTable();
+            new System.Data.SqlClient.SqlDataAdapter(cmd).Fill(dt);
+            List<string> values = new List<string>();
+            foreach (System.Data.DataRow dr in dt.Rows)
+                values.Add(dr["Name"]?.ToString() + " " + dr["Vorname"]?.ToString() + " " + dr["Trikotnummer"].ToString());
+            foreach (ComboBox comboBox in allComboBoxes)
+                if (comboBox != currentComboBox && comboBox.SelectedItem != null)
+                    values.Remove(comboBox.SelectedItem.ToString());
+            foreach (string value in values)
+                currentComboBox.Items.Add(value);
+            Connection.Close();
+        }
+
+        /// <summary>
+        /// The eleven starting boxes had no DropDown handlers: the keeper box draws from the
+        /// goalkeepers, the others from the outfield players, minus the picks in every other box.
+        /// </summary>
+        private void LineupBox_DropDown(object sender, EventArgs e)
+        {
+            if (sender == GoalkeeperBox)
+                UpdateTorwartComboBox(GoalkeeperBox, new List<ComboBox> { comboBox12, comboBox13 });
+            else
+                UpdateComboBox((ComboBox)sender, new List<ComboBox> { FullBackLeftBox, cbINVL, cbINVR, FullBackRightBox, CentralMidfield6Box, AttackLeftBox, CentralMidfield10Box, CentralMidfield8Box, AttackRightBox, RightStrikerBox, comboBox12, comboBox13, comboBox14, comboBox15, comboBox16, comboBox17, comboBox18, comboBox19, comboBox20, comboBox21, comboBox22, comboBox23, comboBox24, comboBox25, comboBox26 });
+        }
     }
 }

@@ -289,5 +289,75 @@ namespace TrainerApp
             e.Graphics.DrawString(cbEB25.Text, new Font("Arial", 7f, FontStyle.Regular), Brushes.Green, 250f, 815f);
             e.Graphics.DrawString(cbEB26.Text, new Font("Arial", 7f, FontStyle.Regular), Brushes.Green, 250f, 834f);
         }
+
+        /// <summary>
+        /// Sheet 2 (match report form), laid out as the sibling forms' sheet 2 for the 4-4-2: the
+        /// eleven on the small pitch at the left, the roster with substitutions and goals at the
+        /// right, then header, notes, club name and crest.
+        /// </summary>
+        private void printDocumentListe2_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            e.Graphics.DrawImage(Properties.Resources.spielberichtsbogen_7, 20, 50, 780, 1080);
+
+            // Pitch: keeper, back four, midfield four, two strikers (the team's left prints on the right)
+            ComboBox[] pitch = { GoalkeeperOne, FullBackLeft, cbINVL, cbINVR, FullBackRight, AttackerLeft, MidfielderLeft, MidfielderRight, AttackerRight, StrikerLeft, cbSTR };
+            Rectangle[] rects = { new Rectangle(37, 140, 460, 20), new Rectangle(37, 375, 460, 17), new Rectangle(270, 350, 170, 17), new Rectangle(95, 350, 170, 17), new Rectangle(37, 375, 460, 17),
+                new Rectangle(37, 425, 460, 17), new Rectangle(270, 420, 170, 17), new Rectangle(95, 420, 170, 17), new Rectangle(37, 425, 460, 17), new Rectangle(270, 500, 170, 17), new Rectangle(95, 500, 170, 17) };
+            StringAlignment[] align = { StringAlignment.Center, StringAlignment.Far, StringAlignment.Center, StringAlignment.Center, StringAlignment.Near,
+                StringAlignment.Far, StringAlignment.Center, StringAlignment.Center, StringAlignment.Near, StringAlignment.Center, StringAlignment.Center };
+            using (Font font1 = new Font("Arial", 8, FontStyle.Regular, GraphicsUnit.Point))
+            {
+                for (int i = 0; i < pitch.Length; i++)
+                {
+                    StringFormat stringFormat = new StringFormat { Alignment = align[i], LineAlignment = align[i] };
+                    e.Graphics.DrawString(pitch[i].Text, font1, Brushes.Black, rects[i], stringFormat);
+                }
+            }
+
+            // Roster: name at x 540, substitution (red) at 715, goals at 745, as on the siblings' sheet
+            ComboBox[] subs = { cbTow_AusW, cbAVL_AusW, cbINVL_AusW, cbINVR_AusW, cbAVR_AusW, cbASL_AusW, cbMTFL_AusW, cbMTFR_AusW, cbASR_AusW, cbSTL_AusW, cbSTR_AusW };
+            ComboBox[] goals = { cbTow_Tore, cbAVL_Tore, cbINVL_Tore, cbINVR_Tore, cbAVR_Tore, cbASL_Tore, cbMTFL_Tore, cbMTFR_Tore, cbASR_Tore, cbSTL_Tore, cbSTR_Tore };
+            int[] rowY = { 128, 154, 180, 206, 232, 258, 284, 310, 336, 360, 386 };
+            ComboBox[] bench = { comboBox12, comboBox13, comboBox14, comboBox15, comboBox16, comboBox17, comboBox18, comboBox19, comboBox20, comboBox21, comboBox22, comboBox23, comboBox24, comboBox25, comboBox26 };
+            ComboBox[] benchIn = { cbEB12, cbEB13, cbEB14, cbEB15, cbEB16, cbEB17, cbEB18, cbEB19, cbEB20, cbEB21, cbEB22, cbEB23, cbEB24, cbEB25, cbEB26 };
+            ComboBox[] benchGoals = { cbTore12, cbTore13, cbTore14, cbTore15, cbTore16, cbTore17, cbTore18, cbTore19, cbTore20, cbTore21, cbTore22, cbTore23, cbTore24, cbTore25, cbTore26 };
+            int[] benchY = { 438, 465, 491, 517, 543, 569, 595, 621, 647, 673, 699, 725, 752, 778, 804 };
+            using (Font font10 = new Font("Arial", 10, FontStyle.Regular))
+            {
+                for (int i = 0; i < pitch.Length; i++)
+                {
+                    e.Graphics.DrawString(pitch[i].Text, font10, Brushes.Black, new Point(540, rowY[i]));
+                    e.Graphics.DrawString(subs[i].Text, font10, Brushes.Red, new Point(715, rowY[i]));
+                    e.Graphics.DrawString(goals[i].Text, font10, Brushes.Black, new Point(745, rowY[i]));
+                }
+                for (int i = 0; i < bench.Length; i++)
+                {
+                    e.Graphics.DrawString(bench[i].Text, font10, Brushes.Black, new Point(540, benchY[i]));
+                    e.Graphics.DrawString(benchIn[i].Text, font10, Brushes.Green, new Point(715, benchY[i]));
+                    e.Graphics.DrawString(benchGoals[i].Text, font10, Brushes.Black, new Point(745, benchY[i]));
+                }
+            }
+
+            // Header, column titles, notes, club name and crest
+            using (Font font12 = new Font("Arial", 12, FontStyle.Regular))
+            {
+                e.Graphics.DrawString(lblDatum.Text, font12, Brushes.Black, new Point(28, 30));
+                e.Graphics.DrawString(dateTimePicker2.Value.ToString("dd/MM/yyyy"), font12, Brushes.Black, new Point(28, 59));
+                e.Graphics.DrawString(lblOrt.Text, font12, Brushes.Black, new Point(180, 30));
+                e.Graphics.DrawString(cbHeimAusw.Text, font12, Brushes.Black, new Point(180, 59));
+                e.Graphics.DrawString(lblGegner.Text, font12, Brushes.Black, new Point(365, 30));
+                e.Graphics.DrawString(cbGegner.Text, font12, Brushes.Black, new Point(365, 59));
+                e.Graphics.DrawString(lblErgebnis.Text, font12, Brushes.Black, new Point(665, 30));
+                e.Graphics.DrawString(txtERG1.Text + lblPunkt.Text + txtERG2.Text, font12, Brushes.Black, new Point(665, 59));
+                e.Graphics.DrawString(lblAufstellung.Text, font12, Brushes.Black, new Point(615, 98));
+                e.Graphics.DrawString(lblErsatzbank.Text, font12, Brushes.Black, new Point(615, 410));
+            }
+            e.Graphics.DrawString(lblNotiz.Text, new Font("Arial", 13, FontStyle.Regular), Brushes.Black, new Point(38, 1003));
+            TextBox[] notes = { txtNotiz, txtNotiz1, txtNotiz2, txtNotiz3 };
+            for (int i = 0; i < notes.Length; i++)
+                e.Graphics.DrawString(notes[i].Text, new Font("Arial", 10, FontStyle.Regular), Brushes.Black, new Point(45, 1030 + i * 20));
+            e.Graphics.DrawString(label19.Text, new Font("Arial", 20, FontStyle.Regular), Brushes.Black, new Point(45, 810));
+            e.Graphics.DrawImage(pictureBoxLogo.Image, 350, 850, 120, 120);
+        }
     }
 }
