@@ -175,6 +175,7 @@ namespace TrainerApp
             this.lblPos_RAS = new System.Windows.Forms.Label();
             this.lblPos_LST = new System.Windows.Forms.Label();
             this.lblPos_RST = new System.Windows.Forms.Label();
+            this.lblLegende = new System.Windows.Forms.Label();
             this.gbStatistik = new System.Windows.Forms.GroupBox();
             this.lblStat0 = new System.Windows.Forms.Label();
             this.lblStat1 = new System.Windows.Forms.Label();
@@ -847,6 +848,15 @@ namespace TrainerApp
             this.cbSTR_Tore.Items.AddRange(new object[] { "1", "2", "3", "4", "5" });
             this.panelSpielfeld.Controls.Add(this.cbSTR_Tore);
             // 
+            // lblLegende
+            // 
+            this.lblLegende.Location = new System.Drawing.Point(6, 539);
+            this.lblLegende.Name = "lblLegende";
+            this.lblLegende.Size = new System.Drawing.Size(300, 17);
+            this.lblLegende.Text = Properties.Resources.Lineup_Legende;
+            this.lblLegende.ForeColor = System.Drawing.Color.White;
+            this.panelSpielfeld.Controls.Add(this.lblLegende);
+            // 
             // gbStatistik
             // 
             this.gbStatistik.Location = new System.Drawing.Point(320, 594);
@@ -978,7 +988,7 @@ namespace TrainerApp
             this.gbErsatzbank.Location = new System.Drawing.Point(1010, 8);
             this.gbErsatzbank.Name = "gbErsatzbank";
             this.gbErsatzbank.Size = new System.Drawing.Size(340, 474);
-            this.gbErsatzbank.Text = Properties.Resources.Lineup_Ersatzbank;
+            this.gbErsatzbank.Text = Properties.Resources.Lineup_Bank;
             this.Controls.Add(this.gbErsatzbank);
             // 
             // lblErsatzbank
@@ -1450,6 +1460,7 @@ namespace TrainerApp
             this.comboBox13.SelectedIndexChanged += new System.EventHandler(this.comboBox13_SelectedIndexChanged);
             this.btnAkt.Click += new System.EventHandler(this.btnAkt_Click);
             this.printDocumentListe.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocumentListe_PrintPage);
+            this.printDocumentListe2.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocumentListe2_PrintPage);
             this.Load += new System.EventHandler(this.OnFormLoad);
             // 
             // LineupForm3
@@ -1619,6 +1630,7 @@ namespace TrainerApp
         private System.Windows.Forms.Label lblPos_RAS;
         private System.Windows.Forms.Label lblPos_LST;
         private System.Windows.Forms.Label lblPos_RST;
+        private System.Windows.Forms.Label lblLegende;
         private System.Windows.Forms.GroupBox gbStatistik;
         private System.Windows.Forms.Label lblStat0;
         private System.Windows.Forms.Label lblStat1;

@@ -1305,15 +1305,6 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Ort (H/A) ähnelt.
-        /// </summary>
-        internal static string Lineup_Ort {
-            get {
-                return ResourceManager.GetString("Lineup_Ort", resourceCulture);
-            }
-        }
-        
-        /// <summary>
         ///   Sucht eine lokalisierte Zeichenfolge, die Sechser (DM) ähnelt.
         /// </summary>
         internal static string Lineup_Pos_DM {
@@ -1589,6 +1580,33 @@ namespace TrainerApp.Properties {
         internal static string Text_Info442 {
             get {
                 return ResourceManager.GetString("Text_Info442", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ersatzbank (12–26) ähnelt.
+        /// </summary>
+        internal static string Lineup_Bank {
+            get {
+                return ResourceManager.GetString("Lineup_Bank", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Unter jedem Spieler: Wechsel, Tore ähnelt.
+        /// </summary>
+        internal static string Lineup_Legende {
+            get {
+                return ResourceManager.GetString("Lineup_Legende", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ort ähnelt.
+        /// </summary>
+        internal static string Lineup_Ort {
+            get {
+                return ResourceManager.GetString("Lineup_Ort", resourceCulture);
             }
         }
     }
