@@ -1152,272 +1152,6 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Aufstellung 4-1-4-1 ähnelt.
-        /// </summary>
-        internal static string LineupForm_Text {
-            get {
-                return ResourceManager.GetString("LineupForm_Text", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Aufstellung 4-3-3 ähnelt.
-        /// </summary>
-        internal static string LineupForm2_Text {
-            get {
-                return ResourceManager.GetString("LineupForm2_Text", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Aufstellung 4-4-2 ähnelt.
-        /// </summary>
-        internal static string LineupForm3_Text {
-            get {
-                return ResourceManager.GetString("LineupForm3_Text", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
-        /// </summary>
-        internal static string Lineup_Aktualisieren {
-            get {
-                return ResourceManager.GetString("Lineup_Aktualisieren", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Spielarchiv ähnelt.
-        /// </summary>
-        internal static string Lineup_Archiv {
-            get {
-                return ResourceManager.GetString("Lineup_Archiv", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Aufstellung ähnelt.
-        /// </summary>
-        internal static string Lineup_Aufstellung {
-            get {
-                return ResourceManager.GetString("Lineup_Aufstellung", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Bogen ähnelt.
-        /// </summary>
-        internal static string Lineup_Bogen {
-            get {
-                return ResourceManager.GetString("Lineup_Bogen", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Datum ähnelt.
-        /// </summary>
-        internal static string Lineup_Datum {
-            get {
-                return ResourceManager.GetString("Lineup_Datum", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Drucken ähnelt.
-        /// </summary>
-        internal static string Lineup_Drucken {
-            get {
-                return ResourceManager.GetString("Lineup_Drucken", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Eckbälle ähnelt.
-        /// </summary>
-        internal static string Lineup_Eckbaelle {
-            get {
-                return ResourceManager.GetString("Lineup_Eckbaelle", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Eigene ähnelt.
-        /// </summary>
-        internal static string Lineup_Eigene {
-            get {
-                return ResourceManager.GetString("Lineup_Eigene", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Ergebnis ähnelt.
-        /// </summary>
-        internal static string Lineup_Ergebnis {
-            get {
-                return ResourceManager.GetString("Lineup_Ergebnis", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Ersatzbank ähnelt.
-        /// </summary>
-        internal static string Lineup_Ersatzbank {
-            get {
-                return ResourceManager.GetString("Lineup_Ersatzbank", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner ähnelt.
-        /// </summary>
-        internal static string Lineup_Gegner {
-            get {
-                return ResourceManager.GetString("Lineup_Gegner", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Spiel-Nr. ähnelt.
-        /// </summary>
-        internal static string Lineup_Id {
-            get {
-                return ResourceManager.GetString("Lineup_Id", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Info zum System ähnelt.
-        /// </summary>
-        internal static string Lineup_Info {
-            get {
-                return ResourceManager.GetString("Lineup_Info", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Notizen ähnelt.
-        /// </summary>
-        internal static string Lineup_Notiz {
-            get {
-                return ResourceManager.GetString("Lineup_Notiz", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Sechser (DM) ähnelt.
-        /// </summary>
-        internal static string Lineup_Pos_DM {
-            get {
-                return ResourceManager.GetString("Lineup_Pos_DM", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Innenverteidiger ähnelt.
-        /// </summary>
-        internal static string Lineup_Pos_IV {
-            get {
-                return ResourceManager.GetString("Lineup_Pos_IV", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Linksaußen ähnelt.
-        /// </summary>
-        internal static string Lineup_Pos_LA {
-            get {
-                return ResourceManager.GetString("Lineup_Pos_LA", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Linkes Mittelfeld ähnelt.
-        /// </summary>
-        internal static string Lineup_Pos_LM {
-            get {
-                return ResourceManager.GetString("Lineup_Pos_LM", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Linker Verteidiger ähnelt.
-        /// </summary>
-        internal static string Lineup_Pos_LV {
-            get {
-                return ResourceManager.GetString("Lineup_Pos_LV", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Rechtsaußen ähnelt.
-        /// </summary>
-        internal static string Lineup_Pos_RA {
-            get {
-                return ResourceManager.GetString("Lineup_Pos_RA", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Rechtes Mittelfeld ähnelt.
-        /// </summary>
-        internal static string Lineup_Pos_RM {
-            get {
-                return ResourceManager.GetString("Lineup_Pos_RM", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Rechter Verteidiger ähnelt.
-        /// </summary>
-        internal static string Lineup_Pos_RV {
-            get {
-                return ResourceManager.GetString("Lineup_Pos_RV", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Stürmer ähnelt.
-        /// </summary>
-        internal static string Lineup_Pos_ST {
-            get {
-                return ResourceManager.GetString("Lineup_Pos_ST", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Torwart ähnelt.
-        /// </summary>
-        internal static string Lineup_Pos_TW {
-            get {
-                return ResourceManager.GetString("Lineup_Pos_TW", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Zentrales Mittelfeld ähnelt.
-        /// </summary>
-        internal static string Lineup_Pos_ZM {
-            get {
-                return ResourceManager.GetString("Lineup_Pos_ZM", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Punkte ähnelt.
-        /// </summary>
-        internal static string Lineup_Punkte {
-            get {
-                return ResourceManager.GetString("Lineup_Punkte", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Saison ähnelt.
-        /// </summary>
-        internal static string Lineup_Saison {
-            get {
-                return ResourceManager.GetString("Lineup_Saison", resourceCulture);
         ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
         /// </summary>
         internal static string BtnStammNeu {
@@ -1429,9 +1163,6 @@ namespace TrainerApp.Properties {
         /// <summary>
         ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
         /// </summary>
-        internal static string Lineup_Speichern {
-            get {
-                return ResourceManager.GetString("Lineup_Speichern", resourceCulture);
         internal static string BtnStammSpeichern {
             get {
                 return ResourceManager.GetString("BtnStammSpeichern", resourceCulture);
@@ -1439,11 +1170,6 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Spieldaten ähnelt.
-        /// </summary>
-        internal static string Lineup_Spieldaten {
-            get {
-                return ResourceManager.GetString("Lineup_Spieldaten", resourceCulture);
         ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
         /// </summary>
         internal static string BtnStammAktualisieren {
@@ -1453,11 +1179,6 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Statistik ähnelt.
-        /// </summary>
-        internal static string Lineup_Statistik {
-            get {
-                return ResourceManager.GetString("Lineup_Statistik", resourceCulture);
         ///   Sucht eine lokalisierte Zeichenfolge, die Löschen ähnelt.
         /// </summary>
         internal static string BtnStammLoeschen {
@@ -1467,11 +1188,6 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Statistik-Nr. ähnelt.
-        /// </summary>
-        internal static string Lineup_StatistikNr {
-            get {
-                return ResourceManager.GetString("Lineup_StatistikNr", resourceCulture);
         ///   Sucht eine lokalisierte Zeichenfolge, die Id: ähnelt.
         /// </summary>
         internal static string lblStammId {
@@ -1481,11 +1197,6 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die 100%-Torchancen ähnelt.
-        /// </summary>
-        internal static string Lineup_Torchancen {
-            get {
-                return ResourceManager.GetString("Lineup_Torchancen", resourceCulture);
         ///   Sucht eine lokalisierte Zeichenfolge, die Gegner ähnelt.
         /// </summary>
         internal static string Gegner_Text {
@@ -1495,11 +1206,6 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Tore ähnelt.
-        /// </summary>
-        internal static string Lineup_Tore {
-            get {
-                return ResourceManager.GetString("Lineup_Tore", resourceCulture);
         ///   Sucht eine lokalisierte Zeichenfolge, die Gegner: ähnelt.
         /// </summary>
         internal static string lblStammGegner {
@@ -1509,11 +1215,6 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Torschützen eingeben ähnelt.
-        /// </summary>
-        internal static string Lineup_ToreEingeben {
-            get {
-                return ResourceManager.GetString("Lineup_ToreEingeben", resourceCulture);
         ///   Sucht eine lokalisierte Zeichenfolge, die Gegner ähnelt.
         /// </summary>
         internal static string dgvStamm_Gegner {
@@ -1523,11 +1224,6 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Torschüsse ähnelt.
-        /// </summary>
-        internal static string Lineup_Torschuesse {
-            get {
-                return ResourceManager.GetString("Lineup_Torschuesse", resourceCulture);
         ///   Sucht eine lokalisierte Zeichenfolge, die Wettbewerbe ähnelt.
         /// </summary>
         internal static string Wettbewerb_Text {
@@ -1537,29 +1233,6 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Torschützen ähnelt.
-        /// </summary>
-        internal static string Lineup_Torschuetzen {
-            get {
-                return ResourceManager.GetString("Lineup_Torschuetzen", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Trikotfarbe ähnelt.
-        /// </summary>
-        internal static string Lineup_Trikotfarbe {
-            get {
-                return ResourceManager.GetString("Lineup_Trikotfarbe", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Wechsel ähnelt.
-        /// </summary>
-        internal static string Lineup_Wechsel {
-            get {
-                return ResourceManager.GetString("Lineup_Wechsel", resourceCulture);
         ///   Sucht eine lokalisierte Zeichenfolge, die Wettbewerb: ähnelt.
         /// </summary>
         internal static string lblStammWettbewerb {
@@ -1571,9 +1244,6 @@ namespace TrainerApp.Properties {
         /// <summary>
         ///   Sucht eine lokalisierte Zeichenfolge, die Wettbewerb ähnelt.
         /// </summary>
-        internal static string Lineup_Wettbewerb {
-            get {
-                return ResourceManager.GetString("Lineup_Wettbewerb", resourceCulture);
         internal static string dgvStamm_Wettbewerb {
             get {
                 return ResourceManager.GetString("dgvStamm_Wettbewerb", resourceCulture);
@@ -1581,11 +1251,6 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Das System 4-1-4-1 ähnelt.
-        /// </summary>
-        internal static string Info4141_Text {
-            get {
-                return ResourceManager.GetString("Info4141_Text", resourceCulture);
         ///   Sucht eine lokalisierte Zeichenfolge, die Orte (Vorbereitung) ähnelt.
         /// </summary>
         internal static string Ort_Text {
@@ -1595,65 +1260,6 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Das System 4-3-3 ähnelt.
-        /// </summary>
-        internal static string Info433_Text {
-            get {
-                return ResourceManager.GetString("Info433_Text", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Das System 4-4-2 ähnelt.
-        /// </summary>
-        internal static string Info442_Text {
-            get {
-                return ResourceManager.GetString("Info442_Text", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Im 4-1-4-1 steht vor der Viererkette ein einzelner Sechser, der die Räume zwisch ähnelt.
-        /// </summary>
-        internal static string Text_Info4141 {
-            get {
-                return ResourceManager.GetString("Text_Info4141", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Im 4-3-3 spielt hinter drei Angreifern – zwei Flügelstürmer und ein Mittelstürme ähnelt.
-        /// </summary>
-        internal static string Text_Info433 {
-            get {
-                return ResourceManager.GetString("Text_Info433", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Im 4-4-2 stehen zwei Viererketten und zwei Stürmer. Die beiden Reihen verschiebe ähnelt.
-        /// </summary>
-        internal static string Text_Info442 {
-            get {
-                return ResourceManager.GetString("Text_Info442", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Ersatzbank (12–26) ähnelt.
-        /// </summary>
-        internal static string Lineup_Bank {
-            get {
-                return ResourceManager.GetString("Lineup_Bank", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Unter jedem Spieler: Wechsel, Tore ähnelt.
-        /// </summary>
-        internal static string Lineup_Legende {
-            get {
-                return ResourceManager.GetString("Lineup_Legende", resourceCulture);
         ///   Sucht eine lokalisierte Zeichenfolge, die Ort: ähnelt.
         /// </summary>
         internal static string lblStammOrt {
@@ -1665,9 +1271,6 @@ namespace TrainerApp.Properties {
         /// <summary>
         ///   Sucht eine lokalisierte Zeichenfolge, die Ort ähnelt.
         /// </summary>
-        internal static string Lineup_Ort {
-            get {
-                return ResourceManager.GetString("Lineup_Ort", resourceCulture);
         internal static string dgvStamm_Ort {
             get {
                 return ResourceManager.GetString("dgvStamm_Ort", resourceCulture);
@@ -1950,6 +1553,465 @@ namespace TrainerApp.Properties {
         internal static string Einstellung_LogoFilter {
             get {
                 return ResourceManager.GetString("Einstellung_LogoFilter", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aufstellung 4-1-4-1 ähnelt.
+        /// </summary>
+        internal static string LineupForm_Text {
+            get {
+                return ResourceManager.GetString("LineupForm_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aufstellung 4-3-3 ähnelt.
+        /// </summary>
+        internal static string LineupForm2_Text {
+            get {
+                return ResourceManager.GetString("LineupForm2_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aufstellung 4-4-2 ähnelt.
+        /// </summary>
+        internal static string LineupForm3_Text {
+            get {
+                return ResourceManager.GetString("LineupForm3_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        /// </summary>
+        internal static string Lineup_Aktualisieren {
+            get {
+                return ResourceManager.GetString("Lineup_Aktualisieren", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielarchiv ähnelt.
+        /// </summary>
+        internal static string Lineup_Archiv {
+            get {
+                return ResourceManager.GetString("Lineup_Archiv", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aufstellung ähnelt.
+        /// </summary>
+        internal static string Lineup_Aufstellung {
+            get {
+                return ResourceManager.GetString("Lineup_Aufstellung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bogen ähnelt.
+        /// </summary>
+        internal static string Lineup_Bogen {
+            get {
+                return ResourceManager.GetString("Lineup_Bogen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum ähnelt.
+        /// </summary>
+        internal static string Lineup_Datum {
+            get {
+                return ResourceManager.GetString("Lineup_Datum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Drucken ähnelt.
+        /// </summary>
+        internal static string Lineup_Drucken {
+            get {
+                return ResourceManager.GetString("Lineup_Drucken", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Eckbälle ähnelt.
+        /// </summary>
+        internal static string Lineup_Eckbaelle {
+            get {
+                return ResourceManager.GetString("Lineup_Eckbaelle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Eigene ähnelt.
+        /// </summary>
+        internal static string Lineup_Eigene {
+            get {
+                return ResourceManager.GetString("Lineup_Eigene", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ergebnis ähnelt.
+        /// </summary>
+        internal static string Lineup_Ergebnis {
+            get {
+                return ResourceManager.GetString("Lineup_Ergebnis", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ersatzbank ähnelt.
+        /// </summary>
+        internal static string Lineup_Ersatzbank {
+            get {
+                return ResourceManager.GetString("Lineup_Ersatzbank", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner ähnelt.
+        /// </summary>
+        internal static string Lineup_Gegner {
+            get {
+                return ResourceManager.GetString("Lineup_Gegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spiel-Nr. ähnelt.
+        /// </summary>
+        internal static string Lineup_Id {
+            get {
+                return ResourceManager.GetString("Lineup_Id", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Info zum System ähnelt.
+        /// </summary>
+        internal static string Lineup_Info {
+            get {
+                return ResourceManager.GetString("Lineup_Info", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Notizen ähnelt.
+        /// </summary>
+        internal static string Lineup_Notiz {
+            get {
+                return ResourceManager.GetString("Lineup_Notiz", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Sechser (DM) ähnelt.
+        /// </summary>
+        internal static string Lineup_Pos_DM {
+            get {
+                return ResourceManager.GetString("Lineup_Pos_DM", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Innenverteidiger ähnelt.
+        /// </summary>
+        internal static string Lineup_Pos_IV {
+            get {
+                return ResourceManager.GetString("Lineup_Pos_IV", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Linksaußen ähnelt.
+        /// </summary>
+        internal static string Lineup_Pos_LA {
+            get {
+                return ResourceManager.GetString("Lineup_Pos_LA", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Linkes Mittelfeld ähnelt.
+        /// </summary>
+        internal static string Lineup_Pos_LM {
+            get {
+                return ResourceManager.GetString("Lineup_Pos_LM", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Linker Verteidiger ähnelt.
+        /// </summary>
+        internal static string Lineup_Pos_LV {
+            get {
+                return ResourceManager.GetString("Lineup_Pos_LV", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Rechtsaußen ähnelt.
+        /// </summary>
+        internal static string Lineup_Pos_RA {
+            get {
+                return ResourceManager.GetString("Lineup_Pos_RA", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Rechtes Mittelfeld ähnelt.
+        /// </summary>
+        internal static string Lineup_Pos_RM {
+            get {
+                return ResourceManager.GetString("Lineup_Pos_RM", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Rechter Verteidiger ähnelt.
+        /// </summary>
+        internal static string Lineup_Pos_RV {
+            get {
+                return ResourceManager.GetString("Lineup_Pos_RV", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Stürmer ähnelt.
+        /// </summary>
+        internal static string Lineup_Pos_ST {
+            get {
+                return ResourceManager.GetString("Lineup_Pos_ST", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torwart ähnelt.
+        /// </summary>
+        internal static string Lineup_Pos_TW {
+            get {
+                return ResourceManager.GetString("Lineup_Pos_TW", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Zentrales Mittelfeld ähnelt.
+        /// </summary>
+        internal static string Lineup_Pos_ZM {
+            get {
+                return ResourceManager.GetString("Lineup_Pos_ZM", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Punkte ähnelt.
+        /// </summary>
+        internal static string Lineup_Punkte {
+            get {
+                return ResourceManager.GetString("Lineup_Punkte", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Saison ähnelt.
+        /// </summary>
+        internal static string Lineup_Saison {
+            get {
+                return ResourceManager.GetString("Lineup_Saison", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
+        /// </summary>
+        internal static string Lineup_Speichern {
+            get {
+                return ResourceManager.GetString("Lineup_Speichern", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spieldaten ähnelt.
+        /// </summary>
+        internal static string Lineup_Spieldaten {
+            get {
+                return ResourceManager.GetString("Lineup_Spieldaten", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Statistik ähnelt.
+        /// </summary>
+        internal static string Lineup_Statistik {
+            get {
+                return ResourceManager.GetString("Lineup_Statistik", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Statistik-Nr. ähnelt.
+        /// </summary>
+        internal static string Lineup_StatistikNr {
+            get {
+                return ResourceManager.GetString("Lineup_StatistikNr", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die 100%-Torchancen ähnelt.
+        /// </summary>
+        internal static string Lineup_Torchancen {
+            get {
+                return ResourceManager.GetString("Lineup_Torchancen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tore ähnelt.
+        /// </summary>
+        internal static string Lineup_Tore {
+            get {
+                return ResourceManager.GetString("Lineup_Tore", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschützen eingeben ähnelt.
+        /// </summary>
+        internal static string Lineup_ToreEingeben {
+            get {
+                return ResourceManager.GetString("Lineup_ToreEingeben", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschüsse ähnelt.
+        /// </summary>
+        internal static string Lineup_Torschuesse {
+            get {
+                return ResourceManager.GetString("Lineup_Torschuesse", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschützen ähnelt.
+        /// </summary>
+        internal static string Lineup_Torschuetzen {
+            get {
+                return ResourceManager.GetString("Lineup_Torschuetzen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trikotfarbe ähnelt.
+        /// </summary>
+        internal static string Lineup_Trikotfarbe {
+            get {
+                return ResourceManager.GetString("Lineup_Trikotfarbe", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Wechsel ähnelt.
+        /// </summary>
+        internal static string Lineup_Wechsel {
+            get {
+                return ResourceManager.GetString("Lineup_Wechsel", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Wettbewerb ähnelt.
+        /// </summary>
+        internal static string Lineup_Wettbewerb {
+            get {
+                return ResourceManager.GetString("Lineup_Wettbewerb", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Das System 4-1-4-1 ähnelt.
+        /// </summary>
+        internal static string Info4141_Text {
+            get {
+                return ResourceManager.GetString("Info4141_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Das System 4-3-3 ähnelt.
+        /// </summary>
+        internal static string Info433_Text {
+            get {
+                return ResourceManager.GetString("Info433_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Das System 4-4-2 ähnelt.
+        /// </summary>
+        internal static string Info442_Text {
+            get {
+                return ResourceManager.GetString("Info442_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Im 4-1-4-1 steht vor der Viererkette ein einzelner Sechser, der die Räume zwisch ähnelt.
+        /// </summary>
+        internal static string Text_Info4141 {
+            get {
+                return ResourceManager.GetString("Text_Info4141", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Im 4-3-3 spielt hinter drei Angreifern – zwei Flügelstürmer und ein Mittelstürme ähnelt.
+        /// </summary>
+        internal static string Text_Info433 {
+            get {
+                return ResourceManager.GetString("Text_Info433", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Im 4-4-2 stehen zwei Viererketten und zwei Stürmer. Die beiden Reihen verschiebe ähnelt.
+        /// </summary>
+        internal static string Text_Info442 {
+            get {
+                return ResourceManager.GetString("Text_Info442", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ersatzbank (12–26) ähnelt.
+        /// </summary>
+        internal static string Lineup_Bank {
+            get {
+                return ResourceManager.GetString("Lineup_Bank", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Unter jedem Spieler: Wechsel, Tore ähnelt.
+        /// </summary>
+        internal static string Lineup_Legende {
+            get {
+                return ResourceManager.GetString("Lineup_Legende", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ort ähnelt.
+        /// </summary>
+        internal static string Lineup_Ort {
+            get {
+                return ResourceManager.GetString("Lineup_Ort", resourceCulture);
             }
         }
     }
