@@ -368,12 +368,12 @@ namespace TrainerApp
                                     cmd2.Parameters.AddWithValue("@RAV", cbAVR.Text ?? "");
                                     cmd2.Parameters.AddWithValue("@LAS", cbZML.Text ?? "");
                                     cmd2.Parameters.AddWithValue("@LZM", cbZMR.Text ?? "");
-                                    // In this insert RZM takes cbASL and RAS takes cbZM10, the
+                                    // In this insert RZM takes cbZM10 and RAS takes cbASL, the
                                     // same controls as in the match insert. The placeholders are
                                     // listed in the VALUES clause as @RZM, @RAS, so they fill the
                                     // MTFR and ASR columns.
-                                    cmd2.Parameters.AddWithValue("@RZM", cbASL.Text ?? "");
-                                    cmd2.Parameters.AddWithValue("@RAS", cbZM10.Text ?? "");
+                                    cmd2.Parameters.AddWithValue("@RZM", cbZM10.Text ?? "");
+                                    cmd2.Parameters.AddWithValue("@RAS", cbASL.Text ?? "");
                                     cmd2.Parameters.AddWithValue("@LST", cbASR.Text ?? "");
                                     cmd2.Parameters.AddWithValue("@RST", cbST.Text ?? "");
 

@@ -312,8 +312,8 @@ namespace TrainerApp
                     statisticsCommand.Parameters.AddWithValue("@AVR", cbAVR.Text);
                     statisticsCommand.Parameters.AddWithValue("@ASL", cbZML.Text);
                     statisticsCommand.Parameters.AddWithValue("@MTFL", cbZMR.Text);
-                    statisticsCommand.Parameters.AddWithValue("@MTFR", cbASL.Text);
-                    statisticsCommand.Parameters.AddWithValue("@ASR", cbZM10.Text);
+                    statisticsCommand.Parameters.AddWithValue("@MTFR", cbZM10.Text);
+                    statisticsCommand.Parameters.AddWithValue("@ASR", cbASL.Text);
                     statisticsCommand.Parameters.AddWithValue("@STL", cbASR.Text);
                     statisticsCommand.Parameters.AddWithValue("@STR", cbST.Text);
                     // The statistics entry is matched by the raw text of txtStatistikNr. The

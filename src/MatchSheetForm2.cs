@@ -7,7 +7,8 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using TrainerApp;
 
-
+namespace TrainerApp
+{
 public partial class MatchSheetForm2 : Form
 {
     private void BtnSpeichern_Click(object sender, EventArgs e)
@@ -439,4 +440,5 @@ public partial class MatchSheetForm2 : Form
         // Choosing a bench player resets the text colour to black, as for comboBox12.
         comboBox13.ForeColor = Color.Black;
     }
+}
 }

@@ -1150,5 +1150,59 @@ namespace TrainerApp.Properties {
                 return ResourceManager.GetString("UpdateNotes", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Info: System 4-2-3-1 ähnelt.
+        /// </summary>
+        internal static string Info4231_Text {
+            get {
+                return ResourceManager.GetString("Info4231_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Info: System 4-5-1 ähnelt.
+        /// </summary>
+        internal static string Info451_Text {
+            get {
+                return ResourceManager.GetString("Info451_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Das System 4-2-3-1 ähnelt.
+        /// </summary>
+        internal static string lblInfo4231 {
+            get {
+                return ResourceManager.GetString("lblInfo4231", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Das System 4-5-1 ähnelt.
+        /// </summary>
+        internal static string lblInfo451 {
+            get {
+                return ResourceManager.GetString("lblInfo451", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aufbau: Torwart, Viererkette (zwei Außenverteidiger, zwei Innenverteidiger), zwe ähnelt.
+        /// </summary>
+        internal static string Text_Info4231 {
+            get {
+                return ResourceManager.GetString("Text_Info4231", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aufbau: Torwart, Viererkette (zwei Außenverteidiger, zwei Innenverteidiger), fün ähnelt.
+        /// </summary>
+        internal static string Text_Info451 {
+            get {
+                return ResourceManager.GetString("Text_Info451", resourceCulture);
+            }
+        }
     }
 }
