@@ -124,6 +124,7 @@ namespace TrainerApp
             this.txtNotiz1 = new System.Windows.Forms.TextBox();
             this.txtNotiz2 = new System.Windows.Forms.TextBox();
             this.txtNotiz3 = new System.Windows.Forms.TextBox();
+            this.lblSpielstatistik = new System.Windows.Forms.Label();
             this.lblTorschuesse = new System.Windows.Forms.Label();
             this.numericUpDownT09 = new System.Windows.Forms.NumericUpDown();
             this.numericUpDownTG = new System.Windows.Forms.NumericUpDown();
@@ -727,24 +728,32 @@ namespace TrainerApp
             this.txtNotiz3.Size = new System.Drawing.Size(375, 22);
             this.txtNotiz3.TabIndex = 49;
             // 
+            // lblSpielstatistik
+            // 
+            this.lblSpielstatistik.AutoSize = false;
+            this.lblSpielstatistik.Location = new System.Drawing.Point(10, 630);
+            this.lblSpielstatistik.Name = "lblSpielstatistik";
+            this.lblSpielstatistik.Size = new System.Drawing.Size(190, 18);
+            resources.ApplyResources(this.lblSpielstatistik, "lblSpielstatistik");
+            // 
             // lblTorschuesse
             // 
             this.lblTorschuesse.AutoSize = false;
-            this.lblTorschuesse.Location = new System.Drawing.Point(10, 630);
+            this.lblTorschuesse.Location = new System.Drawing.Point(205, 630);
             this.lblTorschuesse.Name = "lblTorschuesse";
-            this.lblTorschuesse.Size = new System.Drawing.Size(160, 18);
+            this.lblTorschuesse.Size = new System.Drawing.Size(80, 18);
             resources.ApplyResources(this.lblTorschuesse, "lblTorschuesse");
             // 
             // numericUpDownT09
             // 
-            this.numericUpDownT09.Location = new System.Drawing.Point(172, 627);
+            this.numericUpDownT09.Location = new System.Drawing.Point(287, 627);
             this.numericUpDownT09.Name = "numericUpDownT09";
             this.numericUpDownT09.Size = new System.Drawing.Size(45, 22);
             this.numericUpDownT09.TabIndex = 50;
             // 
             // numericUpDownTG
             // 
-            this.numericUpDownTG.Location = new System.Drawing.Point(220, 627);
+            this.numericUpDownTG.Location = new System.Drawing.Point(335, 627);
             this.numericUpDownTG.Name = "numericUpDownTG";
             this.numericUpDownTG.Size = new System.Drawing.Size(45, 22);
             this.numericUpDownTG.TabIndex = 51;
@@ -752,21 +761,21 @@ namespace TrainerApp
             // lblEckbaelle
             // 
             this.lblEckbaelle.AutoSize = false;
-            this.lblEckbaelle.Location = new System.Drawing.Point(270, 630);
+            this.lblEckbaelle.Location = new System.Drawing.Point(390, 630);
             this.lblEckbaelle.Name = "lblEckbaelle";
-            this.lblEckbaelle.Size = new System.Drawing.Size(160, 18);
+            this.lblEckbaelle.Size = new System.Drawing.Size(50, 18);
             resources.ApplyResources(this.lblEckbaelle, "lblEckbaelle");
             // 
             // numericUpDownE09
             // 
-            this.numericUpDownE09.Location = new System.Drawing.Point(432, 627);
+            this.numericUpDownE09.Location = new System.Drawing.Point(442, 627);
             this.numericUpDownE09.Name = "numericUpDownE09";
             this.numericUpDownE09.Size = new System.Drawing.Size(45, 22);
             this.numericUpDownE09.TabIndex = 52;
             // 
             // numericUpDownEG
             // 
-            this.numericUpDownEG.Location = new System.Drawing.Point(480, 627);
+            this.numericUpDownEG.Location = new System.Drawing.Point(490, 627);
             this.numericUpDownEG.Name = "numericUpDownEG";
             this.numericUpDownEG.Size = new System.Drawing.Size(45, 22);
             this.numericUpDownEG.TabIndex = 53;
@@ -774,21 +783,21 @@ namespace TrainerApp
             // lblTorchancen
             // 
             this.lblTorchancen.AutoSize = false;
-            this.lblTorchancen.Location = new System.Drawing.Point(530, 630);
+            this.lblTorchancen.Location = new System.Drawing.Point(545, 630);
             this.lblTorchancen.Name = "lblTorchancen";
-            this.lblTorchancen.Size = new System.Drawing.Size(160, 18);
+            this.lblTorchancen.Size = new System.Drawing.Size(100, 18);
             resources.ApplyResources(this.lblTorchancen, "lblTorchancen");
             // 
             // numericUpDown100T09
             // 
-            this.numericUpDown100T09.Location = new System.Drawing.Point(692, 627);
+            this.numericUpDown100T09.Location = new System.Drawing.Point(647, 627);
             this.numericUpDown100T09.Name = "numericUpDown100T09";
             this.numericUpDown100T09.Size = new System.Drawing.Size(45, 22);
             this.numericUpDown100T09.TabIndex = 54;
             // 
             // numericUpDown100TG
             // 
-            this.numericUpDown100TG.Location = new System.Drawing.Point(740, 627);
+            this.numericUpDown100TG.Location = new System.Drawing.Point(695, 627);
             this.numericUpDown100TG.Name = "numericUpDown100TG";
             this.numericUpDown100TG.Size = new System.Drawing.Size(45, 22);
             this.numericUpDown100TG.TabIndex = 55;
@@ -1345,6 +1354,7 @@ namespace TrainerApp
             this.Controls.Add(this.txtNotiz1);
             this.Controls.Add(this.txtNotiz2);
             this.Controls.Add(this.txtNotiz3);
+            this.Controls.Add(this.lblSpielstatistik);
             this.Controls.Add(this.lblTorschuesse);
             this.Controls.Add(this.numericUpDownT09);
             this.Controls.Add(this.numericUpDownTG);
@@ -1491,6 +1501,7 @@ namespace TrainerApp
         public System.Windows.Forms.TextBox txtNotiz1;
         public System.Windows.Forms.TextBox txtNotiz2;
         public System.Windows.Forms.TextBox txtNotiz3;
+        private System.Windows.Forms.Label lblSpielstatistik;
         private System.Windows.Forms.Label lblTorschuesse;
         public System.Windows.Forms.NumericUpDown numericUpDownT09;
         public System.Windows.Forms.NumericUpDown numericUpDownTG;

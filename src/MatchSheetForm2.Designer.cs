@@ -103,6 +103,7 @@ namespace TrainerApp
             this.txtNotiz1 = new System.Windows.Forms.TextBox();
             this.txtNotiz2 = new System.Windows.Forms.TextBox();
             this.txtNotiz3 = new System.Windows.Forms.TextBox();
+            this.lblSpielstatistik = new System.Windows.Forms.Label();
             this.lblTorschuesse = new System.Windows.Forms.Label();
             this.numericUpDownT09 = new System.Windows.Forms.NumericUpDown();
             this.numericUpDownTG = new System.Windows.Forms.NumericUpDown();
@@ -451,112 +452,112 @@ namespace TrainerApp
             // 
             // LeftWingBackCombo
             // 
-            this.LeftWingBackCombo.Location = new System.Drawing.Point(11, 245);
+            this.LeftWingBackCombo.Location = new System.Drawing.Point(18, 282);
             this.LeftWingBackCombo.Name = "LeftWingBackCombo";
-            this.LeftWingBackCombo.Size = new System.Drawing.Size(150, 24);
+            this.LeftWingBackCombo.Size = new System.Drawing.Size(136, 24);
             this.LeftWingBackCombo.TabIndex = 16;
             this.LeftWingBackCombo.DropDown += new System.EventHandler(this.cbASL_DropDown);
             // 
             // cbASL_AusW
             // 
-            this.cbASL_AusW.Location = new System.Drawing.Point(11, 272);
+            this.cbASL_AusW.Location = new System.Drawing.Point(18, 309);
             this.cbASL_AusW.Name = "cbASL_AusW";
-            this.cbASL_AusW.Size = new System.Drawing.Size(73, 24);
+            this.cbASL_AusW.Size = new System.Drawing.Size(66, 24);
             this.cbASL_AusW.TabIndex = 17;
             // 
             // cbASL_Tore
             // 
-            this.cbASL_Tore.Location = new System.Drawing.Point(88, 272);
+            this.cbASL_Tore.Location = new System.Drawing.Point(88, 309);
             this.cbASL_Tore.Name = "cbASL_Tore";
-            this.cbASL_Tore.Size = new System.Drawing.Size(73, 24);
+            this.cbASL_Tore.Size = new System.Drawing.Size(66, 24);
             this.cbASL_Tore.TabIndex = 18;
             // 
             // LeftMidfieldCombo
             // 
-            this.LeftMidfieldCombo.Location = new System.Drawing.Point(163, 245);
+            this.LeftMidfieldCombo.Location = new System.Drawing.Point(170, 282);
             this.LeftMidfieldCombo.Name = "LeftMidfieldCombo";
-            this.LeftMidfieldCombo.Size = new System.Drawing.Size(150, 24);
+            this.LeftMidfieldCombo.Size = new System.Drawing.Size(136, 24);
             this.LeftMidfieldCombo.TabIndex = 19;
             this.LeftMidfieldCombo.DropDown += new System.EventHandler(this.cbMTFL_DropDown);
             // 
             // cbMTFL_AusW
             // 
-            this.cbMTFL_AusW.Location = new System.Drawing.Point(163, 272);
+            this.cbMTFL_AusW.Location = new System.Drawing.Point(170, 309);
             this.cbMTFL_AusW.Name = "cbMTFL_AusW";
-            this.cbMTFL_AusW.Size = new System.Drawing.Size(73, 24);
+            this.cbMTFL_AusW.Size = new System.Drawing.Size(66, 24);
             this.cbMTFL_AusW.TabIndex = 20;
             // 
             // cbMTFL_Tore
             // 
-            this.cbMTFL_Tore.Location = new System.Drawing.Point(240, 272);
+            this.cbMTFL_Tore.Location = new System.Drawing.Point(240, 309);
             this.cbMTFL_Tore.Name = "cbMTFL_Tore";
-            this.cbMTFL_Tore.Size = new System.Drawing.Size(73, 24);
+            this.cbMTFL_Tore.Size = new System.Drawing.Size(66, 24);
             this.cbMTFL_Tore.TabIndex = 21;
             // 
             // CenterMidfieldCombo
             // 
-            this.CenterMidfieldCombo.Location = new System.Drawing.Point(315, 245);
+            this.CenterMidfieldCombo.Location = new System.Drawing.Point(322, 282);
             this.CenterMidfieldCombo.Name = "CenterMidfieldCombo";
-            this.CenterMidfieldCombo.Size = new System.Drawing.Size(150, 24);
+            this.CenterMidfieldCombo.Size = new System.Drawing.Size(136, 24);
             this.CenterMidfieldCombo.TabIndex = 22;
             this.CenterMidfieldCombo.DropDown += new System.EventHandler(this.cbZM_DropDown);
             // 
             // cbZM_AusW
             // 
-            this.cbZM_AusW.Location = new System.Drawing.Point(315, 272);
+            this.cbZM_AusW.Location = new System.Drawing.Point(322, 309);
             this.cbZM_AusW.Name = "cbZM_AusW";
-            this.cbZM_AusW.Size = new System.Drawing.Size(73, 24);
+            this.cbZM_AusW.Size = new System.Drawing.Size(66, 24);
             this.cbZM_AusW.TabIndex = 23;
             // 
             // cbZM_Tore
             // 
-            this.cbZM_Tore.Location = new System.Drawing.Point(392, 272);
+            this.cbZM_Tore.Location = new System.Drawing.Point(392, 309);
             this.cbZM_Tore.Name = "cbZM_Tore";
-            this.cbZM_Tore.Size = new System.Drawing.Size(73, 24);
+            this.cbZM_Tore.Size = new System.Drawing.Size(66, 24);
             this.cbZM_Tore.TabIndex = 24;
             // 
             // RightMidfieldCombo
             // 
-            this.RightMidfieldCombo.Location = new System.Drawing.Point(467, 245);
+            this.RightMidfieldCombo.Location = new System.Drawing.Point(474, 282);
             this.RightMidfieldCombo.Name = "RightMidfieldCombo";
-            this.RightMidfieldCombo.Size = new System.Drawing.Size(150, 24);
+            this.RightMidfieldCombo.Size = new System.Drawing.Size(136, 24);
             this.RightMidfieldCombo.TabIndex = 25;
             this.RightMidfieldCombo.DropDown += new System.EventHandler(this.cbMTFR_DropDown);
             // 
             // cbMTFR_AusW
             // 
-            this.cbMTFR_AusW.Location = new System.Drawing.Point(467, 272);
+            this.cbMTFR_AusW.Location = new System.Drawing.Point(474, 309);
             this.cbMTFR_AusW.Name = "cbMTFR_AusW";
-            this.cbMTFR_AusW.Size = new System.Drawing.Size(73, 24);
+            this.cbMTFR_AusW.Size = new System.Drawing.Size(66, 24);
             this.cbMTFR_AusW.TabIndex = 26;
             // 
             // cbMTFR_Tore
             // 
-            this.cbMTFR_Tore.Location = new System.Drawing.Point(544, 272);
+            this.cbMTFR_Tore.Location = new System.Drawing.Point(544, 309);
             this.cbMTFR_Tore.Name = "cbMTFR_Tore";
-            this.cbMTFR_Tore.Size = new System.Drawing.Size(73, 24);
+            this.cbMTFR_Tore.Size = new System.Drawing.Size(66, 24);
             this.cbMTFR_Tore.TabIndex = 27;
             // 
             // RightWingBackCombo
             // 
-            this.RightWingBackCombo.Location = new System.Drawing.Point(619, 245);
+            this.RightWingBackCombo.Location = new System.Drawing.Point(626, 282);
             this.RightWingBackCombo.Name = "RightWingBackCombo";
-            this.RightWingBackCombo.Size = new System.Drawing.Size(150, 24);
+            this.RightWingBackCombo.Size = new System.Drawing.Size(136, 24);
             this.RightWingBackCombo.TabIndex = 28;
             this.RightWingBackCombo.DropDown += new System.EventHandler(this.cbASR_DropDown);
             // 
             // cbASR_AusW
             // 
-            this.cbASR_AusW.Location = new System.Drawing.Point(619, 272);
+            this.cbASR_AusW.Location = new System.Drawing.Point(626, 309);
             this.cbASR_AusW.Name = "cbASR_AusW";
-            this.cbASR_AusW.Size = new System.Drawing.Size(73, 24);
+            this.cbASR_AusW.Size = new System.Drawing.Size(66, 24);
             this.cbASR_AusW.TabIndex = 29;
             // 
             // cbASR_Tore
             // 
-            this.cbASR_Tore.Location = new System.Drawing.Point(696, 272);
+            this.cbASR_Tore.Location = new System.Drawing.Point(696, 309);
             this.cbASR_Tore.Name = "cbASR_Tore";
-            this.cbASR_Tore.Size = new System.Drawing.Size(73, 24);
+            this.cbASR_Tore.Size = new System.Drawing.Size(66, 24);
             this.cbASR_Tore.TabIndex = 30;
             // 
             // LeftFullbackCombo
@@ -706,24 +707,32 @@ namespace TrainerApp
             this.txtNotiz3.Size = new System.Drawing.Size(375, 22);
             this.txtNotiz3.TabIndex = 49;
             // 
+            // lblSpielstatistik
+            // 
+            this.lblSpielstatistik.AutoSize = false;
+            this.lblSpielstatistik.Location = new System.Drawing.Point(10, 630);
+            this.lblSpielstatistik.Name = "lblSpielstatistik";
+            this.lblSpielstatistik.Size = new System.Drawing.Size(190, 18);
+            resources.ApplyResources(this.lblSpielstatistik, "lblSpielstatistik");
+            // 
             // lblTorschuesse
             // 
             this.lblTorschuesse.AutoSize = false;
-            this.lblTorschuesse.Location = new System.Drawing.Point(10, 630);
+            this.lblTorschuesse.Location = new System.Drawing.Point(205, 630);
             this.lblTorschuesse.Name = "lblTorschuesse";
-            this.lblTorschuesse.Size = new System.Drawing.Size(160, 18);
+            this.lblTorschuesse.Size = new System.Drawing.Size(80, 18);
             resources.ApplyResources(this.lblTorschuesse, "lblTorschuesse");
             // 
             // numericUpDownT09
             // 
-            this.numericUpDownT09.Location = new System.Drawing.Point(172, 627);
+            this.numericUpDownT09.Location = new System.Drawing.Point(287, 627);
             this.numericUpDownT09.Name = "numericUpDownT09";
             this.numericUpDownT09.Size = new System.Drawing.Size(45, 22);
             this.numericUpDownT09.TabIndex = 50;
             // 
             // numericUpDownTG
             // 
-            this.numericUpDownTG.Location = new System.Drawing.Point(220, 627);
+            this.numericUpDownTG.Location = new System.Drawing.Point(335, 627);
             this.numericUpDownTG.Name = "numericUpDownTG";
             this.numericUpDownTG.Size = new System.Drawing.Size(45, 22);
             this.numericUpDownTG.TabIndex = 51;
@@ -731,21 +740,21 @@ namespace TrainerApp
             // lblEckbaelle
             // 
             this.lblEckbaelle.AutoSize = false;
-            this.lblEckbaelle.Location = new System.Drawing.Point(270, 630);
+            this.lblEckbaelle.Location = new System.Drawing.Point(390, 630);
             this.lblEckbaelle.Name = "lblEckbaelle";
-            this.lblEckbaelle.Size = new System.Drawing.Size(160, 18);
+            this.lblEckbaelle.Size = new System.Drawing.Size(50, 18);
             resources.ApplyResources(this.lblEckbaelle, "lblEckbaelle");
             // 
             // numericUpDownE09
             // 
-            this.numericUpDownE09.Location = new System.Drawing.Point(432, 627);
+            this.numericUpDownE09.Location = new System.Drawing.Point(442, 627);
             this.numericUpDownE09.Name = "numericUpDownE09";
             this.numericUpDownE09.Size = new System.Drawing.Size(45, 22);
             this.numericUpDownE09.TabIndex = 52;
             // 
             // numericUpDownEG
             // 
-            this.numericUpDownEG.Location = new System.Drawing.Point(480, 627);
+            this.numericUpDownEG.Location = new System.Drawing.Point(490, 627);
             this.numericUpDownEG.Name = "numericUpDownEG";
             this.numericUpDownEG.Size = new System.Drawing.Size(45, 22);
             this.numericUpDownEG.TabIndex = 53;
@@ -753,21 +762,21 @@ namespace TrainerApp
             // lblTorchancen
             // 
             this.lblTorchancen.AutoSize = false;
-            this.lblTorchancen.Location = new System.Drawing.Point(530, 630);
+            this.lblTorchancen.Location = new System.Drawing.Point(545, 630);
             this.lblTorchancen.Name = "lblTorchancen";
-            this.lblTorchancen.Size = new System.Drawing.Size(160, 18);
+            this.lblTorchancen.Size = new System.Drawing.Size(100, 18);
             resources.ApplyResources(this.lblTorchancen, "lblTorchancen");
             // 
             // numericUpDown100T09
             // 
-            this.numericUpDown100T09.Location = new System.Drawing.Point(692, 627);
+            this.numericUpDown100T09.Location = new System.Drawing.Point(647, 627);
             this.numericUpDown100T09.Name = "numericUpDown100T09";
             this.numericUpDown100T09.Size = new System.Drawing.Size(45, 22);
             this.numericUpDown100T09.TabIndex = 54;
             // 
             // numericUpDown100TG
             // 
-            this.numericUpDown100TG.Location = new System.Drawing.Point(740, 627);
+            this.numericUpDown100TG.Location = new System.Drawing.Point(695, 627);
             this.numericUpDown100TG.Name = "numericUpDown100TG";
             this.numericUpDown100TG.Size = new System.Drawing.Size(45, 22);
             this.numericUpDown100TG.TabIndex = 55;
@@ -1324,6 +1333,7 @@ namespace TrainerApp
             this.Controls.Add(this.txtNotiz1);
             this.Controls.Add(this.txtNotiz2);
             this.Controls.Add(this.txtNotiz3);
+            this.Controls.Add(this.lblSpielstatistik);
             this.Controls.Add(this.lblTorschuesse);
             this.Controls.Add(this.numericUpDownT09);
             this.Controls.Add(this.numericUpDownTG);
@@ -1470,6 +1480,7 @@ namespace TrainerApp
         public System.Windows.Forms.TextBox txtNotiz1;
         public System.Windows.Forms.TextBox txtNotiz2;
         public System.Windows.Forms.TextBox txtNotiz3;
+        private System.Windows.Forms.Label lblSpielstatistik;
         private System.Windows.Forms.Label lblTorschuesse;
         public System.Windows.Forms.NumericUpDown numericUpDownT09;
         public System.Windows.Forms.NumericUpDown numericUpDownTG;
