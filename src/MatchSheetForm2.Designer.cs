@@ -42,7 +42,7 @@ namespace TrainerApp
             this.SystemLabel = new System.Windows.Forms.Label();
             this.lblSynotor = new System.Windows.Forms.Label();
             this.lblDatum = new System.Windows.Forms.Label();
-            this.dateTimePicker2 = new System.Windows.Forms.DateTimePicker();
+            this.dateTimePicker2 = new TrainerApp.DatePicker();
             this.lblGegner = new System.Windows.Forms.Label();
             this.cbGegner = new System.Windows.Forms.ComboBox();
             this.lblOrt = new System.Windows.Forms.Label();
@@ -1419,7 +1419,7 @@ namespace TrainerApp
         public System.Windows.Forms.Label SystemLabel;
         private System.Windows.Forms.Label lblSynotor;
         private System.Windows.Forms.Label lblDatum;
-        public System.Windows.Forms.DateTimePicker dateTimePicker2;
+        public TrainerApp.DatePicker dateTimePicker2;
         private System.Windows.Forms.Label lblGegner;
         public System.Windows.Forms.ComboBox cbGegner;
         private System.Windows.Forms.Label lblOrt;
