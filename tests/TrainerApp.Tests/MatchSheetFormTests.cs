@@ -128,6 +128,8 @@ namespace TrainerApp.Tests
             {
                 Ui.Get<ComboBox>(f, "cbHeimAusw").SelectedItem = "A";
                 Pick(f, "cbSaison");
+                Ui.Get<TextBox>(f, "txtERG1").Text = "1";
+                Ui.Get<TextBox>(f, "txtERG2").Text = "1";
                 Ui.Get<Button>(f, "BtnSpeichern").PerformClick();
                 Assert.Equal(Msg("Msg_PleaseFillLocationOpponentSeason"), dialogs.Last);
                 Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM TblSpiele"));
