@@ -1132,5 +1132,401 @@ namespace TrainerApp.Properties {
                 return ResourceManager.GetString("MsgBox_No", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielvorbereitung ähnelt.
+        /// </summary>
+        internal static string Spielvorbereitung_Text {
+            get {
+                return ResourceManager.GetString("Spielvorbereitung_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spiel ähnelt.
+        /// </summary>
+        internal static string gbVorbSpiel {
+            get {
+                return ResourceManager.GetString("gbVorbSpiel", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum: ähnelt.
+        /// </summary>
+        internal static string lblVorbDatum {
+            get {
+                return ResourceManager.GetString("lblVorbDatum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner: ähnelt.
+        /// </summary>
+        internal static string lblVorbGegner {
+            get {
+                return ResourceManager.GetString("lblVorbGegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ort (H/A): ähnelt.
+        /// </summary>
+        internal static string lblVorbOrt {
+            get {
+                return ResourceManager.GetString("lblVorbOrt", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spiel-Id: ähnelt.
+        /// </summary>
+        internal static string lblVorbIdSpiel {
+            get {
+                return ResourceManager.GetString("lblVorbIdSpiel", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner ähnelt.
+        /// </summary>
+        internal static string gbVorbGegner {
+            get {
+                return ResourceManager.GetString("gbVorbGegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tabellenplatz: ähnelt.
+        /// </summary>
+        internal static string lblVorbTabellenPlatz {
+            get {
+                return ResourceManager.GetString("lblVorbTabellenPlatz", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Punkte: ähnelt.
+        /// </summary>
+        internal static string lblVorbPunkte {
+            get {
+                return ResourceManager.GetString("lblVorbPunkte", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torverhältnis: ähnelt.
+        /// </summary>
+        internal static string lblVorbTorVerh {
+            get {
+                return ResourceManager.GetString("lblVorbTorVerh", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die System des Gegners: ähnelt.
+        /// </summary>
+        internal static string lblVorbSystem {
+            get {
+                return ResourceManager.GetString("lblVorbSystem", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aufstellung ähnelt.
+        /// </summary>
+        internal static string gbVorbAufstellung {
+            get {
+                return ResourceManager.GetString("gbVorbAufstellung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Startelf ähnelt.
+        /// </summary>
+        internal static string lblVorbStartelf {
+            get {
+                return ResourceManager.GetString("lblVorbStartelf", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ersatzbank ähnelt.
+        /// </summary>
+        internal static string lblVorbErsatzbank {
+            get {
+                return ResourceManager.GetString("lblVorbErsatzbank", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Zielsetzung ähnelt.
+        /// </summary>
+        internal static string lblVorbML1 {
+            get {
+                return ResourceManager.GetString("lblVorbML1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Taktik mit Ball ähnelt.
+        /// </summary>
+        internal static string lblVorbML2 {
+            get {
+                return ResourceManager.GetString("lblVorbML2", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Taktik gegen den Ball ähnelt.
+        /// </summary>
+        internal static string lblVorbML3 {
+            get {
+                return ResourceManager.GetString("lblVorbML3", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aussprache mit der Mannschaft ähnelt.
+        /// </summary>
+        internal static string lblVorbML4 {
+            get {
+                return ResourceManager.GetString("lblVorbML4", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Sonstiges ähnelt.
+        /// </summary>
+        internal static string lblVorbML5 {
+            get {
+                return ResourceManager.GetString("lblVorbML5", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Stärken des Gegners ähnelt.
+        /// </summary>
+        internal static string lblVorbML6 {
+            get {
+                return ResourceManager.GetString("lblVorbML6", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwächen des Gegners ähnelt.
+        /// </summary>
+        internal static string lblVorbML7 {
+            get {
+                return ResourceManager.GetString("lblVorbML7", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
+        /// </summary>
+        internal static string btnVorbSpeichern {
+            get {
+                return ResourceManager.GetString("btnVorbSpeichern", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielanalyse ähnelt.
+        /// </summary>
+        internal static string Spielanalyse_Text {
+            get {
+                return ResourceManager.GetString("Spielanalyse_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spiel ähnelt.
+        /// </summary>
+        internal static string gbAnalyseSpiel {
+            get {
+                return ResourceManager.GetString("gbAnalyseSpiel", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum: ähnelt.
+        /// </summary>
+        internal static string lblAnalyseDatum {
+            get {
+                return ResourceManager.GetString("lblAnalyseDatum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner: ähnelt.
+        /// </summary>
+        internal static string lblAnalyseGegner {
+            get {
+                return ResourceManager.GetString("lblAnalyseGegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ort (H/A): ähnelt.
+        /// </summary>
+        internal static string lblAnalyseOrt {
+            get {
+                return ResourceManager.GetString("lblAnalyseOrt", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spiel-Id: ähnelt.
+        /// </summary>
+        internal static string lblAnalyseIdSpiel {
+            get {
+                return ResourceManager.GetString("lblAnalyseIdSpiel", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Analyse-Nr.: ähnelt.
+        /// </summary>
+        internal static string lblAnalyseNr {
+            get {
+                return ResourceManager.GetString("lblAnalyseNr", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielaufbau ähnelt.
+        /// </summary>
+        internal static string lblAnalyseSpielaufbau {
+            get {
+                return ResourceManager.GetString("lblAnalyseSpielaufbau", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Umschaltspiel offensiv ähnelt.
+        /// </summary>
+        internal static string lblAnalyseUmschOff {
+            get {
+                return ResourceManager.GetString("lblAnalyseUmschOff", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Umschaltspiel defensiv ähnelt.
+        /// </summary>
+        internal static string lblAnalyseUmschDef {
+            get {
+                return ResourceManager.GetString("lblAnalyseUmschDef", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Pressing ähnelt.
+        /// </summary>
+        internal static string lblAnalysePressing {
+            get {
+                return ResourceManager.GetString("lblAnalysePressing", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Standards offensiv ähnelt.
+        /// </summary>
+        internal static string lblAnalyseStandOff {
+            get {
+                return ResourceManager.GetString("lblAnalyseStandOff", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Standards defensiv ähnelt.
+        /// </summary>
+        internal static string lblAnalyseStandDef {
+            get {
+                return ResourceManager.GetString("lblAnalyseStandDef", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Passspiel ähnelt.
+        /// </summary>
+        internal static string lblAnalysePassspiel {
+            get {
+                return ResourceManager.GetString("lblAnalysePassspiel", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielzüge offensiv ähnelt.
+        /// </summary>
+        internal static string lblAnalyseSpiZuOff {
+            get {
+                return ResourceManager.GetString("lblAnalyseSpiZuOff", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielzüge defensiv ähnelt.
+        /// </summary>
+        internal static string lblAnalyseSpiZuDef {
+            get {
+                return ResourceManager.GetString("lblAnalyseSpiZuDef", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Kollektive und individuelle Besonderheiten ähnelt.
+        /// </summary>
+        internal static string lblAnalyseKollektiv {
+            get {
+                return ResourceManager.GetString("lblAnalyseKollektiv", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Wechselwirkungen ähnelt.
+        /// </summary>
+        internal static string lblAnalyseWechselWir {
+            get {
+                return ResourceManager.GetString("lblAnalyseWechselWir", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
+        /// </summary>
+        internal static string btnAnalyseSpeichern {
+            get {
+                return ResourceManager.GetString("btnAnalyseSpeichern", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Standards ähnelt.
+        /// </summary>
+        internal static string StandartsTest_Text {
+            get {
+                return ResourceManager.GetString("StandartsTest_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner: ähnelt.
+        /// </summary>
+        internal static string lblStandGegner {
+            get {
+                return ResourceManager.GetString("lblStandGegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Standardvariante: ähnelt.
+        /// </summary>
+        internal static string lblStandVariante {
+            get {
+                return ResourceManager.GetString("lblStandVariante", resourceCulture);
+            }
+        }
     }
 }
