@@ -82,6 +82,7 @@ namespace TrainerApp
                 // Reloading the file restores the label texts stored in the report. Only FillGrid
                 // overwrites them with localized resources.
                 cryrpt.Load("CrystalReportSpieleAusdrucken.rpt");
+                ds.Tables.Add(Saisonzahlen(ds.Tables["Spiele"]));
                 cryrpt.SetDataSource(ds);
                 con.Close();
 
@@ -138,6 +139,7 @@ namespace TrainerApp
                         DataSet ds = new DataSet();
                         da.Fill(ds, "Spiele");
                         cryrpt.Load("CrystalReportSpieleAusdrucken.rpt");
+                        ds.Tables.Add(Saisonzahlen(ds.Tables["Spiele"]));
                         cryrpt.SetDataSource(ds);
                         con.Close();
 
@@ -162,6 +164,7 @@ namespace TrainerApp
                         DataSet ds = new DataSet();
                         da.Fill(ds, "Spiele");
                         cryrpt.Load("CrystalReportSpieleAusdrucken.rpt");
+                        ds.Tables.Add(Saisonzahlen(ds.Tables["Spiele"]));
                         cryrpt.SetDataSource(ds);
                         con.Close();
 
@@ -186,6 +189,7 @@ namespace TrainerApp
             DataSet ds = new DataSet();
             da.Fill(ds, "Spiele");
             cryrpt.Load("CrystalReportSpieleAusdrucken.rpt");
+            ds.Tables.Add(Saisonzahlen(ds.Tables["Spiele"]));
             cryrpt.SetDataSource(ds);
             con.Close();
 
@@ -289,6 +293,8 @@ namespace TrainerApp
                         SetText(cryrpt, "lblAU", Properties.Resources.Report_Stats_AU);
                         SetText(cryrpt, "lblAN", Properties.Resources.Report_Stats_AN);
 
+                        ds.Tables.Add(Saisonzahlen(ds.Tables["Spiele"]));
+
                         cryrpt.SetDataSource(ds);
                         crystalReportViewer1.ReportSource = cryrpt;
                     }
@@ -311,6 +317,60 @@ namespace TrainerApp
             {
                 to.Text = text;
             }
+        }
+
+        /// <summary>
+        /// The season figures the report prints under the matches (its formula fields): one row
+        /// per figure, worked out from the matches shown. Own goals are ERG_1 at home ("H") and
+        /// ERG_2 away; Punkte 3/1/0 tells won, drawn and lost.
+        /// </summary>
+        private DataTable Saisonzahlen(DataTable spiele)
+        {
+            int n = spiele.Rows.Count, punkte = 0, tore = 0, gegentore = 0, zuNull = 0, schuesse = 0, ecken = 0, chancen = 0;
+            int[] heim = new int[3], auswaerts = new int[3];
+            foreach (DataRow r in spiele.Rows)
+            {
+                bool h = r["Ort"].ToString().Contains("H");
+                int erg1 = Zahl(r["ERG_1"]), erg2 = Zahl(r["ERG_2"]), p = Zahl(r["Punkte"]);
+                int eigene = h ? erg1 : erg2, fremde = h ? erg2 : erg1;
+                punkte += p; tore += eigene; gegentore += fremde;
+                if (fremde == 0) zuNull++;
+                schuesse += Zahl(r["Torschüsse"]); ecken += Zahl(r["Eckbälle"]); chancen += Zahl(r["Torchancen100"]);
+                int i = p == 3 ? 0 : p == 1 ? 1 : 2;
+                if (h) heim[i]++; else auswaerts[i]++;
+            }
+            Func<int, string> schnitt = x => n == 0 ? "0" : ((double)x / n).ToString("0.00");
+            string proSpiel = " " + Properties.Resources.Report_Stats_PerGame;
+            DataTable t = new DataTable("Saisonzahlen");
+            t.Columns.Add(Properties.Resources.Report_Stats_Kennzahl);
+            t.Columns.Add(Properties.Resources.Report_Stats_Wert);
+            t.Rows.Add(Properties.Resources.Report_Stats_SpieleInsgesamt, n);
+            t.Rows.Add(Properties.Resources.Report_Stats_Gewonnen, heim[0] + auswaerts[0]);
+            t.Rows.Add(Properties.Resources.Report_Stats_Unentschieden, heim[1] + auswaerts[1]);
+            t.Rows.Add(Properties.Resources.Report_Stats_Niederlage, heim[2] + auswaerts[2]);
+            t.Rows.Add(Properties.Resources.Report_Stats_HeimSpiele, heim[0] + heim[1] + heim[2]);
+            t.Rows.Add(Properties.Resources.Report_Stats_HG + " / " + Properties.Resources.Report_Stats_HU + " / " + Properties.Resources.Report_Stats_HN, heim[0] + " / " + heim[1] + " / " + heim[2]);
+            t.Rows.Add(Properties.Resources.Report_Stats_AuswaertsSpiele, auswaerts[0] + auswaerts[1] + auswaerts[2]);
+            t.Rows.Add(Properties.Resources.Report_Stats_AG + " / " + Properties.Resources.Report_Stats_AU + " / " + Properties.Resources.Report_Stats_AN, auswaerts[0] + " / " + auswaerts[1] + " / " + auswaerts[2]);
+            t.Rows.Add(Properties.Resources.Report_Stats_PunkteInsgesamt, punkte);
+            t.Rows.Add(Properties.Resources.Report_Stats_PunkteSchnitt, schnitt(punkte));
+            t.Rows.Add(Properties.Resources.Report_Stats_Tore, tore);
+            t.Rows.Add(Properties.Resources.Report_Stats_GegenTore, gegentore);
+            t.Rows.Add(Properties.Resources.Report_Stats_Differenz, tore - gegentore);
+            t.Rows.Add(Properties.Resources.Report_Stats_ZuNullSpiele, zuNull);
+            t.Rows.Add(Properties.Resources.Report_Stats_Torschuesse, schuesse);
+            t.Rows.Add(Properties.Resources.Report_Stats_Torschuesse + proSpiel, schnitt(schuesse));
+            t.Rows.Add(Properties.Resources.Report_Stats_Eckbaelle, ecken);
+            t.Rows.Add(Properties.Resources.Report_Stats_Eckbaelle + proSpiel, schnitt(ecken));
+            t.Rows.Add(Properties.Resources.Report_Stats_100ProChancen, chancen);
+            t.Rows.Add(Properties.Resources.Report_Stats_100ProChancen + proSpiel, schnitt(chancen));
+            return t;
+        }
+
+        private static int Zahl(object wert)
+        {
+            int.TryParse(Convert.ToString(wert), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out int zahl);
+            return zahl;
         }
 
         protected override void Dispose(bool disposing)

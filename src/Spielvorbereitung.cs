@@ -161,9 +161,9 @@ namespace TrainerApp
             Caption(this, "lblVorbML2", 700, 12, 300); textBoxML2 = Box(this, "textBoxML2", 700, 34, 320, 120);
             Caption(this, "lblVorbML3", 360, 162, 300); textBoxML3 = Box(this, "textBoxML3", 360, 184, 320, 120);
             Caption(this, "lblVorbML4", 700, 162, 300); textBoxML4 = Box(this, "textBoxML4", 700, 184, 320, 120);
-            Caption(this, "lblVorbML6", 480, 312, 300); textBoxML6 = Box(this, "textBoxML6", 480, 334, 260, 120);
+            Caption(this, "lblVorbML6", 480, 312, 260); textBoxML6 = Box(this, "textBoxML6", 480, 334, 260, 120);
             Caption(this, "lblVorbML7", 760, 312, 260); textBoxML7 = Box(this, "textBoxML7", 760, 334, 260, 120);
-            Caption(this, "lblVorbML5", 480, 462, 300); textBoxML5 = Box(this, "textBoxML5", 480, 484, 540, 140);
+            Caption(this, "lblVorbML5", 480, 462, 260); textBoxML5 = Box(this, "textBoxML5", 480, 484, 540, 140);
 
             btnVorbSpeichern = new Button { Name = "btnVorbSpeichern", Location = new Point(870, 640), Size = new Size(150, 36), BackColor = Color.LightGreen, Image = Properties.Resources.diskette, ImageAlign = ContentAlignment.MiddleLeft, TextAlign = ContentAlignment.MiddleRight };
             btnVorbSpeichern.Click += new EventHandler(btnVorbSpeichern_Click);

@@ -1546,5 +1546,23 @@ namespace TrainerApp.Properties {
                 return ResourceManager.GetString("lblStandVariante", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Saisonzahlen ähnelt.
+        /// </summary>
+        internal static string Report_Stats_Kennzahl {
+            get {
+                return ResourceManager.GetString("Report_Stats_Kennzahl", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Wert ähnelt.
+        /// </summary>
+        internal static string Report_Stats_Wert {
+            get {
+                return ResourceManager.GetString("Report_Stats_Wert", resourceCulture);
+            }
+        }
     }
 }
