@@ -25,6 +25,129 @@ namespace TrainerApp.Tests
             TestDb.Exec(ins, "2025-09-14", "RW Essen", "A", "3-5-2", "2:1", 2, 1, "0", "2025/26", "Liga", 6, 3, 2, null);
         }
 
+        static DataGridView ReportGrid(Form form, string table)
+            => Ui.Get<CrystalReportViewer>(form, "crystalReportViewer1").Controls.OfType<DataGridView>().Single(g => g.Name == table);
+
+        static string Figure(Form form, string label)
+        {
+            var t = (DataTable)ReportGrid(form, "Saisonzahlen").DataSource;
+            return t.Rows.Cast<DataRow>().Single(r => (string)r[0] == label)[1].ToString();
+        }
+
+        [Fact]
+        public void SpieleAusdrucken_ShowsTheLatestSeasonsMatchesAndTotals()
+        {
+            SeedMatches();
+            Ui.Language("de");
+            using (var form = Ui.Show(new SpieleAusdrucken()))
+            {
+                var spiele = (DataTable)ReportGrid(form, "Spiele").DataSource;
+                Assert.Equal(new[] { "RW Essen", "Alemannia Aachen" }, spiele.Rows.Cast<DataRow>().Select(r => (string)r["Gegner"]));
+                Assert.Equal("2", Figure(form, "Spiele insgesamt"));
+                Assert.Equal("3", Figure(form, "Punkte insgesamt"));
+                Assert.Equal("4", Figure(form, "Tore"));   // 3 at home + 1 away (ERG_2)
+                Assert.Equal("2", Figure(form, "Gegentore"));
+                Assert.Equal("1 / 0 / 0", Figure(form, "HG / HU / HN"));
+                Assert.Equal("0 / 0 / 1", Figure(form, "AG / AU / AN"));
+                Assert.Equal("Spiele-Archiv", Ui.Get<CrystalReportViewer>(form, "crystalReportViewer1").Controls.Find("lblTitleSpieleArchiv", true)[0].Text);
+            }
+        }
+
+        [Fact]
+        public void SpieleAusdrucken_FiltersBySeasonCompetitionAndDate()
+        {
+            SeedMatches();
+            Ui.Language("de");
+            using (var form = Ui.Show(new SpieleAusdrucken()))
+            {
+                Ui.Get<ComboBox>(form, "cbSaison").Text = "2024";
+                Ui.Get<ComboBox>(form, "cbWettbewerb").Text = "Pokal";
+                Ui.Get<Button>(form, "btnDruckenSaison").PerformClick();
+                Assert.Equal("TuS Bonn", ((DataTable)ReportGrid(form, "Spiele").DataSource).Rows.Cast<DataRow>().Single()["Gegner"]);
+                Assert.Equal("1", Figure(form, "Punkte insgesamt"));
+
+                Ui.Get<DateTimePicker>(form, "dateTimePicker1").Value = new DateTime(2024, 9, 1);
+                Ui.Get<DateTimePicker>(form, "dateTimePicker2").Value = new DateTime(2025, 8, 20);
+                Ui.Get<ComboBox>(form, "cbSaison").Text = "";
+                Ui.Get<Button>(form, "btnDruckenDatum").PerformClick();
+                Assert.Equal(3, ((DataTable)ReportGrid(form, "Spiele").DataSource).Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void SpieleAusdrucken_AsksForASeasonFirst()
+        {
+            SeedMatches();
+            Ui.Language("de");
+            using (var dialogs = new Dialogs())
+            using (var form = Ui.Show(new SpieleAusdrucken()))
+            {
+                Ui.Call(form, "btnDruckenSaison_Click_1", null, EventArgs.Empty);
+                Assert.Equal(LanguageHelper.GetString("Msg_Saison"), dialogs.Last);
+            }
+        }
+
+        [Fact]
+        public void Spielvorbereitung_SavesIntoTheMatchRow()
+        {
+            SeedMatches();
+            TestDb.Exec("INSERT INTO TblSpielsystem (System) VALUES ('4-2-3-1'), ('3-5-2')");
+            long id = IdOf("RW Essen");
+            using (var dialogs = new Dialogs())
+            using (var form = Ui.Show(new Spielvorbereitung()))
+            {
+                form.txtIdSpiel.Text = id.ToString();
+                form.txtTabellenPlatz.Text = "4";
+                form.txtPunkte.Text = "21";
+                form.txtTorVerh.Text = "20:11";
+                form.textBoxML1.Text = "Sieg";
+                form.textBoxML7.Text = "Kopfball";
+                Ui.Call(form, "cbSystem_DropDown", form.cbSystem, EventArgs.Empty);
+                Assert.Equal(new object[] { "3-5-2", "4-2-3-1" }, form.cbSystem.Items.Cast<object>());
+                form.cbSystem.SelectedItem = "3-5-2";
+                Ui.Get<Button>(form, "btnVorbSpeichern").PerformClick();
+                Assert.Equal(LanguageHelper.GetString("Msg_SaveSuccess"), dialogs.Last);
+            }
+            DataRow row = TestDb.Query("SELECT * FROM TblSpiele WHERE Id = @p0", id).Rows[0];
+            Assert.Equal(id.ToString(), row["Spielvorbereitung_Nr"]);
+            Assert.Equal("20:11", row["Torverhältnis"]);
+            Assert.Equal("Kopfball", row["Schwächen"]);
+            Assert.Equal("3-5-2", row["SystemGegner"]);
+        }
+
+        [Fact]
+        public void Spielanalyse_SavesOnceAndUpdatesAfterwards()
+        {
+            SeedMatches();
+            long id = IdOf("RW Essen");
+            using (var dialogs = new Dialogs())
+            using (var form = Ui.Show(new Spielanalyse()))
+            {
+                form.txtIdSpiel.Text = id.ToString();
+                form.txtGegner.Text = "RW Essen";
+                form.txtOrt.Text = "A";
+                form.dateTimePicker1.Value = new DateTime(2025, 9, 14);
+                form.txtPressing.Text = "hoch";
+                Ui.Get<Button>(form, "btnAnalyseSpeichern").PerformClick();
+                Assert.Equal(id.ToString(), form.txtNrSpielanalyse.Text);
+                form.txtKollektiv.Text = "laufstark";
+                Ui.Get<Button>(form, "btnAnalyseSpeichern").PerformClick();
+            }
+            DataRow row = TestDb.Query("SELECT * FROM TblSpielanalyse").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { id.ToString(), id.ToString(), "RW Essen", "hoch", "laufstark" },
+                new[] { row["Spielanalyse_Nr"], row["IdSpiele"], row["Gegner"], row["Pressing"], row["Besonderheiten"] });
+            Assert.Equal(id.ToString(), TestDb.Scalar("SELECT Spielanalyse_Nr FROM TblSpiele WHERE Id = @p0", id));
+        }
+
+        [Fact]
+        public void StandartsTest_OffersTheSetPieceVariants()
+        {
+            SeedMatches();
+            TestDb.Exec("INSERT INTO TblStandards (Standardvariante) VALUES ('Freistoß direkt'), ('Ecke kurz')");
+            using (var form = Ui.Show(new StandartsTest()))
+                Assert.Equal(new object[] { "Ecke kurz", "Freistoß direkt" }, form.cbStandard.Items.Cast<object>());
+        }
+
         static long IdOf(string gegner) => (long)TestDb.Scalar("SELECT Id FROM TblSpiele WHERE Gegner = @p0", gegner);
     }
 }
