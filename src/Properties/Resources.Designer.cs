@@ -1564,5 +1564,275 @@ namespace TrainerApp.Properties {
                 return ResourceManager.GetString("Report_Stats_Wert", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spiele-Übersicht ähnelt.
+        /// </summary>
+        internal static string Spiele_Text {
+            get {
+                return ResourceManager.GetString("Spiele_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spiele-Übersicht ähnelt.
+        /// </summary>
+        internal static string lblTitle {
+            get {
+                return ResourceManager.GetString("lblTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Von: ähnelt.
+        /// </summary>
+        internal static string lblVon {
+            get {
+                return ResourceManager.GetString("lblVon", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die bis: ähnelt.
+        /// </summary>
+        internal static string lblBis {
+            get {
+                return ResourceManager.GetString("lblBis", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Suche nach Gegner: ähnelt.
+        /// </summary>
+        internal static string lblSucheGegner {
+            get {
+                return ResourceManager.GetString("lblSucheGegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Suche nach System: ähnelt.
+        /// </summary>
+        internal static string lblSucheSystem {
+            get {
+                return ResourceManager.GetString("lblSucheSystem", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Wettbewerb: ähnelt.
+        /// </summary>
+        internal static string lblWettbewerb {
+            get {
+                return ResourceManager.GetString("lblWettbewerb", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Statistik Nr: ähnelt.
+        /// </summary>
+        internal static string lblStatistik {
+            get {
+                return ResourceManager.GetString("lblStatistik", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Id: ähnelt.
+        /// </summary>
+        internal static string lblId {
+            get {
+                return ResourceManager.GetString("lblId", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Saison: ähnelt.
+        /// </summary>
+        internal static string lblSaison {
+            get {
+                return ResourceManager.GetString("lblSaison", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Suche nach Saison: ähnelt.
+        /// </summary>
+        internal static string groupBox3 {
+            get {
+                return ResourceManager.GetString("groupBox3", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Suchen ähnelt.
+        /// </summary>
+        internal static string BtnSuchen {
+            get {
+                return ResourceManager.GetString("BtnSuchen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Suchen ähnelt.
+        /// </summary>
+        internal static string BtnSucheNachSaison {
+            get {
+                return ResourceManager.GetString("BtnSucheNachSaison", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Suchen ähnelt.
+        /// </summary>
+        internal static string BtnSucheNachSystem {
+            get {
+                return ResourceManager.GetString("BtnSucheNachSystem", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Suchen ähnelt.
+        /// </summary>
+        internal static string BtnSucheNachGegner {
+            get {
+                return ResourceManager.GetString("BtnSucheNachGegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        /// </summary>
+        internal static string BtnAktualisieren {
+            get {
+                return ResourceManager.GetString("BtnAktualisieren", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        /// </summary>
+        internal static string BtnAktualisieren2 {
+            get {
+                return ResourceManager.GetString("BtnAktualisieren2", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        /// </summary>
+        internal static string BtnAktualisieren3 {
+            get {
+                return ResourceManager.GetString("BtnAktualisieren3", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        /// </summary>
+        internal static string BtnAktualisieren4 {
+            get {
+                return ResourceManager.GetString("BtnAktualisieren4", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Drucken ähnelt.
+        /// </summary>
+        internal static string btnArchivAusdrucken {
+            get {
+                return ResourceManager.GetString("btnArchivAusdrucken", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Id ähnelt.
+        /// </summary>
+        internal static string dataGridView1_Id {
+            get {
+                return ResourceManager.GetString("dataGridView1_Id", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum ähnelt.
+        /// </summary>
+        internal static string dataGridView1_Datum {
+            get {
+                return ResourceManager.GetString("dataGridView1_Datum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner ähnelt.
+        /// </summary>
+        internal static string dataGridView1_Gegner {
+            get {
+                return ResourceManager.GetString("dataGridView1_Gegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ort ähnelt.
+        /// </summary>
+        internal static string dataGridView1_Ort {
+            get {
+                return ResourceManager.GetString("dataGridView1_Ort", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Wettbewerb ähnelt.
+        /// </summary>
+        internal static string dataGridView1_Wettbewerb {
+            get {
+                return ResourceManager.GetString("dataGridView1_Wettbewerb", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die System ähnelt.
+        /// </summary>
+        internal static string dataGridView1_System {
+            get {
+                return ResourceManager.GetString("dataGridView1_System", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Punkte ähnelt.
+        /// </summary>
+        internal static string dataGridView1_Punkte {
+            get {
+                return ResourceManager.GetString("dataGridView1_Punkte", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielvorbereitung Nr. ähnelt.
+        /// </summary>
+        internal static string dataGridView1_Spielvorbereitung_Nr {
+            get {
+                return ResourceManager.GetString("dataGridView1_Spielvorbereitung_Nr", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielanalyse Nr. ähnelt.
+        /// </summary>
+        internal static string dataGridView1_Spielanalyse_Nr {
+            get {
+                return ResourceManager.GetString("dataGridView1_Spielanalyse_Nr", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Statistik Nr. ähnelt.
+        /// </summary>
+        internal static string dataGridView1_Statistik_Nr {
+            get {
+                return ResourceManager.GetString("dataGridView1_Statistik_Nr", resourceCulture);
+            }
+        }
     }
 }
