@@ -1593,15 +1593,6 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die bis: ähnelt.
-        /// </summary>
-        internal static string lblBis {
-            get {
-                return ResourceManager.GetString("lblBis", resourceCulture);
-            }
-        }
-        
-        /// <summary>
         ///   Sucht eine lokalisierte Zeichenfolge, die Suche nach Gegner: ähnelt.
         /// </summary>
         internal static string lblSucheGegner {
@@ -1832,6 +1823,15 @@ namespace TrainerApp.Properties {
         internal static string dataGridView1_Statistik_Nr {
             get {
                 return ResourceManager.GetString("dataGridView1_Statistik_Nr", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bis: ähnelt.
+        /// </summary>
+        internal static string lblBis {
+            get {
+                return ResourceManager.GetString("lblBis", resourceCulture);
             }
         }
     }
