@@ -15,7 +15,7 @@ namespace TrainerApp
     public class Spielanalyse : Form
     {
         private IContainer components;
-        public DateTimePicker dateTimePicker1;
+        public DatePicker dateTimePicker1;
         public TextBox txtIdSpiel, txtGegner, txtOrt, txtNrSpielanalyse;
         public TextBox txtSpielaufbau, txtUmschOff, txtUmschDef, txtPressing, txtStandOff, txtStandDef;
         public TextBox txtPassspiel, txtSpiZuOff, txtSpiZuDef, txtKollektiv, txtWechselWir;
@@ -121,7 +121,7 @@ namespace TrainerApp
             SuspendLayout();
             gbAnalyseSpiel = new GroupBox { Name = "gbAnalyseSpiel", Location = new Point(12, 8), Size = new Size(1016, 90) };
             gbAnalyseSpiel.Controls.Add(new Label { Name = "lblAnalyseDatum", Location = new Point(10, 28), Size = new Size(95, 20) });
-            dateTimePicker1 = new DateTimePicker { Name = "dateTimePicker1", Location = new Point(110, 25), Size = new Size(230, 22) };
+            dateTimePicker1 = new DatePicker { Name = "dateTimePicker1", Location = new Point(110, 25), Size = new Size(230, 22) };
             gbAnalyseSpiel.Controls.Add(dateTimePicker1);
             txtGegner = Field("lblAnalyseGegner", "txtGegner", 360, 25, 220);
             txtOrt = Field("lblAnalyseOrt", "txtOrt", 700, 25, 60);

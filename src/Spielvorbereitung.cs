@@ -17,7 +17,7 @@ namespace TrainerApp
     public class Spielvorbereitung : Form
     {
         private IContainer components;
-        public DateTimePicker dateTimePicker1;
+        public DatePicker dateTimePicker1;
         public TextBox txtIdSpiel, txtGegner, txtOrt, txtTabellenPlatz, txtPunkte, txtTorVerh;
         public TextBox textBoxML1, textBoxML2, textBoxML3, textBoxML4, textBoxML5, textBoxML6, textBoxML7;
         public ComboBox cbSystem;
@@ -123,7 +123,7 @@ namespace TrainerApp
             gbVorbAufstellung = new GroupBox { Name = "gbVorbAufstellung", Location = new Point(12, 348), Size = new Size(450, 330) };
 
             Caption(gbVorbSpiel, "lblVorbDatum", 10, 25);
-            dateTimePicker1 = new DateTimePicker { Name = "dateTimePicker1", Location = new Point(135, 25), Size = new Size(185, 22) };
+            dateTimePicker1 = new DatePicker { Name = "dateTimePicker1", Location = new Point(135, 25), Size = new Size(185, 22) };
             gbVorbSpiel.Controls.Add(dateTimePicker1);
             Caption(gbVorbSpiel, "lblVorbGegner", 10, 57);
             txtGegner = Box(gbVorbSpiel, "txtGegner", 135, 57, 185);

@@ -1152,6 +1152,2211 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
+        /// </summary>
+        internal static string BtnStammNeu {
+            get {
+                return ResourceManager.GetString("BtnStammNeu", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
+        /// </summary>
+        internal static string BtnStammSpeichern {
+            get {
+                return ResourceManager.GetString("BtnStammSpeichern", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        /// </summary>
+        internal static string BtnStammAktualisieren {
+            get {
+                return ResourceManager.GetString("BtnStammAktualisieren", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Löschen ähnelt.
+        /// </summary>
+        internal static string BtnStammLoeschen {
+            get {
+                return ResourceManager.GetString("BtnStammLoeschen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Id: ähnelt.
+        /// </summary>
+        internal static string lblStammId {
+            get {
+                return ResourceManager.GetString("lblStammId", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner ähnelt.
+        /// </summary>
+        internal static string Gegner_Text {
+            get {
+                return ResourceManager.GetString("Gegner_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner: ähnelt.
+        /// </summary>
+        internal static string lblStammGegner {
+            get {
+                return ResourceManager.GetString("lblStammGegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Gegner {
+            get {
+                return ResourceManager.GetString("dgvStamm_Gegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Wettbewerbe ähnelt.
+        /// </summary>
+        internal static string Wettbewerb_Text {
+            get {
+                return ResourceManager.GetString("Wettbewerb_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Wettbewerb: ähnelt.
+        /// </summary>
+        internal static string lblStammWettbewerb {
+            get {
+                return ResourceManager.GetString("lblStammWettbewerb", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Wettbewerb ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Wettbewerb {
+            get {
+                return ResourceManager.GetString("dgvStamm_Wettbewerb", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Orte (Vorbereitung) ähnelt.
+        /// </summary>
+        internal static string Ort_Text {
+            get {
+                return ResourceManager.GetString("Ort_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ort: ähnelt.
+        /// </summary>
+        internal static string lblStammOrt {
+            get {
+                return ResourceManager.GetString("lblStammOrt", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ort ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Ort {
+            get {
+                return ResourceManager.GetString("dgvStamm_Ort", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingseinheiten (Vorbereitung) ähnelt.
+        /// </summary>
+        internal static string Einheit_Text {
+            get {
+                return ResourceManager.GetString("Einheit_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Einheit: ähnelt.
+        /// </summary>
+        internal static string lblStammEinheit {
+            get {
+                return ResourceManager.GetString("lblStammEinheit", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Einheit ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Einheit {
+            get {
+                return ResourceManager.GetString("dgvStamm_Einheit", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt körperlich ähnelt.
+        /// </summary>
+        internal static string SchwehrpunktKörperlich_Text {
+            get {
+                return ResourceManager.GetString("SchwehrpunktKörperlich_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt körperlich: ähnelt.
+        /// </summary>
+        internal static string lblStammSchwerpunktK {
+            get {
+                return ResourceManager.GetString("lblStammSchwerpunktK", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt körperlich ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Schwerpunkt_körperlich {
+            get {
+                return ResourceManager.GetString("dgvStamm_Schwerpunkt_körperlich", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt taktisch ähnelt.
+        /// </summary>
+        internal static string SchwerpunktTaktisch_Text {
+            get {
+                return ResourceManager.GetString("SchwerpunktTaktisch_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt taktisch: ähnelt.
+        /// </summary>
+        internal static string lblStammSchwerpunktT {
+            get {
+                return ResourceManager.GetString("lblStammSchwerpunktT", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt taktisch ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Schwerpunkt_taktisch {
+            get {
+                return ResourceManager.GetString("dgvStamm_Schwerpunkt_taktisch", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingsmaterialien ähnelt.
+        /// </summary>
+        internal static string Trainingsmaterial_Text {
+            get {
+                return ResourceManager.GetString("Trainingsmaterial_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Material: ähnelt.
+        /// </summary>
+        internal static string lblStammMaterial {
+            get {
+                return ResourceManager.GetString("lblStammMaterial", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Material ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Material {
+            get {
+                return ResourceManager.GetString("dgvStamm_Material", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielsysteme ähnelt.
+        /// </summary>
+        internal static string Spielsystem_Text {
+            get {
+                return ResourceManager.GetString("Spielsystem_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die System: ähnelt.
+        /// </summary>
+        internal static string lblStammSystem {
+            get {
+                return ResourceManager.GetString("lblStammSystem", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die System ähnelt.
+        /// </summary>
+        internal static string dgvStamm_System {
+            get {
+                return ResourceManager.GetString("dgvStamm_System", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vereinsname, Saison, Liga ähnelt.
+        /// </summary>
+        internal static string VorbereitungVereinsDaten_Text {
+            get {
+                return ResourceManager.GetString("VorbereitungVereinsDaten_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vereinsname: ähnelt.
+        /// </summary>
+        internal static string lblStammVereinsname {
+            get {
+                return ResourceManager.GetString("lblStammVereinsname", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vereinsname ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Vereinsname {
+            get {
+                return ResourceManager.GetString("dgvStamm_Vereinsname", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Saison: ähnelt.
+        /// </summary>
+        internal static string lblStammSaison {
+            get {
+                return ResourceManager.GetString("lblStammSaison", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Saison ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Saison {
+            get {
+                return ResourceManager.GetString("dgvStamm_Saison", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Liga: ähnelt.
+        /// </summary>
+        internal static string lblStammLiga {
+            get {
+                return ResourceManager.GetString("lblStammLiga", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Liga ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Liga {
+            get {
+                return ResourceManager.GetString("dgvStamm_Liga", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vereinsdaten ähnelt.
+        /// </summary>
+        internal static string Einstellung_Text {
+            get {
+                return ResourceManager.GetString("Einstellung_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spitzname: ähnelt.
+        /// </summary>
+        internal static string lblStammSpitzname {
+            get {
+                return ResourceManager.GetString("lblStammSpitzname", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spitzname ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Spitzname {
+            get {
+                return ResourceManager.GetString("dgvStamm_Spitzname", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Stadion: ähnelt.
+        /// </summary>
+        internal static string lblStammStadion {
+            get {
+                return ResourceManager.GetString("lblStammStadion", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Stadion ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Stadion {
+            get {
+                return ResourceManager.GetString("dgvStamm_Stadion", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Adresse: ähnelt.
+        /// </summary>
+        internal static string lblStammAdresse {
+            get {
+                return ResourceManager.GetString("lblStammAdresse", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Adresse ähnelt.
+        /// </summary>
+        internal static string dgvStamm_Adresse {
+            get {
+                return ResourceManager.GetString("dgvStamm_Adresse", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Logo wählen ähnelt.
+        /// </summary>
+        internal static string BtnStammLogo {
+            get {
+                return ResourceManager.GetString("BtnStammLogo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bilder|*.png;*.jpg;*.jpeg;*.bmp;*.gif|Alle Dateien|*.* ähnelt.
+        /// </summary>
+        internal static string Einstellung_LogoFilter {
+            get {
+                return ResourceManager.GetString("Einstellung_LogoFilter", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielerkader ähnelt.
+        /// </summary>
+        internal static string Spieler_Text {
+            get {
+                return ResourceManager.GetString("Spieler_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Id ähnelt.
+        /// </summary>
+        internal static string lblSpielerId {
+            get {
+                return ResourceManager.GetString("lblSpielerId", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Name ähnelt.
+        /// </summary>
+        internal static string lblSpielerName {
+            get {
+                return ResourceManager.GetString("lblSpielerName", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vorname ähnelt.
+        /// </summary>
+        internal static string lblSpielerVorname {
+            get {
+                return ResourceManager.GetString("lblSpielerVorname", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trikotnummer ähnelt.
+        /// </summary>
+        internal static string lblSpielerTrikot {
+            get {
+                return ResourceManager.GetString("lblSpielerTrikot", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Position ähnelt.
+        /// </summary>
+        internal static string lblSpielerPosition {
+            get {
+                return ResourceManager.GetString("lblSpielerPosition", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Altersklasse ähnelt.
+        /// </summary>
+        internal static string lblSpielerAltersklasse {
+            get {
+                return ResourceManager.GetString("lblSpielerAltersklasse", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Geburtsdatum ähnelt.
+        /// </summary>
+        internal static string lblSpielerGeburtsdatum {
+            get {
+                return ResourceManager.GetString("lblSpielerGeburtsdatum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Anwesend (im Trainings-/Spielkader) ähnelt.
+        /// </summary>
+        internal static string chkSpielerAnwesend {
+            get {
+                return ResourceManager.GetString("chkSpielerAnwesend", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Foto wählen ähnelt.
+        /// </summary>
+        internal static string btnSpielerBild {
+            get {
+                return ResourceManager.GetString("btnSpielerBild", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
+        /// </summary>
+        internal static string btnSpielerNeu {
+            get {
+                return ResourceManager.GetString("btnSpielerNeu", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
+        /// </summary>
+        internal static string btnSpielerSpeichern {
+            get {
+                return ResourceManager.GetString("btnSpielerSpeichern", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        /// </summary>
+        internal static string btnSpielerAktualisieren {
+            get {
+                return ResourceManager.GetString("btnSpielerAktualisieren", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Löschen ähnelt.
+        /// </summary>
+        internal static string btnSpielerLoeschen {
+            get {
+                return ResourceManager.GetString("btnSpielerLoeschen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Drucken ähnelt.
+        /// </summary>
+        internal static string btnSpielerDrucken {
+            get {
+                return ResourceManager.GetString("btnSpielerDrucken", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Name ähnelt.
+        /// </summary>
+        internal static string dgvSpieler_Name {
+            get {
+                return ResourceManager.GetString("dgvSpieler_Name", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vorname ähnelt.
+        /// </summary>
+        internal static string dgvSpieler_Vorname {
+            get {
+                return ResourceManager.GetString("dgvSpieler_Vorname", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trikot-Nr. ähnelt.
+        /// </summary>
+        internal static string dgvSpieler_Trikotnummer {
+            get {
+                return ResourceManager.GetString("dgvSpieler_Trikotnummer", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Position ähnelt.
+        /// </summary>
+        internal static string dgvSpieler_Position {
+            get {
+                return ResourceManager.GetString("dgvSpieler_Position", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Anwesend ähnelt.
+        /// </summary>
+        internal static string dgvSpieler_Anwesend {
+            get {
+                return ResourceManager.GetString("dgvSpieler_Anwesend", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Altersklasse ähnelt.
+        /// </summary>
+        internal static string dgvSpieler_Altersklasse {
+            get {
+                return ResourceManager.GetString("dgvSpieler_Altersklasse", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Geburtsdatum ähnelt.
+        /// </summary>
+        internal static string dgvSpieler_Geburtsdatum {
+            get {
+                return ResourceManager.GetString("dgvSpieler_Geburtsdatum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschützen-Eingabe ähnelt.
+        /// </summary>
+        internal static string Ergebnis_Text {
+            get {
+                return ResourceManager.GetString("Ergebnis_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spiel ähnelt.
+        /// </summary>
+        internal static string lblErgebnisSpiel {
+            get {
+                return ResourceManager.GetString("lblErgebnisSpiel", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschütze ähnelt.
+        /// </summary>
+        internal static string lblErgebnisSpieler {
+            get {
+                return ResourceManager.GetString("lblErgebnisSpieler", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tore ähnelt.
+        /// </summary>
+        internal static string lblErgebnisTore {
+            get {
+                return ResourceManager.GetString("lblErgebnisTore", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
+        /// </summary>
+        internal static string btnErgebnisNeu {
+            get {
+                return ResourceManager.GetString("btnErgebnisNeu", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
+        /// </summary>
+        internal static string btnErgebnisSpeichern {
+            get {
+                return ResourceManager.GetString("btnErgebnisSpeichern", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        /// </summary>
+        internal static string btnErgebnisAktualisieren {
+            get {
+                return ResourceManager.GetString("btnErgebnisAktualisieren", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Löschen ähnelt.
+        /// </summary>
+        internal static string btnErgebnisLoeschen {
+            get {
+                return ResourceManager.GetString("btnErgebnisLoeschen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschütze ähnelt.
+        /// </summary>
+        internal static string dgvTore_Name {
+            get {
+                return ResourceManager.GetString("dgvTore_Name", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tore ähnelt.
+        /// </summary>
+        internal static string dgvTore_Tor {
+            get {
+                return ResourceManager.GetString("dgvTore_Tor", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner ähnelt.
+        /// </summary>
+        internal static string dgvTore_Gegner {
+            get {
+                return ResourceManager.GetString("dgvTore_Gegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Saison ähnelt.
+        /// </summary>
+        internal static string dgvTore_Saison {
+            get {
+                return ResourceManager.GetString("dgvTore_Saison", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ort (H/A) ähnelt.
+        /// </summary>
+        internal static string dgvTore_Ort {
+            get {
+                return ResourceManager.GetString("dgvTore_Ort", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spiel-Nr. ähnelt.
+        /// </summary>
+        internal static string dgvTore_Spiel_Id {
+            get {
+                return ResourceManager.GetString("dgvTore_Spiel_Id", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschützenliste ähnelt.
+        /// </summary>
+        internal static string Torliste_Text {
+            get {
+                return ResourceManager.GetString("Torliste_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Saison ähnelt.
+        /// </summary>
+        internal static string lblTorlisteSaison {
+            get {
+                return ResourceManager.GetString("lblTorlisteSaison", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Alle Saisons ähnelt.
+        /// </summary>
+        internal static string Torliste_AlleSaisons {
+            get {
+                return ResourceManager.GetString("Torliste_AlleSaisons", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spieler ähnelt.
+        /// </summary>
+        internal static string dgvTorliste_Name {
+            get {
+                return ResourceManager.GetString("dgvTorliste_Name", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tore ähnelt.
+        /// </summary>
+        internal static string dgvTorliste_Tore {
+            get {
+                return ResourceManager.GetString("dgvTorliste_Tore", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Positionen ähnelt.
+        /// </summary>
+        internal static string Positionen_Text {
+            get {
+                return ResourceManager.GetString("Positionen_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Positionen ähnelt.
+        /// </summary>
+        internal static string lblPositionenTitle {
+            get {
+                return ResourceManager.GetString("lblPositionenTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Live-Statistik ähnelt.
+        /// </summary>
+        internal static string Ballbesitz_Text {
+            get {
+                return ResourceManager.GetString("Ballbesitz_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ballbesitz ähnelt.
+        /// </summary>
+        internal static string groupBoxBallbesitz {
+            get {
+                return ResourceManager.GetString("groupBoxBallbesitz", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Insgesamt ähnelt.
+        /// </summary>
+        internal static string lblInsgesamt {
+            get {
+                return ResourceManager.GetString("lblInsgesamt", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die All Reset ähnelt.
+        /// </summary>
+        internal static string btnAllReset {
+            get {
+                return ResourceManager.GetString("btnAllReset", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die 1.Halbzeit ähnelt.
+        /// </summary>
+        internal static string lbl1Halbzeit {
+            get {
+                return ResourceManager.GetString("lbl1Halbzeit", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die 2.Halbzeit ähnelt.
+        /// </summary>
+        internal static string lbl2Halbzeit {
+            get {
+                return ResourceManager.GetString("lbl2Halbzeit", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die 1.Halbzeit ähnelt.
+        /// </summary>
+        internal static string rb1HZ {
+            get {
+                return ResourceManager.GetString("rb1HZ", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die 2.Halbzeit ähnelt.
+        /// </summary>
+        internal static string rb2HZ {
+            get {
+                return ResourceManager.GetString("rb2HZ", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Statistik Id: ähnelt.
+        /// </summary>
+        internal static string lblStatistikId {
+            get {
+                return ResourceManager.GetString("lblStatistikId", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spiel Id: ähnelt.
+        /// </summary>
+        internal static string lblIdSpiele {
+            get {
+                return ResourceManager.GetString("lblIdSpiele", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tore ähnelt.
+        /// </summary>
+        internal static string lblToreG {
+            get {
+                return ResourceManager.GetString("lblToreG", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschüsse ähnelt.
+        /// </summary>
+        internal static string lblTorSchGegner {
+            get {
+                return ResourceManager.GetString("lblTorSchGegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Eckbälle ähnelt.
+        /// </summary>
+        internal static string lblEckballG {
+            get {
+                return ResourceManager.GetString("lblEckballG", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die 100 % Torch. ähnelt.
+        /// </summary>
+        internal static string lbl100ProzTorSchG {
+            get {
+                return ResourceManager.GetString("lbl100ProzTorSchG", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Abseits ähnelt.
+        /// </summary>
+        internal static string lblAbseits {
+            get {
+                return ResourceManager.GetString("lblAbseits", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Abseits ähnelt.
+        /// </summary>
+        internal static string lblAbseitsG {
+            get {
+                return ResourceManager.GetString("lblAbseitsG", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Fouls ähnelt.
+        /// </summary>
+        internal static string lblFoulsG {
+            get {
+                return ResourceManager.GetString("lblFoulsG", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Flanken ähnelt.
+        /// </summary>
+        internal static string lblFlankenG {
+            get {
+                return ResourceManager.GetString("lblFlankenG", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schüsse ähnelt.
+        /// </summary>
+        internal static string lblSchusseG {
+            get {
+                return ResourceManager.GetString("lblSchusseG", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gelbe K. ähnelt.
+        /// </summary>
+        internal static string lblGelbeKarte {
+            get {
+                return ResourceManager.GetString("lblGelbeKarte", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gelbe K. ähnelt.
+        /// </summary>
+        internal static string lblGelbeKarteG {
+            get {
+                return ResourceManager.GetString("lblGelbeKarteG", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Rote ähnelt.
+        /// </summary>
+        internal static string lblRoteKarte {
+            get {
+                return ResourceManager.GetString("lblRoteKarte", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Rote Karte ähnelt.
+        /// </summary>
+        internal static string lblRoteKarteG {
+            get {
+                return ResourceManager.GetString("lblRoteKarteG", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Statistik-Übersicht ähnelt.
+        /// </summary>
+        internal static string StatistikArchiv_Text {
+            get {
+                return ResourceManager.GetString("StatistikArchiv_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Statistiken aller Spiele ähnelt.
+        /// </summary>
+        internal static string lblStatistikArchiv {
+            get {
+                return ResourceManager.GetString("lblStatistikArchiv", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Live-Statistik öffnen ähnelt.
+        /// </summary>
+        internal static string btnLiveStatistik {
+            get {
+                return ResourceManager.GetString("btnLiveStatistik", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Id ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_Id {
+            get {
+                return ResourceManager.GetString("dgvStatistik_Id", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_Datum {
+            get {
+                return ResourceManager.GetString("dgvStatistik_Datum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_Gegner {
+            get {
+                return ResourceManager.GetString("dgvStatistik_Gegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die H/A ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_Ort {
+            get {
+                return ResourceManager.GetString("dgvStatistik_Ort", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Statistik Nr ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_Statistik_Nr {
+            get {
+                return ResourceManager.GetString("dgvStatistik_Statistik_Nr", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spiel Id ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_SpielId {
+            get {
+                return ResourceManager.GetString("dgvStatistik_SpielId", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tore ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_Tore {
+            get {
+                return ResourceManager.GetString("dgvStatistik_Tore", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tore Gegner ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_Tore_G {
+            get {
+                return ResourceManager.GetString("dgvStatistik_Tore_G", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschüsse ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_Torschuesse {
+            get {
+                return ResourceManager.GetString("dgvStatistik_Torschuesse", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschüsse Gegner ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_Torschuesse_G {
+            get {
+                return ResourceManager.GetString("dgvStatistik_Torschuesse_G", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Eckbälle ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_Eckbaelle {
+            get {
+                return ResourceManager.GetString("dgvStatistik_Eckbaelle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Eckbälle Gegner ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_Eckbaelle_G {
+            get {
+                return ResourceManager.GetString("dgvStatistik_Eckbaelle_G", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schüsse ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_SchuesseT1 {
+            get {
+                return ResourceManager.GetString("dgvStatistik_SchuesseT1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schüsse Gegner ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_SchuesseT2 {
+            get {
+                return ResourceManager.GetString("dgvStatistik_SchuesseT2", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ballbesitz % ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_InsgesamtProzentMann1 {
+            get {
+                return ResourceManager.GetString("dgvStatistik_InsgesamtProzentMann1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ballbesitz Gegner % ähnelt.
+        /// </summary>
+        internal static string dgvStatistik_InsgesamtProzentMann2 {
+            get {
+                return ResourceManager.GetString("dgvStatistik_InsgesamtProzentMann2", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschüsse ähnelt.
+        /// </summary>
+        internal static string lblTorschusse {
+            get {
+                return ResourceManager.GetString("lblTorschusse", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die 100 % Torchancen ähnelt.
+        /// </summary>
+        internal static string lbl100Torschansen {
+            get {
+                return ResourceManager.GetString("lbl100Torschansen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Eckbälle ähnelt.
+        /// </summary>
+        internal static string lblEckball {
+            get {
+                return ResourceManager.GetString("lblEckball", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Flanken ähnelt.
+        /// </summary>
+        internal static string lblFlanken {
+            get {
+                return ResourceManager.GetString("lblFlanken", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Fouls ähnelt.
+        /// </summary>
+        internal static string lblFouls {
+            get {
+                return ResourceManager.GetString("lblFouls", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schüsse ähnelt.
+        /// </summary>
+        internal static string lblSchusse {
+            get {
+                return ResourceManager.GetString("lblSchusse", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum: ähnelt.
+        /// </summary>
+        internal static string lblDatum {
+            get {
+                return ResourceManager.GetString("lblDatum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tore ähnelt.
+        /// </summary>
+        internal static string lblTore {
+            get {
+                return ResourceManager.GetString("lblTore", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner: ähnelt.
+        /// </summary>
+        internal static string lblGegner {
+            get {
+                return ResourceManager.GetString("lblGegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        /// </summary>
+        internal static string btnAktualisieren {
+            get {
+                return ResourceManager.GetString("btnAktualisieren", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Taktiktafel – Hilfe ähnelt.
+        /// </summary>
+        internal static string TaktiktafelInfo_Text {
+            get {
+                return ResourceManager.GetString("TaktiktafelInfo_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die So benutzen Sie die Taktiktafel ähnelt.
+        /// </summary>
+        internal static string lblTaktiktafelInfo {
+            get {
+                return ResourceManager.GetString("lblTaktiktafelInfo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Die Taktiktafel zeigt ein ganzes Spielfeld, auf dem Sie Spielzüge und Aufstellun ähnelt.
+        /// </summary>
+        internal static string Text_TaktiktafelInfo {
+            get {
+                return ResourceManager.GetString("Text_TaktiktafelInfo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Erste Schritte ähnelt.
+        /// </summary>
+        internal static string ErsteSchritte_Text {
+            get {
+                return ResourceManager.GetString("ErsteSchritte_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Erste Schritte mit TrainerApp ähnelt.
+        /// </summary>
+        internal static string lblErsteSchritte {
+            get {
+                return ResourceManager.GetString("lblErsteSchritte", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die 1. Einstellungen ▸ Vereinsdaten: Vereinsname, Spitzname, Stadion, Adresse und Lo ähnelt.
+        /// </summary>
+        internal static string Text_ErsteSchritte {
+            get {
+                return ResourceManager.GetString("Text_ErsteSchritte", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Info ähnelt.
+        /// </summary>
+        internal static string Infofeld_Text {
+            get {
+                return ResourceManager.GetString("Infofeld_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Version {0} ähnelt.
+        /// </summary>
+        internal static string Infofeld_Version {
+            get {
+                return ResourceManager.GetString("Infofeld_Version", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die TrainerApp – das Programm für Fußballtrainer: Spielerkader, Aufstellungen für ac ähnelt.
+        /// </summary>
+        internal static string Text_Infofeld {
+            get {
+                return ResourceManager.GetString("Text_Infofeld", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datenschutzerklärung ähnelt.
+        /// </summary>
+        internal static string Datenschutzerklaerung_Text {
+            get {
+                return ResourceManager.GetString("Datenschutzerklaerung_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datenschutzerklärung ähnelt.
+        /// </summary>
+        internal static string lblDatenschutz {
+            get {
+                return ResourceManager.GetString("lblDatenschutz", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Feedback senden ähnelt.
+        /// </summary>
+        internal static string Feedback_Text {
+            get {
+                return ResourceManager.GetString("Feedback_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schreiben Sie uns Ihre Meinung, Wünsche oder Fehler. Beim Senden öffnet sich Ihr ähnelt.
+        /// </summary>
+        internal static string lblFeedback {
+            get {
+                return ResourceManager.GetString("lblFeedback", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Senden ähnelt.
+        /// </summary>
+        internal static string btnFeedbackSenden {
+            get {
+                return ResourceManager.GetString("btnFeedbackSenden", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Was TrainerApp speichert und wo: • Ihre Vereins-, Spieler-, Spiel-, Statistik- u ähnelt.
+        /// </summary>
+        internal static string Text_Datenschutz {
+            get {
+                return ResourceManager.GetString("Text_Datenschutz", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingsplan 1 ähnelt.
+        /// </summary>
+        internal static string Training_Text {
+            get {
+                return ResourceManager.GetString("Training_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingsplan ähnelt.
+        /// </summary>
+        internal static string lblTrainingTitle {
+            get {
+                return ResourceManager.GetString("lblTrainingTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum: ähnelt.
+        /// </summary>
+        internal static string lblTrDatum {
+            get {
+                return ResourceManager.GetString("lblTrDatum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aufwärmen ähnelt.
+        /// </summary>
+        internal static string gbTrAufwaermen {
+            get {
+                return ResourceManager.GetString("gbTrAufwaermen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Hauptteil 1 ähnelt.
+        /// </summary>
+        internal static string gbTrHauptteil1 {
+            get {
+                return ResourceManager.GetString("gbTrHauptteil1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Hauptteil 2 ähnelt.
+        /// </summary>
+        internal static string gbTrHauptteil2 {
+            get {
+                return ResourceManager.GetString("gbTrHauptteil2", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Abschluss ähnelt.
+        /// </summary>
+        internal static string gbTrAbschluss {
+            get {
+                return ResourceManager.GetString("gbTrAbschluss", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Regeneration ähnelt.
+        /// </summary>
+        internal static string gbTrRegeneration {
+            get {
+                return ResourceManager.GetString("gbTrRegeneration", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bemerkung: ähnelt.
+        /// </summary>
+        internal static string lblTrBemerkung {
+            get {
+                return ResourceManager.GetString("lblTrBemerkung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
+        /// </summary>
+        internal static string btnTrNeu {
+            get {
+                return ResourceManager.GetString("btnTrNeu", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
+        /// </summary>
+        internal static string btnTrSpeichern {
+            get {
+                return ResourceManager.GetString("btnTrSpeichern", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingseinheiten – Archiv 1 ähnelt.
+        /// </summary>
+        internal static string Trainingseinheiten_Text {
+            get {
+                return ResourceManager.GetString("Trainingseinheiten_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingseinheiten (Trainingsplan 1) ähnelt.
+        /// </summary>
+        internal static string lblTrainingseinheitenTitle {
+            get {
+                return ResourceManager.GetString("lblTrainingseinheitenTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Öffnen ähnelt.
+        /// </summary>
+        internal static string btnTeOeffnen {
+            get {
+                return ResourceManager.GetString("btnTeOeffnen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Drucken ähnelt.
+        /// </summary>
+        internal static string btnTeDrucken {
+            get {
+                return ResourceManager.GetString("btnTeDrucken", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Löschen ähnelt.
+        /// </summary>
+        internal static string btnTeLoeschen {
+            get {
+                return ResourceManager.GetString("btnTeLoeschen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum ähnelt.
+        /// </summary>
+        internal static string dgvTrainingseinheiten_Datum {
+            get {
+                return ResourceManager.GetString("dgvTrainingseinheiten_Datum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aufwärmen ähnelt.
+        /// </summary>
+        internal static string dgvTrainingseinheiten_AW1 {
+            get {
+                return ResourceManager.GetString("dgvTrainingseinheiten_AW1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Hauptteil 1 ähnelt.
+        /// </summary>
+        internal static string dgvTrainingseinheiten_HT1_1 {
+            get {
+                return ResourceManager.GetString("dgvTrainingseinheiten_HT1_1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Hauptteil 2 ähnelt.
+        /// </summary>
+        internal static string dgvTrainingseinheiten_HT2_1 {
+            get {
+                return ResourceManager.GetString("dgvTrainingseinheiten_HT2_1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Abschluss ähnelt.
+        /// </summary>
+        internal static string dgvTrainingseinheiten_AbS1 {
+            get {
+                return ResourceManager.GetString("dgvTrainingseinheiten_AbS1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bemerkung ähnelt.
+        /// </summary>
+        internal static string dgvTrainingseinheiten_Bemerkung {
+            get {
+                return ResourceManager.GetString("dgvTrainingseinheiten_Bemerkung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingsplan 2 ähnelt.
+        /// </summary>
+        internal static string Trainingsplan2_Text {
+            get {
+                return ResourceManager.GetString("Trainingsplan2_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingsplan 2 ähnelt.
+        /// </summary>
+        internal static string lblTrainingsplan2Title {
+            get {
+                return ResourceManager.GetString("lblTrainingsplan2Title", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum: ähnelt.
+        /// </summary>
+        internal static string lblTp2Datum {
+            get {
+                return ResourceManager.GetString("lblTp2Datum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Übung 1 ähnelt.
+        /// </summary>
+        internal static string gbTp2Uebung1 {
+            get {
+                return ResourceManager.GetString("gbTp2Uebung1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Übung 2 ähnelt.
+        /// </summary>
+        internal static string gbTp2Uebung2 {
+            get {
+                return ResourceManager.GetString("gbTp2Uebung2", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Übung 3 ähnelt.
+        /// </summary>
+        internal static string gbTp2Uebung3 {
+            get {
+                return ResourceManager.GetString("gbTp2Uebung3", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bezeichnung: ähnelt.
+        /// </summary>
+        internal static string lblTp2Uebung {
+            get {
+                return ResourceManager.GetString("lblTp2Uebung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Beschreibung: ähnelt.
+        /// </summary>
+        internal static string lblTp2Beschreibung {
+            get {
+                return ResourceManager.GetString("lblTp2Beschreibung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Material: ähnelt.
+        /// </summary>
+        internal static string lblTp2Material {
+            get {
+                return ResourceManager.GetString("lblTp2Material", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bild laden ähnelt.
+        /// </summary>
+        internal static string btnTp2Bild {
+            get {
+                return ResourceManager.GetString("btnTp2Bild", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
+        /// </summary>
+        internal static string btnTp2Neu {
+            get {
+                return ResourceManager.GetString("btnTp2Neu", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
+        /// </summary>
+        internal static string btnTp2Speichern {
+            get {
+                return ResourceManager.GetString("btnTp2Speichern", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingseinheiten – Archiv 2 ähnelt.
+        /// </summary>
+        internal static string Trainingseinheiten2_Text {
+            get {
+                return ResourceManager.GetString("Trainingseinheiten2_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainingseinheiten (Trainingsplan 2) ähnelt.
+        /// </summary>
+        internal static string lblTrainingseinheiten2Title {
+            get {
+                return ResourceManager.GetString("lblTrainingseinheiten2Title", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Öffnen ähnelt.
+        /// </summary>
+        internal static string btnTe2Oeffnen {
+            get {
+                return ResourceManager.GetString("btnTe2Oeffnen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Löschen ähnelt.
+        /// </summary>
+        internal static string btnTe2Loeschen {
+            get {
+                return ResourceManager.GetString("btnTe2Loeschen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum ähnelt.
+        /// </summary>
+        internal static string dgvTrainingseinheiten2_Datum {
+            get {
+                return ResourceManager.GetString("dgvTrainingseinheiten2_Datum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Übung 1 ähnelt.
+        /// </summary>
+        internal static string dgvTrainingseinheiten2_Trainingsuebung1 {
+            get {
+                return ResourceManager.GetString("dgvTrainingseinheiten2_Trainingsuebung1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Übung 2 ähnelt.
+        /// </summary>
+        internal static string dgvTrainingseinheiten2_Trainingsuebung2 {
+            get {
+                return ResourceManager.GetString("dgvTrainingseinheiten2_Trainingsuebung2", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Übung 3 ähnelt.
+        /// </summary>
+        internal static string dgvTrainingseinheiten2_Trainingsuebung3 {
+            get {
+                return ResourceManager.GetString("dgvTrainingseinheiten2_Trainingsuebung3", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Workout ähnelt.
+        /// </summary>
+        internal static string Workout_Text {
+            get {
+                return ResourceManager.GetString("Workout_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Workout ähnelt.
+        /// </summary>
+        internal static string lblWorkoutTitle {
+            get {
+                return ResourceManager.GetString("lblWorkoutTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Name: ähnelt.
+        /// </summary>
+        internal static string lblWoName {
+            get {
+                return ResourceManager.GetString("lblWoName", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Dauer (Min.): ähnelt.
+        /// </summary>
+        internal static string lblWoDauer {
+            get {
+                return ResourceManager.GetString("lblWoDauer", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Beschreibung: ähnelt.
+        /// </summary>
+        internal static string lblWoBeschreibung {
+            get {
+                return ResourceManager.GetString("lblWoBeschreibung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
+        /// </summary>
+        internal static string btnWoNeu {
+            get {
+                return ResourceManager.GetString("btnWoNeu", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
+        /// </summary>
+        internal static string btnWoSpeichern {
+            get {
+                return ResourceManager.GetString("btnWoSpeichern", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        /// </summary>
+        internal static string btnWoAktualisieren {
+            get {
+                return ResourceManager.GetString("btnWoAktualisieren", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Löschen ähnelt.
+        /// </summary>
+        internal static string btnWoLoeschen {
+            get {
+                return ResourceManager.GetString("btnWoLoeschen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Beschreibung ähnelt.
+        /// </summary>
+        internal static string dgvWorkout_Beschreibung {
+            get {
+                return ResourceManager.GetString("dgvWorkout_Beschreibung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Dauer (Min.) ähnelt.
+        /// </summary>
+        internal static string dgvWorkout_Dauer {
+            get {
+                return ResourceManager.GetString("dgvWorkout_Dauer", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vorbereitungsplan ähnelt.
+        /// </summary>
+        internal static string Vorbereitungsplan_Text {
+            get {
+                return ResourceManager.GetString("Vorbereitungsplan_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vorbereitungsplan ähnelt.
+        /// </summary>
+        internal static string lblVorbereitungsplanTitle {
+            get {
+                return ResourceManager.GetString("lblVorbereitungsplanTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum: ähnelt.
+        /// </summary>
+        internal static string lblVpDatum {
+            get {
+                return ResourceManager.GetString("lblVpDatum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Uhrzeit Vormittag: ähnelt.
+        /// </summary>
+        internal static string lblVpVormittag {
+            get {
+                return ResourceManager.GetString("lblVpVormittag", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Uhrzeit Nachmittag: ähnelt.
+        /// </summary>
+        internal static string lblVpNachmittag {
+            get {
+                return ResourceManager.GetString("lblVpNachmittag", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Einheit: ähnelt.
+        /// </summary>
+        internal static string lblVpEinheit {
+            get {
+                return ResourceManager.GetString("lblVpEinheit", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ort: ähnelt.
+        /// </summary>
+        internal static string lblVpOrt {
+            get {
+                return ResourceManager.GetString("lblVpOrt", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt körperlich: ähnelt.
+        /// </summary>
+        internal static string lblVpSchwerpunktK {
+            get {
+                return ResourceManager.GetString("lblVpSchwerpunktK", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt taktisch: ähnelt.
+        /// </summary>
+        internal static string lblVpSchwerpunktT {
+            get {
+                return ResourceManager.GetString("lblVpSchwerpunktT", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vereinsname: ähnelt.
+        /// </summary>
+        internal static string lblVpVereinsname {
+            get {
+                return ResourceManager.GetString("lblVpVereinsname", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Saison: ähnelt.
+        /// </summary>
+        internal static string lblVpSaison {
+            get {
+                return ResourceManager.GetString("lblVpSaison", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Liga: ähnelt.
+        /// </summary>
+        internal static string lblVpLiga {
+            get {
+                return ResourceManager.GetString("lblVpLiga", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bemerkung: ähnelt.
+        /// </summary>
+        internal static string lblVpBemerkung {
+            get {
+                return ResourceManager.GetString("lblVpBemerkung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
+        /// </summary>
+        internal static string btnVpNeu {
+            get {
+                return ResourceManager.GetString("btnVpNeu", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
+        /// </summary>
+        internal static string btnVpSpeichern {
+            get {
+                return ResourceManager.GetString("btnVpSpeichern", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        /// </summary>
+        internal static string btnVpAktualisieren {
+            get {
+                return ResourceManager.GetString("btnVpAktualisieren", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Löschen ähnelt.
+        /// </summary>
+        internal static string btnVpLoeschen {
+            get {
+                return ResourceManager.GetString("btnVpLoeschen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum ähnelt.
+        /// </summary>
+        internal static string dgvVorbereitung_Datum {
+            get {
+                return ResourceManager.GetString("dgvVorbereitung_Datum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Vormittag ähnelt.
+        /// </summary>
+        internal static string dgvVorbereitung_Uhrzeit_Vormittag {
+            get {
+                return ResourceManager.GetString("dgvVorbereitung_Uhrzeit_Vormittag", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Nachmittag ähnelt.
+        /// </summary>
+        internal static string dgvVorbereitung_Uhrzeit_Nachmittag {
+            get {
+                return ResourceManager.GetString("dgvVorbereitung_Uhrzeit_Nachmittag", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Einheit ähnelt.
+        /// </summary>
+        internal static string dgvVorbereitung_Einheit {
+            get {
+                return ResourceManager.GetString("dgvVorbereitung_Einheit", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ort ähnelt.
+        /// </summary>
+        internal static string dgvVorbereitung_Ort {
+            get {
+                return ResourceManager.GetString("dgvVorbereitung_Ort", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bemerkung ähnelt.
+        /// </summary>
+        internal static string dgvVorbereitung_Bemerkung {
+            get {
+                return ResourceManager.GetString("dgvVorbereitung_Bemerkung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Saison ähnelt.
+        /// </summary>
+        internal static string dgvVorbereitung_Saison {
+            get {
+                return ResourceManager.GetString("dgvVorbereitung_Saison", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Liga ähnelt.
+        /// </summary>
+        internal static string dgvVorbereitung_Liga {
+            get {
+                return ResourceManager.GetString("dgvVorbereitung_Liga", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt körperlich ähnelt.
+        /// </summary>
+        internal static string dgvVorbereitung_Schwerpunkt_körperlich {
+            get {
+                return ResourceManager.GetString("dgvVorbereitung_Schwerpunkt_körperlich", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schwerpunkt taktisch ähnelt.
+        /// </summary>
+        internal static string dgvVorbereitung_Schwerpunkt_taktisch {
+            get {
+                return ResourceManager.GetString("dgvVorbereitung_Schwerpunkt_taktisch", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainervorlagen ähnelt.
+        /// </summary>
+        internal static string Vorlagen_Text {
+            get {
+                return ResourceManager.GetString("Vorlagen_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trainervorlagen ähnelt.
+        /// </summary>
+        internal static string lblVorlagenTitle {
+            get {
+                return ResourceManager.GetString("lblVorlagenTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Drucken ähnelt.
+        /// </summary>
+        internal static string btnVlDrucken {
+            get {
+                return ResourceManager.GetString("btnVlDrucken", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielfeld (Aufstellung) ähnelt.
+        /// </summary>
+        internal static string Vorlage_spielfeld4 {
+            get {
+                return ResourceManager.GetString("Vorlage_spielfeld4", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ganzes Spielfeld ähnelt.
+        /// </summary>
+        internal static string Vorlage_GanzesSpielfeld2 {
+            get {
+                return ResourceManager.GetString("Vorlage_GanzesSpielfeld2", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielberichtsbogen 1 ähnelt.
+        /// </summary>
+        internal static string Vorlage_Spielberichtsbogen10 {
+            get {
+                return ResourceManager.GetString("Vorlage_Spielberichtsbogen10", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielberichtsbogen 2 ähnelt.
+        /// </summary>
+        internal static string Vorlage_spielberichtsbogen_7 {
+            get {
+                return ResourceManager.GetString("Vorlage_spielberichtsbogen_7", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Kategorie ähnelt.
+        /// </summary>
+        internal static string dataGridView1_Kategorie {
+            get {
+                return ResourceManager.GetString("dataGridView1_Kategorie", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bezeichnung ähnelt.
+        /// </summary>
+        internal static string dataGridView1_Bezeichnung {
+            get {
+                return ResourceManager.GetString("dataGridView1_Bezeichnung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Zeit (Min.) ähnelt.
+        /// </summary>
+        internal static string dataGridView1_Zeit {
+            get {
+                return ResourceManager.GetString("dataGridView1_Zeit", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Sucht eine lokalisierte Zeichenfolge, die Spielvorbereitung ähnelt.
         /// </summary>
         internal static string Spielvorbereitung_Text {
@@ -1593,6 +3798,15 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bis: ähnelt.
+        /// </summary>
+        internal static string lblBis {
+            get {
+                return ResourceManager.GetString("lblBis", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Sucht eine lokalisierte Zeichenfolge, die Suche nach Gegner: ähnelt.
         /// </summary>
         internal static string lblSucheGegner {
@@ -1823,15 +4037,6 @@ namespace TrainerApp.Properties {
         internal static string dataGridView1_Statistik_Nr {
             get {
                 return ResourceManager.GetString("dataGridView1_Statistik_Nr", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Bis: ähnelt.
-        /// </summary>
-        internal static string lblBis {
-            get {
-                return ResourceManager.GetString("lblBis", resourceCulture);
             }
         }
     }
