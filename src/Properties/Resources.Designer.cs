@@ -3870,7 +3870,7 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Suchen ähnelt.
+        ///   Sucht eine lokalisierte Zeichenfolge, die Suche ähnelt.
         /// </summary>
         internal static string BtnSuchen {
             get {
@@ -3879,7 +3879,7 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Suchen ähnelt.
+        ///   Sucht eine lokalisierte Zeichenfolge, die Suche ähnelt.
         /// </summary>
         internal static string BtnSucheNachSaison {
             get {
@@ -3888,7 +3888,7 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Suchen ähnelt.
+        ///   Sucht eine lokalisierte Zeichenfolge, die Suche ähnelt.
         /// </summary>
         internal static string BtnSucheNachSystem {
             get {
@@ -3897,7 +3897,7 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Suchen ähnelt.
+        ///   Sucht eine lokalisierte Zeichenfolge, die Suche ähnelt.
         /// </summary>
         internal static string BtnSucheNachGegner {
             get {
@@ -3906,16 +3906,7 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
-        /// </summary>
-        internal static string BtnAktualisieren {
-            get {
-                return ResourceManager.GetString("BtnAktualisieren", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        ///   Sucht eine lokalisierte Zeichenfolge, die ↻ ähnelt.
         /// </summary>
         internal static string BtnAktualisieren2 {
             get {
@@ -3924,7 +3915,7 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        ///   Sucht eine lokalisierte Zeichenfolge, die ↻ ähnelt.
         /// </summary>
         internal static string BtnAktualisieren3 {
             get {
@@ -3933,7 +3924,7 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        ///   Sucht eine lokalisierte Zeichenfolge, die ↻ ähnelt.
         /// </summary>
         internal static string BtnAktualisieren4 {
             get {
