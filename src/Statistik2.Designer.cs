@@ -50,7 +50,7 @@ namespace TrainerApp
             this.lblTeam1 = new System.Windows.Forms.Label();
             this.gbFussballStatistik = new System.Windows.Forms.GroupBox();
             this.btnPDF = new System.Windows.Forms.Button();
-            this.dateTimePicker1 = new System.Windows.Forms.DateTimePicker();
+            this.dateTimePicker1 = new DatePicker();
             this.PrintListeDrucken = new System.Windows.Forms.Button();
             this.lblDatum = new System.Windows.Forms.Label();
             this.gbStatistikDaten = new System.Windows.Forms.GroupBox();
@@ -466,7 +466,7 @@ namespace TrainerApp
         private System.Windows.Forms.Label lblSpitzname;
         private System.Windows.Forms.Label lblVereinsname;
         private System.Windows.Forms.Label lblDatum;
-        public System.Windows.Forms.DateTimePicker dateTimePicker1;
+        public DatePicker dateTimePicker1;
         private System.Windows.Forms.PictureBox pictureBoxBild;
         private System.Windows.Forms.GroupBox gbFussballStatistik;
         private System.Windows.Forms.GroupBox gbStatistikDaten;

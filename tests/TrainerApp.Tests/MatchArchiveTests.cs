@@ -1,0 +1,153 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using CrystalDecisions.Windows.Forms;
+using Xunit;
+
+namespace TrainerApp.Tests
+{
+    /// <summary>Match archive (issue 8): Spiele and the windows it opens.</summary>
+    public class MatchArchiveTests
+    {
+        /// <summary>Two seasons of matches as the line-up windows store them (dates 'yyyy-MM-dd').</summary>
+        internal static void SeedMatches()
+        {
+            TestDb.Fresh();
+            TestDb.Exec("INSERT INTO TblSaison (Saison, Liga) VALUES ('2024/25', 'Kreisliga'), ('2025/26', 'Bezirksliga')");
+            TestDb.Exec("INSERT INTO TblWettbewerb (Wettbewerb) VALUES ('Liga'), ('Pokal')");
+            TestDb.Exec("INSERT INTO TblTable (Vereinsname, Spitzname) VALUES ('SV Grün', 'Die Grünen')");
+            const string ins = "INSERT INTO TblSpiele (Datum, Gegner, Ort, System, Ergebnis, ERG_1, ERG_2, Punkte, Saison, Wettbewerb, TW, LAV, LIV, RIV, RAV, LAS, LZM, RZM, RAS, LST, RST, Ersatzbank_12, Torschüsse, Eckbälle, Torchancen100, Statistik_Nr) "
+                + "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, '1 Tor', '2 Links', '3 Innen', '4 Innen', '5 Rechts', '6 Mitte', '7 Mitte', '8 Mitte', '9 Flügel', '10 Sturm', '11 Sturm', '12 Bank', @p10, @p11, @p12, @p13)";
+            TestDb.Exec(ins, "2024-09-01", "FC Köln II", "H", "4-4-2", "2:1", 2, 1, "3", "2024/25", "Liga", 10, 4, 3, null);
+            TestDb.Exec(ins, "2024-10-05", "TuS Bonn", "A", "4-3-3", "1:1", 1, 1, "1", "2024/25", "Pokal", 8, 2, 1, null);
+            TestDb.Exec(ins, "2025-08-20", "Alemannia Aachen", "H", "4-4-2", "3:0", 3, 0, "3", "2025/26", "Liga", 12, 5, 4, "1");
+            TestDb.Exec(ins, "2025-09-14", "RW Essen", "A", "3-5-2", "2:1", 2, 1, "0", "2025/26", "Liga", 6, 3, 2, null);
+        }
+
+        static DataGridView ReportGrid(Form form, string table)
+            => Ui.Get<CrystalReportViewer>(form, "crystalReportViewer1").Controls.OfType<DataGridView>().Single(g => g.Name == table);
+
+        static string Figure(Form form, string label)
+        {
+            var t = (DataTable)ReportGrid(form, "Saisonzahlen").DataSource;
+            return t.Rows.Cast<DataRow>().Single(r => (string)r[0] == label)[1].ToString();
+        }
+
+        [Fact]
+        public void SpieleAusdrucken_ShowsTheLatestSeasonsMatchesAndTotals()
+        {
+            SeedMatches();
+            Ui.Language("de");
+            using (var form = Ui.Show(new SpieleAusdrucken()))
+            {
+                var spiele = (DataTable)ReportGrid(form, "Spiele").DataSource;
+                Assert.Equal(new[] { "RW Essen", "Alemannia Aachen" }, spiele.Rows.Cast<DataRow>().Select(r => (string)r["Gegner"]));
+                Assert.Equal("2", Figure(form, "Spiele insgesamt"));
+                Assert.Equal("3", Figure(form, "Punkte insgesamt"));
+                Assert.Equal("4", Figure(form, "Tore"));   // 3 at home + 1 away (ERG_2)
+                Assert.Equal("2", Figure(form, "Gegentore"));
+                Assert.Equal("1 / 0 / 0", Figure(form, "HG / HU / HN"));
+                Assert.Equal("0 / 0 / 1", Figure(form, "AG / AU / AN"));
+                Assert.Equal("Spiele-Archiv", Ui.Get<CrystalReportViewer>(form, "crystalReportViewer1").Controls.Find("lblTitleSpieleArchiv", true)[0].Text);
+            }
+        }
+
+        [Fact]
+        public void SpieleAusdrucken_FiltersBySeasonCompetitionAndDate()
+        {
+            SeedMatches();
+            Ui.Language("de");
+            using (var form = Ui.Show(new SpieleAusdrucken()))
+            {
+                Ui.Get<ComboBox>(form, "cbSaison").Text = "2024";
+                Ui.Get<ComboBox>(form, "cbWettbewerb").Text = "Pokal";
+                Ui.Get<Button>(form, "btnDruckenSaison").PerformClick();
+                Assert.Equal("TuS Bonn", ((DataTable)ReportGrid(form, "Spiele").DataSource).Rows.Cast<DataRow>().Single()["Gegner"]);
+                Assert.Equal("1", Figure(form, "Punkte insgesamt"));
+
+                Ui.Get<DateTimePicker>(form, "dateTimePicker1").Value = new DateTime(2024, 9, 1);
+                Ui.Get<DateTimePicker>(form, "dateTimePicker2").Value = new DateTime(2025, 8, 20);
+                Ui.Get<ComboBox>(form, "cbSaison").Text = "";
+                Ui.Get<Button>(form, "btnDruckenDatum").PerformClick();
+                Assert.Equal(3, ((DataTable)ReportGrid(form, "Spiele").DataSource).Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void SpieleAusdrucken_AsksForASeasonFirst()
+        {
+            SeedMatches();
+            Ui.Language("de");
+            using (var dialogs = new Dialogs())
+            using (var form = Ui.Show(new SpieleAusdrucken()))
+            {
+                Ui.Call(form, "btnDruckenSaison_Click_1", null, EventArgs.Empty);
+                Assert.Equal(LanguageHelper.GetString("Msg_Saison"), dialogs.Last);
+            }
+        }
+
+        [Fact]
+        public void Spielvorbereitung_SavesIntoTheMatchRow()
+        {
+            SeedMatches();
+            TestDb.Exec("INSERT INTO TblSpielsystem (System) VALUES ('4-2-3-1'), ('3-5-2')");
+            long id = IdOf("RW Essen");
+            using (var dialogs = new Dialogs())
+            using (var form = Ui.Show(new Spielvorbereitung()))
+            {
+                form.txtIdSpiel.Text = id.ToString();
+                form.txtTabellenPlatz.Text = "4";
+                form.txtPunkte.Text = "21";
+                form.txtTorVerh.Text = "20:11";
+                form.textBoxML1.Text = "Sieg";
+                form.textBoxML7.Text = "Kopfball";
+                Ui.Call(form, "cbSystem_DropDown", form.cbSystem, EventArgs.Empty);
+                Assert.Equal(new object[] { "3-5-2", "4-2-3-1" }, form.cbSystem.Items.Cast<object>());
+                form.cbSystem.SelectedItem = "3-5-2";
+                Ui.Get<Button>(form, "btnVorbSpeichern").PerformClick();
+                Assert.Equal(LanguageHelper.GetString("Msg_SaveSuccess"), dialogs.Last);
+            }
+            DataRow row = TestDb.Query("SELECT * FROM TblSpiele WHERE Id = @p0", id).Rows[0];
+            Assert.Equal(id.ToString(), row["Spielvorbereitung_Nr"]);
+            Assert.Equal("20:11", row["Torverhältnis"]);
+            Assert.Equal("Kopfball", row["Schwächen"]);
+            Assert.Equal("3-5-2", row["SystemGegner"]);
+        }
+
+        [Fact]
+        public void Spielanalyse_SavesOnceAndUpdatesAfterwards()
+        {
+            SeedMatches();
+            long id = IdOf("RW Essen");
+            using (var dialogs = new Dialogs())
+            using (var form = Ui.Show(new Spielanalyse()))
+            {
+                form.txtIdSpiel.Text = id.ToString();
+                form.txtGegner.Text = "RW Essen";
+                form.txtOrt.Text = "A";
+                form.dateTimePicker1.Value = new DateTime(2025, 9, 14);
+                form.txtPressing.Text = "hoch";
+                Ui.Get<Button>(form, "btnAnalyseSpeichern").PerformClick();
+                Assert.Equal(id.ToString(), form.txtNrSpielanalyse.Text);
+                form.txtKollektiv.Text = "laufstark";
+                Ui.Get<Button>(form, "btnAnalyseSpeichern").PerformClick();
+            }
+            DataRow row = TestDb.Query("SELECT * FROM TblSpielanalyse").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { id.ToString(), id.ToString(), "RW Essen", "hoch", "laufstark" },
+                new[] { row["Spielanalyse_Nr"], row["IdSpiele"], row["Gegner"], row["Pressing"], row["Besonderheiten"] });
+            Assert.Equal(id.ToString(), TestDb.Scalar("SELECT Spielanalyse_Nr FROM TblSpiele WHERE Id = @p0", id));
+        }
+
+        [Fact]
+        public void StandartsTest_OffersTheSetPieceVariants()
+        {
+            SeedMatches();
+            TestDb.Exec("INSERT INTO TblStandards (Standardvariante) VALUES ('Freistoß direkt'), ('Ecke kurz')");
+            using (var form = Ui.Show(new StandartsTest()))
+                Assert.Equal(new object[] { "Ecke kurz", "Freistoß direkt" }, form.cbStandard.Items.Cast<object>());
+        }
+
+        static long IdOf(string gegner) => (long)TestDb.Scalar("SELECT Id FROM TblSpiele WHERE Gegner = @p0", gegner);
+    }
+}
