@@ -192,7 +192,6 @@ namespace TrainerApp {
         /// parameter collections start empty each time.
         /// </summary>
         private SqlCommand goalkeeperQuery;
-        private SqlConnection con;
 
         /// <summary>
         /// Saves the match loaded from the archive back to TblSpiele. For matches with a statistics
