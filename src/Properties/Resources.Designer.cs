@@ -1152,281 +1152,6 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Aufstellung 3-4-3 / 3-2-3-2 ähnelt.
-        /// </summary>
-        internal static string FussballSystemen_Text {
-            get {
-                return ResourceManager.GetString("FussballSystemen_Text", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Aufstellung 3-5-2 ähnelt.
-        /// </summary>
-        internal static string MatchReportForm_Text {
-            get {
-                return ResourceManager.GetString("MatchReportForm_Text", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Spieldaten ähnelt.
-        /// </summary>
-        internal static string gbSpieldaten {
-            get {
-                return ResourceManager.GetString("gbSpieldaten", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Datum: ähnelt.
-        /// </summary>
-        internal static string lblDatum {
-            get {
-                return ResourceManager.GetString("lblDatum", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner: ähnelt.
-        /// </summary>
-        internal static string lblGegner {
-            get {
-                return ResourceManager.GetString("lblGegner", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Ort: ähnelt.
-        /// </summary>
-        internal static string lblOrt {
-            get {
-                return ResourceManager.GetString("lblOrt", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Heim/Auswärts: ähnelt.
-        /// </summary>
-        internal static string lblHeimAuswäerts {
-            get {
-                return ResourceManager.GetString("lblHeimAuswäerts", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Saison: ähnelt.
-        /// </summary>
-        internal static string lblSaison {
-            get {
-                return ResourceManager.GetString("lblSaison", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Wettbewerb: ähnelt.
-        /// </summary>
-        internal static string lblWettbewerb {
-            get {
-                return ResourceManager.GetString("lblWettbewerb", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Ergebnis: ähnelt.
-        /// </summary>
-        internal static string lblErgebnis {
-            get {
-                return ResourceManager.GetString("lblErgebnis", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Punkte: ähnelt.
-        /// </summary>
-        internal static string lblPunkte {
-            get {
-                return ResourceManager.GetString("lblPunkte", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Trikotfarbe: ähnelt.
-        /// </summary>
-        internal static string lblManFarbe {
-            get {
-                return ResourceManager.GetString("lblManFarbe", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Statistik Nr: ähnelt.
-        /// </summary>
-        internal static string lblStatistik {
-            get {
-                return ResourceManager.GetString("lblStatistik", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Aufstellung ähnelt.
-        /// </summary>
-        internal static string lblAufstellung {
-            get {
-                return ResourceManager.GetString("lblAufstellung", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Ersatzbank ähnelt.
-        /// </summary>
-        internal static string lblErsatzbank {
-            get {
-                return ResourceManager.GetString("lblErsatzbank", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Ersatzbank ähnelt.
-        /// </summary>
-        internal static string gbErsatzbank {
-            get {
-                return ResourceManager.GetString("gbErsatzbank", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Torschüsse ähnelt.
-        /// </summary>
-        internal static string lblTorschuesse {
-            get {
-                return ResourceManager.GetString("lblTorschuesse", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Eckbälle ähnelt.
-        /// </summary>
-        internal static string lblEckball {
-            get {
-                return ResourceManager.GetString("lblEckball", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die 100 % Torchancen ähnelt.
-        /// </summary>
-        internal static string lbl100Torschansen {
-            get {
-                return ResourceManager.GetString("lbl100Torschansen", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Torschüsse ähnelt.
-        /// </summary>
-        internal static string lblTorSchGegner {
-            get {
-                return ResourceManager.GetString("lblTorSchGegner", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Eckbälle ähnelt.
-        /// </summary>
-        internal static string lblEckbGegner {
-            get {
-                return ResourceManager.GetString("lblEckbGegner", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die 100 % Torchancen ähnelt.
-        /// </summary>
-        internal static string lbl100ProzTorSchGegner {
-            get {
-                return ResourceManager.GetString("lbl100ProzTorSchGegner", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Notiz ähnelt.
-        /// </summary>
-        internal static string gbNotiz {
-            get {
-                return ResourceManager.GetString("gbNotiz", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Notiz: ähnelt.
-        /// </summary>
-        internal static string lblNotiz {
-            get {
-                return ResourceManager.GetString("lblNotiz", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Torschützen ähnelt.
-        /// </summary>
-        internal static string lblTorschuetzen {
-            get {
-                return ResourceManager.GetString("lblTorschuetzen", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Torschützen eingeben ähnelt.
-        /// </summary>
-        internal static string btnTorschutzeEingabe {
-            get {
-                return ResourceManager.GetString("btnTorschutzeEingabe", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Bitte wählen: ähnelt.
-        /// </summary>
-        internal static string lblWaehlen {
-            get {
-                return ResourceManager.GetString("lblWaehlen", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Spielberichtsbogen 1 ähnelt.
-        /// </summary>
-        internal static string rbS1 {
-            get {
-                return ResourceManager.GetString("rbS1", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Spielberichtsbogen 2 ähnelt.
-        /// </summary>
-        internal static string rbS2 {
-            get {
-                return ResourceManager.GetString("rbS2", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Spielberichtsbogen 3 ähnelt.
-        /// </summary>
-        internal static string rbS3 {
-            get {
-                return ResourceManager.GetString("rbS3", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Drucken ähnelt.
-        /// </summary>
-        internal static string PrintListe {
-            get {
-                return ResourceManager.GetString("PrintListe", resourceCulture);
         ///   Sucht eine lokalisierte Zeichenfolge, die Neu ähnelt.
         /// </summary>
         internal static string BtnStammNeu {
@@ -1438,9 +1163,6 @@ namespace TrainerApp.Properties {
         /// <summary>
         ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
         /// </summary>
-        internal static string BtnSpeichern {
-            get {
-                return ResourceManager.GetString("BtnSpeichern", resourceCulture);
         internal static string BtnStammSpeichern {
             get {
                 return ResourceManager.GetString("BtnStammSpeichern", resourceCulture);
@@ -1450,9 +1172,6 @@ namespace TrainerApp.Properties {
         /// <summary>
         ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
         /// </summary>
-        internal static string btnAkt {
-            get {
-                return ResourceManager.GetString("btnAkt", resourceCulture);
         internal static string BtnStammAktualisieren {
             get {
                 return ResourceManager.GetString("BtnStammAktualisieren", resourceCulture);
@@ -1460,11 +1179,6 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Datei öffnen ähnelt.
-        /// </summary>
-        internal static string BtnOpenFile {
-            get {
-                return ResourceManager.GetString("BtnOpenFile", resourceCulture);
         ///   Sucht eine lokalisierte Zeichenfolge, die Löschen ähnelt.
         /// </summary>
         internal static string BtnStammLoeschen {
@@ -1474,38 +1188,6 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
-        /// </summary>
-        internal static string btnAktual {
-            get {
-                return ResourceManager.GetString("btnAktual", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Spieler ähnelt.
-        /// </summary>
-        internal static string lblSpalteSpieler {
-            get {
-                return ResourceManager.GetString("lblSpalteSpieler", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Wechsel ähnelt.
-        /// </summary>
-        internal static string lblSpalteWechsel {
-            get {
-                return ResourceManager.GetString("lblSpalteWechsel", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Tore ähnelt.
-        /// </summary>
-        internal static string lblSpalteTore {
-            get {
-                return ResourceManager.GetString("lblSpalteTore", resourceCulture);
         ///   Sucht eine lokalisierte Zeichenfolge, die Id: ähnelt.
         /// </summary>
         internal static string lblStammId {
@@ -1517,9 +1199,6 @@ namespace TrainerApp.Properties {
         /// <summary>
         ///   Sucht eine lokalisierte Zeichenfolge, die Gegner ähnelt.
         /// </summary>
-        internal static string lblSpalteGegner {
-            get {
-                return ResourceManager.GetString("lblSpalteGegner", resourceCulture);
         internal static string Gegner_Text {
             get {
                 return ResourceManager.GetString("Gegner_Text", resourceCulture);
@@ -1874,6 +1553,357 @@ namespace TrainerApp.Properties {
         internal static string Einstellung_LogoFilter {
             get {
                 return ResourceManager.GetString("Einstellung_LogoFilter", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aufstellung 3-4-3 / 3-2-3-2 ähnelt.
+        /// </summary>
+        internal static string FussballSystemen_Text {
+            get {
+                return ResourceManager.GetString("FussballSystemen_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aufstellung 3-5-2 ähnelt.
+        /// </summary>
+        internal static string MatchReportForm_Text {
+            get {
+                return ResourceManager.GetString("MatchReportForm_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spieldaten ähnelt.
+        /// </summary>
+        internal static string gbSpieldaten {
+            get {
+                return ResourceManager.GetString("gbSpieldaten", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum: ähnelt.
+        /// </summary>
+        internal static string lblDatum {
+            get {
+                return ResourceManager.GetString("lblDatum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner: ähnelt.
+        /// </summary>
+        internal static string lblGegner {
+            get {
+                return ResourceManager.GetString("lblGegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ort: ähnelt.
+        /// </summary>
+        internal static string lblOrt {
+            get {
+                return ResourceManager.GetString("lblOrt", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Heim/Auswärts: ähnelt.
+        /// </summary>
+        internal static string lblHeimAuswäerts {
+            get {
+                return ResourceManager.GetString("lblHeimAuswäerts", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Saison: ähnelt.
+        /// </summary>
+        internal static string lblSaison {
+            get {
+                return ResourceManager.GetString("lblSaison", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Wettbewerb: ähnelt.
+        /// </summary>
+        internal static string lblWettbewerb {
+            get {
+                return ResourceManager.GetString("lblWettbewerb", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ergebnis: ähnelt.
+        /// </summary>
+        internal static string lblErgebnis {
+            get {
+                return ResourceManager.GetString("lblErgebnis", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Punkte: ähnelt.
+        /// </summary>
+        internal static string lblPunkte {
+            get {
+                return ResourceManager.GetString("lblPunkte", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trikotfarbe: ähnelt.
+        /// </summary>
+        internal static string lblManFarbe {
+            get {
+                return ResourceManager.GetString("lblManFarbe", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Statistik Nr: ähnelt.
+        /// </summary>
+        internal static string lblStatistik {
+            get {
+                return ResourceManager.GetString("lblStatistik", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aufstellung ähnelt.
+        /// </summary>
+        internal static string lblAufstellung {
+            get {
+                return ResourceManager.GetString("lblAufstellung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ersatzbank ähnelt.
+        /// </summary>
+        internal static string lblErsatzbank {
+            get {
+                return ResourceManager.GetString("lblErsatzbank", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ersatzbank ähnelt.
+        /// </summary>
+        internal static string gbErsatzbank {
+            get {
+                return ResourceManager.GetString("gbErsatzbank", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschüsse ähnelt.
+        /// </summary>
+        internal static string lblTorschuesse {
+            get {
+                return ResourceManager.GetString("lblTorschuesse", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Eckbälle ähnelt.
+        /// </summary>
+        internal static string lblEckball {
+            get {
+                return ResourceManager.GetString("lblEckball", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die 100 % Torchancen ähnelt.
+        /// </summary>
+        internal static string lbl100Torschansen {
+            get {
+                return ResourceManager.GetString("lbl100Torschansen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschüsse ähnelt.
+        /// </summary>
+        internal static string lblTorSchGegner {
+            get {
+                return ResourceManager.GetString("lblTorSchGegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Eckbälle ähnelt.
+        /// </summary>
+        internal static string lblEckbGegner {
+            get {
+                return ResourceManager.GetString("lblEckbGegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die 100 % Torchancen ähnelt.
+        /// </summary>
+        internal static string lbl100ProzTorSchGegner {
+            get {
+                return ResourceManager.GetString("lbl100ProzTorSchGegner", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Notiz ähnelt.
+        /// </summary>
+        internal static string gbNotiz {
+            get {
+                return ResourceManager.GetString("gbNotiz", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Notiz: ähnelt.
+        /// </summary>
+        internal static string lblNotiz {
+            get {
+                return ResourceManager.GetString("lblNotiz", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschützen ähnelt.
+        /// </summary>
+        internal static string lblTorschuetzen {
+            get {
+                return ResourceManager.GetString("lblTorschuetzen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Torschützen eingeben ähnelt.
+        /// </summary>
+        internal static string btnTorschutzeEingabe {
+            get {
+                return ResourceManager.GetString("btnTorschutzeEingabe", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bitte wählen: ähnelt.
+        /// </summary>
+        internal static string lblWaehlen {
+            get {
+                return ResourceManager.GetString("lblWaehlen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielberichtsbogen 1 ähnelt.
+        /// </summary>
+        internal static string rbS1 {
+            get {
+                return ResourceManager.GetString("rbS1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielberichtsbogen 2 ähnelt.
+        /// </summary>
+        internal static string rbS2 {
+            get {
+                return ResourceManager.GetString("rbS2", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielberichtsbogen 3 ähnelt.
+        /// </summary>
+        internal static string rbS3 {
+            get {
+                return ResourceManager.GetString("rbS3", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Drucken ähnelt.
+        /// </summary>
+        internal static string PrintListe {
+            get {
+                return ResourceManager.GetString("PrintListe", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
+        /// </summary>
+        internal static string BtnSpeichern {
+            get {
+                return ResourceManager.GetString("BtnSpeichern", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        /// </summary>
+        internal static string btnAkt {
+            get {
+                return ResourceManager.GetString("btnAkt", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datei öffnen ähnelt.
+        /// </summary>
+        internal static string BtnOpenFile {
+            get {
+                return ResourceManager.GetString("BtnOpenFile", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktualisieren ähnelt.
+        /// </summary>
+        internal static string btnAktual {
+            get {
+                return ResourceManager.GetString("btnAktual", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spieler ähnelt.
+        /// </summary>
+        internal static string lblSpalteSpieler {
+            get {
+                return ResourceManager.GetString("lblSpalteSpieler", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Wechsel ähnelt.
+        /// </summary>
+        internal static string lblSpalteWechsel {
+            get {
+                return ResourceManager.GetString("lblSpalteWechsel", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tore ähnelt.
+        /// </summary>
+        internal static string lblSpalteTore {
+            get {
+                return ResourceManager.GetString("lblSpalteTore", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gegner ähnelt.
+        /// </summary>
+        internal static string lblSpalteGegner {
+            get {
+                return ResourceManager.GetString("lblSpalteGegner", resourceCulture);
             }
         }
     }
