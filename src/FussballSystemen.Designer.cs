@@ -36,7 +36,7 @@ namespace TrainerApp {
             this.label31 = new Label();
             this.txtIdStatistik = new TextBox();
             this.lblDatum = new Label();
-            this.dateTimePicker1 = new DateTimePicker();
+            this.dateTimePicker1 = new DatePicker();
             this.lblGegner = new Label();
             this.cbGegner = new ComboBox();
             this.lblOrt = new Label();

@@ -268,7 +268,7 @@ namespace TrainerApp
             this.txtId = new TextBox();
             this.txtIdStatistik = new TextBox();
             this.lblDatum = new Label();
-            this.dateTimePicker2 = new DateTimePicker();
+            this.dateTimePicker2 = new DatePicker();
             this.lblGegner = new Label();
             this.cbGegner = new ComboBox();
             this.lblOrt = new Label();

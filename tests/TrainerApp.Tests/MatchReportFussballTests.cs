@@ -27,15 +27,13 @@ namespace TrainerApp.Tests
 
         /// <summary>
         /// Fills a window with a stored match as Spiele.cs's Open352Form / OpenFussballSystemenForm do
-        /// (Text of the named controls from the TblSpiele columns). Under Mono a DateTimePicker parses
-        /// Text only in its display format, so the date goes into Value.
+        /// (Text of the named controls from the TblSpiele columns).
         /// </summary>
-        static T FromArchive<T>(T form, long id, string datePicker, params string[] controlColumn) where T : Form
+        static T FromArchive<T>(T form, long id, params string[] controlColumn) where T : Form
         {
             DataRow row = TestDb.Query("SELECT * FROM TblSpiele WHERE Id = @p0", id).Rows[0];
             for (int i = 0; i < controlColumn.Length; i += 2)
                 Ui.Get<Control>(form, controlColumn[i]).Text = row[controlColumn[i + 1]]?.ToString() ?? "";
-            Ui.Get<DateTimePicker>(form, datePicker).Value = Convert.ToDateTime(row["Datum"]);
             return Ui.Show(form);
         }
 
@@ -76,13 +74,14 @@ namespace TrainerApp.Tests
 
             using (var dialogs = new Dialogs())
             {
-                using (var f = FromArchive(new MatchReportForm(), id, "dateTimePicker2", "txtId", "Id", "cbGegner", "Gegner", "cbHeimAusw", "Ort",
+                using (var f = FromArchive(new MatchReportForm(), id, "dateTimePicker2", "Datum", "txtId", "Id", "cbGegner", "Gegner", "cbHeimAusw", "Ort",
                     "SystemLabel", "System", "txtPunkte", "Punkte", "Goalkeeper", "TW", "RightMidfield", "RZM", "cbSaison", "Saison", "txtStatistikNr", "Statistik_Nr"))
                 {
                     Assert.Equal(Keeper, Ui.Get<ComboBox>(f, "Goalkeeper").Text);
                     Assert.Same(Ui.Get<ComboBox>(f, "Goalkeeper"), Prop<ComboBox>(f, "cbTow"));
                     Assert.Same(Ui.Get<ComboBox>(f, "RightMidfield"), Prop<ComboBox>(f, "cbRM"));
                     Assert.Equal("3", Ui.Get<TextBox>(f, "txtPunkte").Text);
+                    Assert.Equal(new DateTime(2026, 3, 7), Ui.Get<DateTimePicker>(f, "dateTimePicker2").Value.Date);
                     Assert.Equal("SV Test", Ui.Get<Label>(f, "label19").Text);
                     Prop<ComboBox>(f, "cbRM").Text = Back;
                     Ui.Get<Button>(f, "btnAktual").PerformClick();
@@ -173,7 +172,7 @@ namespace TrainerApp.Tests
                 var form = new FussballSystemen();
                 form.panel343.Visible = system == "3-4-3";
                 form.panel3232.Visible = system == "3-2-3-2";
-                using (var f = FromArchive(form, id, "dateTimePicker1", "txtId", "Id", "cbGegner", "Gegner", "cbHeimAusw", "Ort", "lblSystem", "System",
+                using (var f = FromArchive(form, id, "dateTimePicker1", "Datum", "txtId", "Id", "cbGegner", "Gegner", "cbHeimAusw", "Ort", "lblSystem", "System",
                     "txtERG1", "ERG_1", "txtERG2", "ERG_2", "cbSaison", "Saison", "txtStatistikNr", "Statistik_Nr", keeperBox, "TW", slot3Box, "LIV"))
                 {
                     Assert.Equal(Back, Ui.Get<ComboBox>(f, slot3Box).Text);
@@ -240,19 +239,23 @@ namespace TrainerApp.Tests
         }
     }
 
-    /// <summary>Closes every form of type T that opens (e.g. through ShowDialog) while it lives.</summary>
+    /// <summary>
+    /// Closes every form of type T that opens (e.g. through ShowDialog) while it lives, if it is one
+    /// the filter takes; look runs on it first (record there, assert afterwards).
+    /// </summary>
     public sealed class Closes<T> : IDisposable where T : Form
     {
         private readonly Timer timer = new Timer { Interval = 50 };
         public int Seen;
 
-        public Closes()
+        public Closes(Func<T, bool> filter = null, Action<T> look = null)
         {
             timer.Tick += (s, e) =>
             {
-                foreach (T form in Application.OpenForms.Cast<Form>().OfType<T>().Where(f => f.Visible).ToList())
+                foreach (T form in Application.OpenForms.Cast<Form>().OfType<T>().Where(f => f.Visible && (filter == null || filter(f))).ToList())
                 {
                     Seen++;
+                    look?.Invoke(form);
                     form.Close();
                 }
             };
