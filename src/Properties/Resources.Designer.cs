@@ -3661,5 +3661,32 @@ namespace TrainerApp.Properties {
                 return ResourceManager.GetString("lblSpalteGegner", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aufstellung ähnelt.
+        /// </summary>
+        internal static string Aufstellung_Text {
+            get {
+                return ResourceManager.GetString("Aufstellung_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Spielsystem: ähnelt.
+        /// </summary>
+        internal static string lblSystemWaehlen {
+            get {
+                return ResourceManager.GetString("lblSystemWaehlen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Öffnen ähnelt.
+        /// </summary>
+        internal static string btnOeffnen {
+            get {
+                return ResourceManager.GetString("btnOeffnen", resourceCulture);
+            }
+        }
     }
 }

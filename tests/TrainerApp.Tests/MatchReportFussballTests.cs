@@ -67,7 +67,7 @@ namespace TrainerApp.Tests
         public void MatchReport_UpdatesTheMatchOpenedFromTheArchive()
         {
             Seed();
-            TestDb.Exec("INSERT INTO TblSpiele (Datum, Gegner, Ort, System, ERG_1, ERG_2, Punkte, TW, RZM, Saison) VALUES ('2026-03-07', 'FC Nord', 'H', '3-5-2', 2, 1, '3', @p0, @p1, '2025/26')", Keeper, Mid);
+            TestDb.Exec("INSERT INTO TblSpiele (Datum, Gegner, Ort, System, ERG_1, ERG_2, Punkte, TW, RZM, Saison, Torschüsse) VALUES ('2026-03-07', 'FC Nord', 'H', '3-5-2', 2, 1, '3', @p0, @p1, '2025/26', 7)", Keeper, Mid);
             long id = (long)TestDb.Scalar("SELECT max(Id) FROM TblSpiele");
             TestDb.Exec("UPDATE TblSpiele SET Statistik_Nr = @p0 WHERE Id = @p0", id);
             TestDb.Exec("INSERT INTO TblStatistik (Statistik_Nr, SpielId, TW, MTFR) VALUES (@p0, @p0, @p1, @p2)", id, Keeper, Mid);
@@ -75,13 +75,14 @@ namespace TrainerApp.Tests
             using (var dialogs = new Dialogs())
             {
                 using (var f = FromArchive(new MatchReportForm(), id, "dateTimePicker2", "Datum", "txtId", "Id", "cbGegner", "Gegner", "cbHeimAusw", "Ort",
-                    "SystemLabel", "System", "txtPunkte", "Punkte", "Goalkeeper", "TW", "RightMidfield", "RZM", "cbSaison", "Saison", "txtStatistikNr", "Statistik_Nr"))
+                    "SystemLabel", "System", "txtPunkte", "Punkte", "Goalkeeper", "TW", "RightMidfield", "RZM", "cbSaison", "Saison", "txtStatistikNr", "Statistik_Nr", "numericUpDownT09", "Torschüsse"))
                 {
                     Assert.Equal(Keeper, Ui.Get<ComboBox>(f, "Goalkeeper").Text);
                     Assert.Same(Ui.Get<ComboBox>(f, "Goalkeeper"), Prop<ComboBox>(f, "cbTow"));
                     Assert.Same(Ui.Get<ComboBox>(f, "RightMidfield"), Prop<ComboBox>(f, "cbRM"));
                     Assert.Equal("3", Ui.Get<TextBox>(f, "txtPunkte").Text);
                     Assert.Equal(new DateTime(2026, 3, 7), Ui.Get<DateTimePicker>(f, "dateTimePicker2").Value.Date);
+                    Assert.Equal(7m, Ui.Get<NumericUpDown>(f, "numericUpDownT09").Value);
                     Assert.Equal("SV Test", Ui.Get<Label>(f, "label19").Text);
                     Prop<ComboBox>(f, "cbRM").Text = Back;
                     Ui.Get<Button>(f, "btnAktual").PerformClick();
@@ -90,6 +91,7 @@ namespace TrainerApp.Tests
             }
             Assert.Equal(Back, TestDb.Scalar("SELECT RZM FROM TblSpiele WHERE Id = @p0", id));
             Assert.Equal("3-5-2", TestDb.Scalar("SELECT System FROM TblSpiele WHERE Id = @p0", id));
+            Assert.Equal(7, Convert.ToInt32(TestDb.Scalar("SELECT Torschüsse FROM TblSpiele WHERE Id = @p0", id)));
             Assert.Equal(Back, TestDb.Scalar("SELECT MTFR FROM TblStatistik WHERE Statistik_Nr = @p0", id));
         }
 
@@ -237,6 +239,7 @@ namespace TrainerApp.Tests
                 }
             }
         }
+
     }
 
     /// <summary>
