@@ -130,16 +130,13 @@ namespace TrainerApp.Tests
                 ["txtId"] = "Id", ["cbGegner"] = "Gegner", ["cbHeimAusw"] = "Ort", [w.System] = "System", ["txtERG1"] = "ERG_1",
                 ["txtERG2"] = "ERG_2", ["txtPunkte"] = "Punkte", [w.Gk] = "TW", [w.Field] = "LAV", [w.SubLoad] = "AWS1", ["cbTow_Tore"] = "Tor1",
                 ["comboBox14"] = "Ersatzbank_14", [w.EwsLoad] = "EWS14", ["cbSaison"] = "Saison", ["txtStatistikNr"] = "Statistik_Nr",
+                [w.Dtp] = "Datum", ["numericUpDownT09"] = "Torschüsse",
             };
             using (var dialogs = new Dialogs())
             using (Form f = w.New())
             {
                 foreach (var kv in load)
                     Set(f, kv.Key, data[kv.Value]?.ToString() ?? "");   // as Spiele.cs's object initialiser
-                // Spiele sets these by Text; under Mono a DateTimePicker parses Text only in its display
-                // format and a NumericUpDown takes Text into Value only on user input, so Value here
-                C<DateTimePicker>(f, w.Dtp).Value = Convert.ToDateTime(data["Datum"]);
-                C<NumericUpDown>(f, "numericUpDownT09").Value = Convert.ToDecimal(data["Torschüsse"]);
                 Ui.Show(f);
                 Assert.Equal("Keeper Karl 1", C<ComboBox>(f, w.Gk).Text);
                 Assert.Equal("60'", C<ComboBox>(f, w.Sub).Text);
