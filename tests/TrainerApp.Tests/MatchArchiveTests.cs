@@ -148,6 +148,221 @@ namespace TrainerApp.Tests
                 Assert.Equal(new object[] { "Ecke kurz", "Freistoß direkt" }, form.cbStandard.Items.Cast<object>());
         }
 
+        /// <summary>Runs act on the first visible T as soon as it is shown (modal windows too), then closes it.</summary>
+        static IDisposable WhenShown<T>(Action<T> act) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                timer.Stop();
+                timer.Dispose();
+                act(f);
+                f.Close();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        static T Opened<T>() where T : Form => Application.OpenForms.OfType<T>().Single();
+
+        static string[] Opponents(Spiele form)
+            => Ui.Get<DataGridView>(form, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Gegner"].Value.ToString()).ToArray();
+
+        [Fact]
+        public void Spiele_ListsTheLatestSeason_AndFindsByOpponentSystemSeasonAndDate()
+        {
+            SeedMatches();
+            Ui.Language("de");
+            using (var form = Ui.Show(new Spiele()))
+            {
+                Assert.Equal(new[] { "RW Essen", "Alemannia Aachen" }, Opponents(form));
+
+                Ui.Get<ComboBox>(form, "cbGegner").Text = "köln";
+                Ui.Get<Button>(form, "BtnSucheNachGegner").PerformClick();
+                Assert.Equal(new[] { "FC Köln II" }, Opponents(form));
+
+                Ui.Get<ComboBox>(form, "cbSystem").Text = "4-4-2";
+                Ui.Get<Button>(form, "BtnSucheNachSystem").PerformClick();
+                Assert.Equal(new[] { "Alemannia Aachen", "FC Köln II" }, Opponents(form));
+
+                Ui.Get<ComboBox>(form, "cbSaison").Text = "2024/25";
+                Ui.Get<ComboBox>(form, "cbWettbewerb").Text = "Pokal";
+                Ui.Get<Button>(form, "BtnSucheNachSaison").PerformClick();
+                Assert.Equal(new[] { "TuS Bonn" }, Opponents(form));
+
+                Ui.Get<DateTimePicker>(form, "dateTimePicker1").Value = new DateTime(2024, 10, 5);
+                Ui.Get<DateTimePicker>(form, "dateTimePicker2").Value = new DateTime(2025, 8, 20);
+                Ui.Get<Button>(form, "BtnSuchen").PerformClick();
+                Assert.Equal(new[] { "TuS Bonn", "Alemannia Aachen" }, Opponents(form));
+            }
+        }
+
+        [Fact]
+        public void Spiele_SearchWithoutOpponentOnlyWarns()
+        {
+            SeedMatches();
+            Ui.Language("de");
+            using (var dialogs = new Dialogs())
+            using (var form = Ui.Show(new Spiele()))
+            {
+                Ui.Get<Button>(form, "BtnSucheNachGegner").PerformClick();
+                Assert.Equal(LanguageHelper.GetString("Msg_PleaseEnterOpponent"), dialogs.Last);
+                Assert.Equal(2, Opponents(form).Length);
+            }
+        }
+
+        [Fact]
+        public void Spiele_DeletesAMatchWithItsStatisticsAnalysisAndGoals_AfterTheQuestion()
+        {
+            SeedMatches();
+            long id = IdOf("RW Essen");
+            TestDb.Exec("INSERT INTO TblStatistik (SpielId, Statistik_Nr) VALUES (@p0, '9')", id.ToString());
+            TestDb.Exec("INSERT INTO TblSpielanalyse (Spielanalyse_Nr, IdSpiele) VALUES (@p0, @p0)", id.ToString());
+            TestDb.Exec("INSERT INTO TblTore (Name, Tor, Spiel_Id) VALUES ('Müller', 1, @p0)", id);
+            Ui.Language("de");
+            foreach (var answer in new[] { DialogResult.No, DialogResult.Yes })
+                using (var dialogs = new Dialogs(answer))
+                using (var form = Ui.Show(new Spiele()))
+                {
+                    Ui.ClickRow(form, "dataGridView1", 0);
+                    Ui.Call(form, "löschenToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Assert.Contains("RW Essen", dialogs.Last);
+                    long left = answer == DialogResult.No ? 1 : 0;
+                    Assert.Equal(left, TestDb.Scalar("SELECT COUNT(*) FROM TblSpiele WHERE Id = @p0", id));
+                    foreach (string sql in new[] { "SELECT COUNT(*) FROM TblStatistik WHERE SpielId = @p0", "SELECT COUNT(*) FROM TblSpielanalyse WHERE IdSpiele = @p0", "SELECT COUNT(*) FROM TblTore WHERE Spiel_Id = @p0" })
+                        Assert.Equal(left, TestDb.Scalar(sql, id.ToString()));
+                }
+        }
+
+        [Fact]
+        public void Spiele_PreparationSavedForAMatchOpensAgainWithItsTexts()
+        {
+            SeedMatches();
+            Ui.Language("de");
+            using (new Dialogs())
+            using (var form = Ui.Show(new Spiele()))
+            {
+                WhenShown<Spielvorbereitung>(v =>
+                {
+                    Assert.Equal("RW Essen", v.txtGegner.Text);
+                    Assert.Equal("1 Tor", v.lblTW.Text);
+                    v.textBoxML1.Text = "Drei Punkte";
+                    v.txtTabellenPlatz.Text = "5";
+                    Ui.Get<Button>(v, "btnVorbSpeichern").PerformClick();
+                });
+                Ui.Call(form, "spielvorbereitungToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.Equal(IdOf("RW Essen").ToString(), Ui.Get<DataGridView>(form, "dataGridView1").Rows[0].Cells["Spielvorbereitung_Nr"].Value);
+
+                Ui.Call(form, "spielvorbereitungToolStripMenuItem_Click", null, EventArgs.Empty);
+                using (var again = Opened<Spielvorbereitung>())
+                {
+                    Assert.Equal("Drei Punkte", again.textBoxML1.Text);
+                    Assert.Equal("5", again.txtTabellenPlatz.Text);
+                    Assert.Equal("11 Sturm", again.lblSTR.Text);
+                }
+            }
+        }
+
+        [Fact]
+        public void Spiele_AnalysisSavedForAMatchOpensAgainWithItsTexts()
+        {
+            SeedMatches();
+            Ui.Language("de");
+            using (new Dialogs())
+            using (var form = Ui.Show(new Spiele()))
+            {
+                WhenShown<Spielanalyse>(a =>
+                {
+                    Assert.Equal("RW Essen", a.txtGegner.Text);
+                    a.txtSpielaufbau.Text = "über außen";
+                    Ui.Get<Button>(a, "btnAnalyseSpeichern").PerformClick();
+                });
+                Ui.Call(form, "spielanalyseToolStripMenuItem_Click", null, EventArgs.Empty);
+
+                Ui.ClickRow(form, "dataGridView1", 0);
+                Ui.Call(form, "spielanalyseToolStripMenuItem_Click", null, EventArgs.Empty);
+                using (var again = Opened<Spielanalyse>())
+                {
+                    Assert.Equal("über außen", again.txtSpielaufbau.Text);
+                    Assert.Equal("RW Essen", again.txtGegner.Text);
+                }
+            }
+        }
+
+        [Fact]
+        public void Spiele_SetPieceSheetShowsTheShirtNumbers()
+        {
+            SeedMatches();
+            using (var form = Ui.Show(new Spiele()))
+            {
+                Ui.Call(form, "standardsToolStripMenuItem_Click", null, EventArgs.Empty);
+                using (var sheet = Opened<StandartsTest>())
+                {
+                    Assert.Equal("1", sheet.lblSpieler1.Text);
+                    Assert.Equal("11", sheet.lblSpieler11.Text);
+                    Assert.Equal("RW Essen", sheet.lblGegner.Text);
+                }
+            }
+        }
+
+        [Fact]
+        public void Spiele_StatisticsShowTheMatchFigures()
+        {
+            SeedMatches();
+            TestDb.Exec("INSERT INTO TblStatistik (SpielId, Statistik_Nr, Tore, Tore_G, Torschüsse, Torschüsse_G, Eckbälle, Eckbälle_G) VALUES (@p0, '1', 3, 0, 12, 4, 5, 1)", IdOf("Alemannia Aachen").ToString());
+            Ui.Language("de");
+            using (var form = Ui.Show(new Spiele()))
+            {
+                Ui.ClickRow(form, "dataGridView1", 1);
+                Ui.Get<DataGridView>(form, "dataGridView1").Rows[1].Cells[0].Selected = true;
+                Ui.Call(form, "dataGridView1_CellMouseUp", null, new DataGridViewCellMouseEventArgs(0, 1, 0, 0, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)));
+                Ui.Get<ContextMenuStrip>(form, "contextMenuStrip1").Close();
+                Ui.Call(form, "fußballSpielStatistikToolStripMenuItem_Click", null, EventArgs.Empty);
+                using (var stat = Opened<Statistik2>())
+                {
+                    Assert.Equal("SV Grün", stat.lblTeam1.Text);
+                    Assert.Equal("Alemannia Aachen", stat.lblTeam2.Text);
+                    Assert.Equal(new[] { "3", "0", "12", "4" }, new[] { stat.lblErg1.Text, stat.lblErg2.Text, stat.lblTST1.Text, stat.lblTST2.Text });
+                    Assert.Equal("Bezirksliga", stat.lblLiga.Text);
+                }
+            }
+        }
+
+        [Fact]
+        public void Spiele_OpensAMatchSavedByItsLineupWindowInThatWindow()
+        {
+            SeedMatches();
+            TestDb.Exec("INSERT INTO TblGegner (Gegner) VALUES ('SV Nord')");
+            Ui.Language("de");
+            using (new Dialogs())
+            {
+                using (WhenShown<Spiele>(s => { }))   // saving opens the archive
+                using (var lineup = new FussballSystemen())
+                {
+                    lineup.lblSystem.Text = "3-4-3";      // as the line-up start does
+                    Ui.Show(lineup);
+                    lineup.cbHeimAusw.Text = "H";
+                    lineup.cbGegner.Text = "SV Nord";
+                    lineup.cbSaison.Text = "2025/26";
+                    lineup.dateTimePicker1.Value = new DateTime(2025, 10, 1);
+                    lineup.txtERG1.Text = "1";
+                    lineup.txtERG2.Text = "0";
+                    lineup.cbP343Tow.Text = "1 Keeper";
+                    Ui.Get<Button>(lineup, "BtnSpeichern").PerformClick();
+                }
+                using (var form = Ui.Show(new Spiele()))
+                {
+                    Assert.Equal(new[] { "SV Nord", "RW Essen", "Alemannia Aachen" }, Opponents(form));
+                    string opened = null;
+                    using (WhenShown<FussballSystemen>(f => opened = string.Join("|", f.txtId.Text, f.cbGegner.Text, f.lblSystem.Text, f.cbP343Tow.Text, f.panel343.Visible, f.txtPunkte.Text)))
+                        Ui.Call(form, "dataGridView1_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0));
+                    Assert.Equal(IdOf("SV Nord") + "|SV Nord|3-4-3|1 Keeper|True|3", opened);
+                }
+            }
+        }
+
         static long IdOf(string gegner) => (long)TestDb.Scalar("SELECT Id FROM TblSpiele WHERE Gegner = @p0", gegner);
     }
 }
