@@ -12,8 +12,7 @@ namespace TrainerApp
     /// <summary>
     /// Set-piece sheet for a match: a pitch with the eleven shirt numbers Spiele puts into
     /// lblSpieler1 … lblSpieler11 (slot order TW … RST) and the set-piece variants of
-    /// TblStandards (kept by Standards_Varianten) to choose from. The numbers can be dragged
-    /// to where the players stand for the chosen variant.
+    /// TblStandards (kept by Standards_Varianten) to choose from.
     /// </summary>
     public class StandartsTest : Form
     {
@@ -24,7 +23,6 @@ namespace TrainerApp
         public ComboBox cbStandard;
         private Label lblStandGegner, lblStandVariante;
         private Panel panelSpielfeld;
-        private Point dragStart;
 
         public StandartsTest()
         {
@@ -56,19 +54,6 @@ namespace TrainerApp
             }
         }
 
-        private void Spieler_MouseDown(object sender, MouseEventArgs e)
-        {
-            dragStart = e.Location;
-        }
-
-        private void Spieler_MouseMove(object sender, MouseEventArgs e)
-        {
-            if (e.Button != MouseButtons.Left) return;
-            Label l = (Label)sender;
-            l.Left += e.X - dragStart.X;
-            l.Top += e.Y - dragStart.Y;
-        }
-
         private void panelSpielfeld_Paint(object sender, PaintEventArgs e)
         {
             // Pitch lines, own goal on the left.
@@ -95,9 +80,7 @@ namespace TrainerApp
 
         private Label Spieler(string name, int x, int y)
         {
-            Label l = new Label { Name = name, Location = new Point(x, y), Size = new Size(40, 40), BackColor = Color.Yellow, BorderStyle = BorderStyle.FixedSingle, TextAlign = ContentAlignment.MiddleCenter, Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Bold), Cursor = Cursors.Hand };
-            l.MouseDown += new MouseEventHandler(Spieler_MouseDown);
-            l.MouseMove += new MouseEventHandler(Spieler_MouseMove);
+            Label l = new Label { Name = name, Location = new Point(x, y), Size = new Size(40, 40), BackColor = Color.Yellow, BorderStyle = BorderStyle.FixedSingle, TextAlign = ContentAlignment.MiddleCenter, Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Bold) };
             panelSpielfeld.Controls.Add(l);
             return l;
         }
