@@ -11,6 +11,14 @@ namespace TrainerApp {
         
         private TblStatistikDataTable tableTblStatistik;
         
+        private TblTrainingseinheiten2DataTable tableTblTrainingseinheiten2;
+        
+        private TblVorbereitungDataTable tableTblVorbereitung;
+        
+        private tblVorDatenDataTable tabletblVorDaten;
+        
+        private TblWettbewerbDataTable tableTblWettbewerb;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public TeammanagerDataSet() {
@@ -51,6 +59,46 @@ namespace TrainerApp {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TblTrainingseinheiten2DataTable TblTrainingseinheiten2 {
+            get {
+                return this.tableTblTrainingseinheiten2;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TblVorbereitungDataTable TblVorbereitung {
+            get {
+                return this.tableTblVorbereitung;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tblVorDatenDataTable tblVorDaten {
+            get {
+                return this.tabletblVorDaten;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TblWettbewerbDataTable TblWettbewerb {
+            get {
+                return this.tableTblWettbewerb;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitClass() {
             this.DataSetName = "TeammanagerDataSet";
             this.Prefix = "";
@@ -63,6 +111,14 @@ namespace TrainerApp {
             base.Tables.Add(this.tableTblSpiele);
             this.tableTblStatistik = new TblStatistikDataTable();
             base.Tables.Add(this.tableTblStatistik);
+            this.tableTblTrainingseinheiten2 = new TblTrainingseinheiten2DataTable();
+            base.Tables.Add(this.tableTblTrainingseinheiten2);
+            this.tableTblVorbereitung = new TblVorbereitungDataTable();
+            base.Tables.Add(this.tableTblVorbereitung);
+            this.tabletblVorDaten = new tblVorDatenDataTable();
+            base.Tables.Add(this.tabletblVorDaten);
+            this.tableTblWettbewerb = new TblWettbewerbDataTable();
+            base.Tables.Add(this.tableTblWettbewerb);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -925,6 +981,728 @@ namespace TrainerApp {
                 get {
                     return this.eventAction;
                 }
+            }
+        }
+        
+        public partial class TblTrainingseinheiten2DataTable : global::System.Data.TypedTableBase<TblTrainingseinheiten2Row> {
+            
+            private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnDatum;
+            
+            private global::System.Data.DataColumn columnTrainingsuebung1;
+            
+            private global::System.Data.DataColumn columnBeschreibung1;
+            
+            private global::System.Data.DataColumn columnMaterial1_1;
+            
+            private global::System.Data.DataColumn columnMaterial1_2;
+            
+            private global::System.Data.DataColumn columnMaterial1_3;
+            
+            private global::System.Data.DataColumn columnMaterial1_4;
+            
+            private global::System.Data.DataColumn columnMaterial1_5;
+            
+            private global::System.Data.DataColumn columnMaterial1_6;
+            
+            private global::System.Data.DataColumn columnMaterial1_7;
+            
+            private global::System.Data.DataColumn columnMaterial1_8;
+            
+            private global::System.Data.DataColumn columnTrainingsuebung2;
+            
+            private global::System.Data.DataColumn columnBeschreibung2;
+            
+            private global::System.Data.DataColumn columnMaterial2_1;
+            
+            private global::System.Data.DataColumn columnMaterial2_2;
+            
+            private global::System.Data.DataColumn columnMaterial2_3;
+            
+            private global::System.Data.DataColumn columnMaterial2_4;
+            
+            private global::System.Data.DataColumn columnMaterial2_5;
+            
+            private global::System.Data.DataColumn columnMaterial2_6;
+            
+            private global::System.Data.DataColumn columnMaterial2_7;
+            
+            private global::System.Data.DataColumn columnMaterial2_8;
+            
+            private global::System.Data.DataColumn columnTrainingsuebung3;
+            
+            private global::System.Data.DataColumn columnBeschreibung3;
+            
+            private global::System.Data.DataColumn columnMaterial3_1;
+            
+            private global::System.Data.DataColumn columnMaterial3_2;
+            
+            private global::System.Data.DataColumn columnMaterial3_3;
+            
+            private global::System.Data.DataColumn columnMaterial3_4;
+            
+            private global::System.Data.DataColumn columnMaterial3_5;
+            
+            private global::System.Data.DataColumn columnMaterial3_6;
+            
+            private global::System.Data.DataColumn columnMaterial3_7;
+            
+            private global::System.Data.DataColumn columnMaterial3_8;
+            
+            private global::System.Data.DataColumn columnBild1;
+            
+            private global::System.Data.DataColumn columnBild2;
+            
+            private global::System.Data.DataColumn columnBild3;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public TblTrainingseinheiten2DataTable() {
+                this.TableName = "TblTrainingseinheiten2";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn DatumColumn {
+                get {
+                    return this.columnDatum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Material2_4Column {
+                get {
+                    return this.columnMaterial2_4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Material2_5Column {
+                get {
+                    return this.columnMaterial2_5;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Material2_6Column {
+                get {
+                    return this.columnMaterial2_6;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Material2_7Column {
+                get {
+                    return this.columnMaterial2_7;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Material2_8Column {
+                get {
+                    return this.columnMaterial2_8;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Trainingsuebung3Column {
+                get {
+                    return this.columnTrainingsuebung3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Beschreibung3Column {
+                get {
+                    return this.columnBeschreibung3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Material3_1Column {
+                get {
+                    return this.columnMaterial3_1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Material3_2Column {
+                get {
+                    return this.columnMaterial3_2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Material3_3Column {
+                get {
+                    return this.columnMaterial3_3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Material3_4Column {
+                get {
+                    return this.columnMaterial3_4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Material3_5Column {
+                get {
+                    return this.columnMaterial3_5;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Material3_6Column {
+                get {
+                    return this.columnMaterial3_6;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Material3_7Column {
+                get {
+                    return this.columnMaterial3_7;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Material3_8Column {
+                get {
+                    return this.columnMaterial3_8;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Bild1Column {
+                get {
+                    return this.columnBild1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Bild2Column {
+                get {
+                    return this.columnBild2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Bild3Column {
+                get {
+                    return this.columnBild3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.columnDatum = new global::System.Data.DataColumn("Datum", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDatum);
+                this.columnTrainingsuebung1 = new global::System.Data.DataColumn("Trainingsuebung1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrainingsuebung1);
+                this.columnBeschreibung1 = new global::System.Data.DataColumn("Beschreibung1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBeschreibung1);
+                this.columnMaterial1_1 = new global::System.Data.DataColumn("Material1_1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial1_1);
+                this.columnMaterial1_2 = new global::System.Data.DataColumn("Material1_2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial1_2);
+                this.columnMaterial1_3 = new global::System.Data.DataColumn("Material1_3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial1_3);
+                this.columnMaterial1_4 = new global::System.Data.DataColumn("Material1_4", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial1_4);
+                this.columnMaterial1_5 = new global::System.Data.DataColumn("Material1_5", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial1_5);
+                this.columnMaterial1_6 = new global::System.Data.DataColumn("Material1_6", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial1_6);
+                this.columnMaterial1_7 = new global::System.Data.DataColumn("Material1_7", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial1_7);
+                this.columnMaterial1_8 = new global::System.Data.DataColumn("Material1_8", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial1_8);
+                this.columnTrainingsuebung2 = new global::System.Data.DataColumn("Trainingsuebung2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrainingsuebung2);
+                this.columnBeschreibung2 = new global::System.Data.DataColumn("Beschreibung2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBeschreibung2);
+                this.columnMaterial2_1 = new global::System.Data.DataColumn("Material2_1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial2_1);
+                this.columnMaterial2_2 = new global::System.Data.DataColumn("Material2_2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial2_2);
+                this.columnMaterial2_3 = new global::System.Data.DataColumn("Material2_3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial2_3);
+                this.columnMaterial2_4 = new global::System.Data.DataColumn("Material2_4", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial2_4);
+                this.columnMaterial2_5 = new global::System.Data.DataColumn("Material2_5", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial2_5);
+                this.columnMaterial2_6 = new global::System.Data.DataColumn("Material2_6", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial2_6);
+                this.columnMaterial2_7 = new global::System.Data.DataColumn("Material2_7", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial2_7);
+                this.columnMaterial2_8 = new global::System.Data.DataColumn("Material2_8", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial2_8);
+                this.columnTrainingsuebung3 = new global::System.Data.DataColumn("Trainingsuebung3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrainingsuebung3);
+                this.columnBeschreibung3 = new global::System.Data.DataColumn("Beschreibung3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBeschreibung3);
+                this.columnMaterial3_1 = new global::System.Data.DataColumn("Material3_1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial3_1);
+                this.columnMaterial3_2 = new global::System.Data.DataColumn("Material3_2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial3_2);
+                this.columnMaterial3_3 = new global::System.Data.DataColumn("Material3_3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial3_3);
+                this.columnMaterial3_4 = new global::System.Data.DataColumn("Material3_4", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial3_4);
+                this.columnMaterial3_5 = new global::System.Data.DataColumn("Material3_5", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial3_5);
+                this.columnMaterial3_6 = new global::System.Data.DataColumn("Material3_6", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial3_6);
+                this.columnMaterial3_7 = new global::System.Data.DataColumn("Material3_7", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial3_7);
+                this.columnMaterial3_8 = new global::System.Data.DataColumn("Material3_8", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterial3_8);
+                this.columnBild1 = new global::System.Data.DataColumn("Bild1", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBild1);
+                this.columnBild2 = new global::System.Data.DataColumn("Bild2", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBild2);
+                this.columnBild3 = new global::System.Data.DataColumn("Bild3", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBild3);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
+                this.columnId.AllowDBNull = false;
+                this.columnId.ReadOnly = true;
+                this.columnId.Unique = true;
+                this.columnTrainingsuebung1.MaxLength = 100;
+                this.columnMaterial1_1.MaxLength = 50;
+                this.columnMaterial1_2.MaxLength = 50;
+                this.columnMaterial1_3.MaxLength = 50;
+                this.columnMaterial1_4.MaxLength = 50;
+                this.columnMaterial1_5.MaxLength = 50;
+                this.columnMaterial1_6.MaxLength = 50;
+                this.columnMaterial1_7.MaxLength = 50;
+                this.columnMaterial1_8.MaxLength = 50;
+                this.columnTrainingsuebung2.MaxLength = 100;
+                this.columnMaterial2_1.MaxLength = 50;
+                this.columnMaterial2_2.MaxLength = 50;
+                this.columnMaterial2_3.MaxLength = 50;
+                this.columnMaterial2_4.MaxLength = 50;
+                this.columnMaterial2_5.MaxLength = 50;
+                this.columnMaterial2_6.MaxLength = 50;
+                this.columnMaterial2_7.MaxLength = 50;
+                this.columnMaterial2_8.MaxLength = 50;
+                this.columnTrainingsuebung3.MaxLength = 100;
+                this.columnMaterial3_1.MaxLength = 50;
+                this.columnMaterial3_2.MaxLength = 50;
+                this.columnMaterial3_3.MaxLength = 50;
+                this.columnMaterial3_4.MaxLength = 50;
+                this.columnMaterial3_5.MaxLength = 50;
+                this.columnMaterial3_6.MaxLength = 50;
+                this.columnMaterial3_7.MaxLength = 50;
+                this.columnMaterial3_8.MaxLength = 50;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TblTrainingseinheiten2Row(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(TblTrainingseinheiten2Row);
+            }
+            
+        }
+        
+        public partial class TblTrainingseinheiten2Row : global::System.Data.DataRow {
+            
+            private TblTrainingseinheiten2DataTable tableTblTrainingseinheiten2;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal TblTrainingseinheiten2Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTblTrainingseinheiten2 = ((TblTrainingseinheiten2DataTable)(this.Table));
+            }
+        }
+        
+        public partial class TblVorbereitungDataTable : global::System.Data.TypedTableBase<TblVorbereitungRow> {
+            
+            private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnDatum;
+            
+            private global::System.Data.DataColumn columnUhrzeit_Vormittag;
+            
+            private global::System.Data.DataColumn columnUhrzeit_Nachmittag;
+            
+            private global::System.Data.DataColumn columnEinheit;
+            
+            private global::System.Data.DataColumn columnOrt;
+            
+            private global::System.Data.DataColumn columnBemerkung;
+            
+            private global::System.Data.DataColumn columnSaison;
+            
+            private global::System.Data.DataColumn columnLiga;
+            
+            private global::System.Data.DataColumn columnVereinsname;
+            
+            private global::System.Data.DataColumn columnSchwerpunkt_körperlich;
+            
+            private global::System.Data.DataColumn columnSchwerpunkt_taktisch;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public TblVorbereitungDataTable() {
+                this.TableName = "TblVorbereitung";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn DatumColumn {
+                get {
+                    return this.columnDatum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Uhrzeit_VormittagColumn {
+                get {
+                    return this.columnUhrzeit_Vormittag;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Uhrzeit_NachmittagColumn {
+                get {
+                    return this.columnUhrzeit_Nachmittag;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn EinheitColumn {
+                get {
+                    return this.columnEinheit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn OrtColumn {
+                get {
+                    return this.columnOrt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn BemerkungColumn {
+                get {
+                    return this.columnBemerkung;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn SaisonColumn {
+                get {
+                    return this.columnSaison;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn LigaColumn {
+                get {
+                    return this.columnLiga;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn VereinsnameColumn {
+                get {
+                    return this.columnVereinsname;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Schwerpunkt_körperlichColumn {
+                get {
+                    return this.columnSchwerpunkt_körperlich;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Schwerpunkt_taktischColumn {
+                get {
+                    return this.columnSchwerpunkt_taktisch;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.columnDatum = new global::System.Data.DataColumn("Datum", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDatum);
+                this.columnUhrzeit_Vormittag = new global::System.Data.DataColumn("Uhrzeit_Vormittag", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUhrzeit_Vormittag);
+                this.columnUhrzeit_Nachmittag = new global::System.Data.DataColumn("Uhrzeit_Nachmittag", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUhrzeit_Nachmittag);
+                this.columnEinheit = new global::System.Data.DataColumn("Einheit", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEinheit);
+                this.columnOrt = new global::System.Data.DataColumn("Ort", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrt);
+                this.columnBemerkung = new global::System.Data.DataColumn("Bemerkung", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBemerkung);
+                this.columnSaison = new global::System.Data.DataColumn("Saison", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSaison);
+                this.columnLiga = new global::System.Data.DataColumn("Liga", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLiga);
+                this.columnVereinsname = new global::System.Data.DataColumn("Vereinsname", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVereinsname);
+                this.columnSchwerpunkt_körperlich = new global::System.Data.DataColumn("Schwerpunkt_körperlich", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSchwerpunkt_körperlich);
+                this.columnSchwerpunkt_taktisch = new global::System.Data.DataColumn("Schwerpunkt_taktisch", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSchwerpunkt_taktisch);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
+                this.columnId.AllowDBNull = false;
+                this.columnId.ReadOnly = true;
+                this.columnId.Unique = true;
+                this.columnUhrzeit_Vormittag.MaxLength = 50;
+                this.columnUhrzeit_Nachmittag.MaxLength = 50;
+                this.columnEinheit.MaxLength = 50;
+                this.columnOrt.MaxLength = 50;
+                this.columnSaison.MaxLength = 30;
+                this.columnLiga.MaxLength = 50;
+                this.columnVereinsname.MaxLength = 50;
+                this.columnSchwerpunkt_körperlich.MaxLength = 100;
+                this.columnSchwerpunkt_taktisch.MaxLength = 100;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TblVorbereitungRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(TblVorbereitungRow);
+            }
+            
+        }
+        
+        public partial class tblVorDatenDataTable : global::System.Data.TypedTableBase<tblVorDatenRow> {
+            
+            private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnVereinsname;
+            
+            private global::System.Data.DataColumn columnSaison;
+            
+            private global::System.Data.DataColumn columnLiga;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public tblVorDatenDataTable() {
+                this.TableName = "tblVorDaten";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn VereinsnameColumn {
+                get {
+                    return this.columnVereinsname;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn SaisonColumn {
+                get {
+                    return this.columnSaison;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn LigaColumn {
+                get {
+                    return this.columnLiga;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.columnVereinsname = new global::System.Data.DataColumn("Vereinsname", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVereinsname);
+                this.columnSaison = new global::System.Data.DataColumn("Saison", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSaison);
+                this.columnLiga = new global::System.Data.DataColumn("Liga", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLiga);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
+                this.columnId.AllowDBNull = false;
+                this.columnId.ReadOnly = true;
+                this.columnId.Unique = true;
+                this.columnVereinsname.MaxLength = 50;
+                this.columnSaison.MaxLength = 30;
+                this.columnLiga.MaxLength = 50;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tblVorDatenRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(tblVorDatenRow);
+            }
+            
+        }
+        
+        public partial class TblWettbewerbDataTable : global::System.Data.TypedTableBase<TblWettbewerbRow> {
+            
+            private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnWettbewerb;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public TblWettbewerbDataTable() {
+                this.TableName = "TblWettbewerb";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.columnWettbewerb = new global::System.Data.DataColumn("Wettbewerb", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWettbewerb);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
+                this.columnId.AllowDBNull = false;
+                this.columnId.ReadOnly = true;
+                this.columnId.Unique = true;
+                this.columnWettbewerb.MaxLength = 30;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TblWettbewerbRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(TblWettbewerbRow);
+            }
+            
+        }
+        
+        public partial class TblWettbewerbRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal TblWettbewerbRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTblWettbewerb = ((TblWettbewerbDataTable)(this.Table));
             }
         }
         
