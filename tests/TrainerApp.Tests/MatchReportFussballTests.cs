@@ -25,16 +25,19 @@ namespace TrainerApp.Tests
             TestDb.Exec("INSERT INTO TblTable (Vereinsname, Spitzname, Stadion, Adresse) VALUES ('SV Test', 'Die Tester', 'Testplatz', 'Weg 1')");
         }
 
-        /// <summary>
-        /// Fills a window with a stored match as Spiele.cs's Open352Form / OpenFussballSystemenForm do
-        /// (Text of the named controls from the TblSpiele columns).
-        /// </summary>
-        static T FromArchive<T>(T form, long id, params string[] controlColumn) where T : Form
+        /// <summary>Opens a stored match from the archive (Spiele.OpenGameForm) and runs check on its window.</summary>
+        static void OpenFromArchive<T>(long id, Action<T> check) where T : Form
         {
-            DataRow row = TestDb.Query("SELECT * FROM TblSpiele WHERE Id = @p0", id).Rows[0];
-            for (int i = 0; i < controlColumn.Length; i += 2)
-                Ui.Get<Control>(form, controlColumn[i]).Text = row[controlColumn[i + 1]]?.ToString() ?? "";
-            return Ui.Show(form);
+            Exception failure = null;
+            using (var spiele = new Spiele())
+            using (var window = new Closes<T>(null, f => { try { check(f); } catch (Exception ex) { failure = ex; } }))
+            {
+                var row = (DataRow)Ui.Call(spiele, "LoadCompleteGameData", (int)id);
+                Ui.Call(spiele, "OpenGameForm", row["System"].ToString(), row);
+                Assert.Equal(1, window.Seen);
+            }
+            if (failure != null)
+                throw new Exception(failure.Message, failure);
         }
 
         static T Prop<T>(object form, string name) =>
@@ -74,8 +77,7 @@ namespace TrainerApp.Tests
 
             using (var dialogs = new Dialogs())
             {
-                using (var f = FromArchive(new MatchReportForm(), id, "dateTimePicker2", "Datum", "txtId", "Id", "cbGegner", "Gegner", "cbHeimAusw", "Ort",
-                    "SystemLabel", "System", "txtPunkte", "Punkte", "Goalkeeper", "TW", "RightMidfield", "RZM", "cbSaison", "Saison", "txtStatistikNr", "Statistik_Nr", "numericUpDownT09", "Torschüsse"))
+                OpenFromArchive<MatchReportForm>(id, f =>
                 {
                     Assert.Equal(Keeper, Ui.Get<ComboBox>(f, "Goalkeeper").Text);
                     Assert.Same(Ui.Get<ComboBox>(f, "Goalkeeper"), Prop<ComboBox>(f, "cbTow"));
@@ -86,7 +88,7 @@ namespace TrainerApp.Tests
                     Assert.Equal("SV Test", Ui.Get<Label>(f, "label19").Text);
                     Prop<ComboBox>(f, "cbRM").Text = Back;
                     Ui.Get<Button>(f, "btnAktual").PerformClick();
-                }
+                });
                 Assert.Equal(LanguageHelper.GetString("Msg_DatenAktualisiert"), dialogs.Last);
             }
             Assert.Equal(Back, TestDb.Scalar("SELECT RZM FROM TblSpiele WHERE Id = @p0", id));
@@ -171,18 +173,16 @@ namespace TrainerApp.Tests
                 Assert.Equal(Back, TestDb.Scalar("SELECT INVL FROM TblStatistik WHERE SpielId = @p0 AND Statistik_Nr = @p0", id.ToString()));
                 TestDb.Exec("INSERT INTO TblTore (Spiel_Id, Name, Tor, Gegner, Saison, Ort) VALUES (@p0, 'Abwehr Anton', 2, 'FC Nord', '2025/26', 'H')", id);
 
-                var form = new FussballSystemen();
-                form.panel343.Visible = system == "3-4-3";
-                form.panel3232.Visible = system == "3-2-3-2";
-                using (var f = FromArchive(form, id, "dateTimePicker1", "Datum", "txtId", "Id", "cbGegner", "Gegner", "cbHeimAusw", "Ort", "lblSystem", "System",
-                    "txtERG1", "ERG_1", "txtERG2", "ERG_2", "cbSaison", "Saison", "txtStatistikNr", "Statistik_Nr", keeperBox, "TW", slot3Box, "LIV"))
+                OpenFromArchive<FussballSystemen>(id, f =>
                 {
+                    Assert.Equal(system == "3-4-3", f.panel343.Visible);
+                    Assert.Equal(system == "3-2-3-2", f.panel3232.Visible);
                     Assert.Equal(Back, Ui.Get<ComboBox>(f, slot3Box).Text);
                     Assert.Equal("3", f.txtPunkte.Text);
                     Assert.Equal(new[] { "Abwehr Anton 2" }, f.listBox1.Items.Cast<string>());
                     Ui.Get<ComboBox>(f, slot3Box).Text = Mid;
                     Ui.Get<Button>(f, "btnAkt").PerformClick();
-                }
+                });
                 Assert.Equal(LanguageHelper.GetString("Msg_DatenAktualisiert"), dialogs.Last);
                 Assert.Equal(Mid, TestDb.Scalar("SELECT LIV FROM TblSpiele WHERE Id = @p0", id));
                 Assert.Equal(Mid, TestDb.Scalar("SELECT INVL FROM TblStatistik WHERE Statistik_Nr = @p0", id.ToString()));
@@ -240,6 +240,38 @@ namespace TrainerApp.Tests
             }
         }
 
+        // ---------------- Aufstellung (line-up start from the menu) ----------------
+
+        [Fact]
+        public void Aufstellung_OpensEachSystemsWindowEmpty_WithItsSystemLabel()
+        {
+            Seed();
+            var windows = new Dictionary<string, (Type type, string label)>
+            {
+                ["3-2-3-2"] = (typeof(FussballSystemen), "lblSystem"), ["3-4-3"] = (typeof(FussballSystemen), "lblSystem"),
+                ["3-5-2"] = (typeof(MatchReportForm), "SystemLabel"), ["4-1-4-1"] = (typeof(LineupForm), "FormationLabel"),
+                ["4-2-3-1"] = (typeof(MatchSheetForm), "formationLabel"), ["4-3-3"] = (typeof(LineupForm2), "SystemLabel"),
+                ["4-4-2"] = (typeof(LineupForm3), "label442"), ["4-5-1"] = (typeof(MatchSheetForm2), "SystemLabel"),
+            };
+            using (var dialogs = new Dialogs())
+            using (var a = Ui.Show(new Aufstellung()))
+            {
+                Ui.Get<Button>(a, "btnOeffnen").PerformClick();
+                Assert.Equal(LanguageHelper.GetString("Msg_System"), dialogs.Last);
+                foreach (var w in windows)
+                {
+                    string seen = null;
+                    using (new Closes<Form>(f => f.GetType() == w.Value.type, f => seen = Ui.Get<Label>(f, w.Value.label).Text + "|" + Ui.Get<TextBox>(f, "txtId").Text
+                        + (f is FussballSystemen fs ? "|" + fs.panel343.Visible + fs.panel3232.Visible : "")))
+                    {
+                        Ui.Get<ComboBox>(a, "cbSystem").SelectedItem = w.Key;
+                        Ui.Get<Button>(a, "btnOeffnen").PerformClick();
+                    }
+                    string panels = w.Key == "3-4-3" ? "|TrueFalse" : w.Key == "3-2-3-2" ? "|FalseTrue" : "";
+                    Assert.Equal(w.Key + "|" + panels, seen);
+                }
+            }
+        }
     }
 
     /// <summary>
@@ -258,8 +290,10 @@ namespace TrainerApp.Tests
                 foreach (T form in Application.OpenForms.Cast<Form>().OfType<T>().Where(f => f.Visible && (filter == null || filter(f))).ToList())
                 {
                     Seen++;
+                    timer.Stop();
                     look?.Invoke(form);
                     form.Close();
+                    timer.Start();
                 }
             };
             timer.Start();
