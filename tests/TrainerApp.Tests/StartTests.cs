@@ -50,6 +50,7 @@ namespace TrainerApp.Tests
                 }
             Properties.Settings.Default.Language = "";
             Properties.Settings.Default.Save();
+            Properties.Resources.Culture = null;
             Ui.Language("de");
         }
 
