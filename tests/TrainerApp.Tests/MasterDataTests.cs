@@ -132,11 +132,14 @@ namespace TrainerApp.Tests
 
                 Ui.Get<TextBox>(form, "txtVereinsname").Text = "FC Neu";
                 Click(form, "BtnStammAktualisieren");
-                dt = TestDb.Query("SELECT Vereinsname, Logo FROM TblTable ORDER BY Id desc");
-                Assert.Equal("FC Neu", dt.Rows[0]["Vereinsname"]);
-                using (var ms = new MemoryStream((byte[])dt.Rows[0]["Logo"]))
-                using (var logo = new Bitmap(ms))
-                    Assert.Equal(new Size(32, 20), logo.Size);
+            }
+            // what the main window shows after the club-data window closes
+            using (new Dialogs(DialogResult.OK))
+            using (var main = new Form1())
+            {
+                main.Label19();
+                Assert.Equal("FC Neu", Ui.Get<Label>(main, "lblName").Text);
+                Assert.Equal(new Size(32, 20), Ui.Get<PictureBox>(main, "pictureBoxLogo").Image.Size);
             }
         }
     }
