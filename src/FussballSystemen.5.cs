@@ -132,6 +132,7 @@ namespace TrainerApp
 
             Spiele neu = new Spiele();
             neu.ShowDialog();
+            this.Close();
         }
 
         /// <summary>
@@ -198,9 +199,8 @@ namespace TrainerApp
         /// </summary>
         private void Punkte()
         {
-            // An empty home/away choice always gives 0 points, before any score is parsed. So
-            // empty scores are only tolerated while no location is chosen.
-            if (cbHeimAusw.Text == "")
+            // An empty home/away choice or score always gives 0 points, before any score is parsed.
+            if (cbHeimAusw.Text == "" || txtERG1.Text == "" || txtERG2.Text == "")
             {
                 txtPunkte.Text = "0";
                 return;
@@ -556,6 +556,7 @@ namespace TrainerApp
                                 this.Hide();
                                 Spiele neu = new Spiele();
                                 neu.ShowDialog();
+                                this.Close();
                             }
                             catch (Exception ex)
                             {

@@ -58,9 +58,10 @@ namespace TrainerApp
             cmd.Parameters.AddWithValue("@Notiz2", txtNotiz1.Text ?? "");
             cmd.Parameters.AddWithValue("@Notiz3", txtNotiz2.Text ?? "");
             cmd.Parameters.AddWithValue("@Notiz4", txtNotiz3.Text ?? "");
-            // The result and points fields are passed as text, exactly as typed.
+            // The result is passed as text, exactly as typed; the points are worked out from it.
             cmd.Parameters.AddWithValue("@ERG1", txtERG1.Text ?? "");
             cmd.Parameters.AddWithValue("@ERG2", txtERG2.Text ?? "");
+            Punkte();
             cmd.Parameters.AddWithValue("@Punkte", txtPunkte.Text ?? "");
             // NumericUpDown.Value is a decimal, so AddWithValue sends these statistics as decimal
             // parameters.

@@ -322,6 +322,7 @@ namespace TrainerApp {
                     cmd.Parameters.AddWithValue("@Tor23", cbTore23.Text);
                     // Points are passed as the raw textbox text; any conversion to the column type
                     // is done by SQL Server.
+                    Punkte();
                     cmd.Parameters.AddWithValue("@Punkte", txtPunkte.Text);
                     cmd.Parameters.AddWithValue("@Ersatzbank_24", comboBox24.Text);
                     cmd.Parameters.AddWithValue("@Ersatzbank_25", comboBox25.Text);
@@ -447,6 +448,7 @@ namespace TrainerApp {
                     cmd.Parameters.AddWithValue("@Tor21", cbTore21.Text);
                     cmd.Parameters.AddWithValue("@Tor22", cbTore22.Text);
                     cmd.Parameters.AddWithValue("@Tor23", cbTore23.Text);
+                    Punkte();
                     cmd.Parameters.AddWithValue("@Punkte", txtPunkte.Text);
                     cmd.Parameters.AddWithValue("@Ersatzbank_24", comboBox24.Text);
                     cmd.Parameters.AddWithValue("@Ersatzbank_25", comboBox25.Text);
@@ -556,6 +558,7 @@ namespace TrainerApp {
                     cmd.Parameters.AddWithValue("@Tor21", cbTore21.Text);
                     cmd.Parameters.AddWithValue("@Tor22", cbTore22.Text);
                     cmd.Parameters.AddWithValue("@Tor23", cbTore23.Text);
+                    Punkte();
                     cmd.Parameters.AddWithValue("@Punkte", txtPunkte.Text);
                     cmd.Parameters.AddWithValue("@Ersatzbank_24", comboBox24.Text);
                     cmd.Parameters.AddWithValue("@Ersatzbank_25", comboBox25.Text);
@@ -691,6 +694,7 @@ namespace TrainerApp {
                     cmd.Parameters.AddWithValue("@Tor21", cbTore21.Text);
                     cmd.Parameters.AddWithValue("@Tor22", cbTore22.Text);
                     cmd.Parameters.AddWithValue("@Tor23", cbTore23.Text);
+                    Punkte();
                     cmd.Parameters.AddWithValue("@Punkte", txtPunkte.Text);
                     cmd.Parameters.AddWithValue("@Ersatzbank_24", comboBox24.Text);
                     cmd.Parameters.AddWithValue("@Ersatzbank_25", comboBox25.Text);

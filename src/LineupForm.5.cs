@@ -293,6 +293,7 @@ namespace TrainerApp
                                     cmdSpiel.Parameters.AddWithValue("@Notiz4", txtNotiz3.Text ?? "");
                                     cmdSpiel.Parameters.AddWithValue("@ERG1", txtERG1.Text ?? "");
                                     cmdSpiel.Parameters.AddWithValue("@ERG2", txtERG2.Text ?? "");
+                                    Punkte();
                                     cmdSpiel.Parameters.AddWithValue("@Punkte", txtPunkte.Text ?? "");
 
                                     // NumericUpDown.Value is a decimal, so these statistics are
@@ -365,6 +366,7 @@ namespace TrainerApp
                                 this.Hide();
                                 Spiele objMain = new Spiele();
                                 objMain.ShowDialog();
+                                this.Close();
                             }
                             catch (Exception exTran)
                             {
@@ -397,6 +399,7 @@ namespace TrainerApp
             this.Hide();
             Spiele objMain = new Spiele();
             objMain.ShowDialog();
+            this.Close();
         }
 
 
@@ -503,7 +506,7 @@ namespace TrainerApp
         /// </summary>
         private void Punkte()
         {
-            if (cbHeimAusw.Text == "")
+            if (cbHeimAusw.Text == "" || txtERG1.Text == "" || txtERG2.Text == "")
             {
                 txtPunkte.Text = "0";
             }

@@ -198,6 +198,7 @@ namespace TrainerApp
             command.Parameters.AddWithValue("@Tor22", cbTore22.Text);
             command.Parameters.AddWithValue("@Tor23", cbTore23.Text);
 
+            Punkte();
             command.Parameters.AddWithValue("@Punkte", txtPunkte.Text);
             // Slots 24 to 26 extend the bench, substitute and goal groups that otherwise stop at
             // 23.

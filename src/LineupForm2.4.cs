@@ -367,6 +367,7 @@ namespace TrainerApp
             this.Hide();
             var frm = new Spiele();
             frm.ShowDialog();
+            this.Close();
         }
     }
 }

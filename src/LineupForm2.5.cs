@@ -164,9 +164,8 @@ namespace TrainerApp
                                     insertCmd.Parameters.AddWithValue("@Notiz4", txtNotiz3.Text ?? "");
                                     insertCmd.Parameters.AddWithValue("@ERG1", txtERG1.Text ?? "");
                                     insertCmd.Parameters.AddWithValue("@ERG2", txtERG2.Text ?? "");
-                                    // Points go in as whatever txtPunkte holds, so Punkte() must
-                                    // have run beforehand or the stored value can be stale or
-                                    // empty.
+                                    // Points are worked out from the score just before they go in.
+                                    Punkte();
                                     insertCmd.Parameters.AddWithValue("@Punkte", txtPunkte.Text ?? "");
                                     // NumericUpDown.Value is a decimal, so these statistics are
                                     // passed as decimal parameters.
@@ -237,6 +236,7 @@ namespace TrainerApp
                                 this.Hide();
                                 var f = new Spiele();
                                 f.ShowDialog();
+                                this.Close();
                             }
                             catch (Exception ex)
                             {
@@ -375,7 +375,7 @@ namespace TrainerApp
         /// </summary>
         private void Punkte()
         {
-            if (cbHeimAusw.Text == "")
+            if (cbHeimAusw.Text == "" || txtERG1.Text == "" || txtERG2.Text == "")
             {
                 txtPunkte.Text = "0";
             }

@@ -105,6 +105,7 @@ namespace TrainerApp {
             command.Parameters.AddWithValue("@Tor21", this.cbTore21.Text);
             command.Parameters.AddWithValue("@Tor22", this.cbTore22.Text);
             command.Parameters.AddWithValue("@Tor23", this.cbTore23.Text);
+            this.Punkte();
             command.Parameters.AddWithValue("@Punkte", this.txtPunkte.Text);
             command.Parameters.AddWithValue("@Ersatzbank24", this.comboBox24.Text);
             command.Parameters.AddWithValue("@Ersatzbank25", this.comboBox25.Text);

@@ -136,6 +136,7 @@ namespace TrainerApp
             this.Hide();
             Spiele frm = new Spiele();
             frm.ShowDialog();
+            this.Close();
         }
 
         private void BtnSpeichern_Click(object sender, EventArgs e)
@@ -291,9 +292,8 @@ namespace TrainerApp
                                     cmdspiele.Parameters.AddWithValue("@Notiz4", txtNotiz3.Text ?? "");
                                     cmdspiele.Parameters.AddWithValue("@ERG1", txtERG1.Text ?? "");
                                     cmdspiele.Parameters.AddWithValue("@ERG2", txtERG2.Text ?? "");
-                                    // Punkte is saved as whatever text the box holds; it is filled
-                                    // by Punkte() and is only "0", "1" or "3" when that method has
-                                    // run.
+                                    // Punkte() works the points out from the score before they are saved.
+                                    Punkte();
                                     cmdspiele.Parameters.AddWithValue("@Punkte", txtPunkte.Text ?? "");
                                     // NumericUpDown.Value is a decimal, so these six statistics
                                     // are sent as decimal parameters, unlike the text fields
@@ -366,6 +366,7 @@ namespace TrainerApp
                                 this.Hide();
                                 Spiele frm = new Spiele();
                                 frm.ShowDialog();
+                                this.Close();
                             }
                             catch (Exception ex)
                             {
@@ -494,7 +495,7 @@ namespace TrainerApp
         /// </summary>
         private void Punkte()
         {
-            if (cbHeimAusw.Text == "")
+            if (cbHeimAusw.Text == "" || txtERG1.Text == "" || txtERG2.Text == "")
             {
                 txtPunkte.Text = "0";
             }

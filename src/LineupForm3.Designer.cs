@@ -144,6 +144,7 @@ namespace TrainerApp
             command.Parameters.AddWithValue("@Tor21", cbTore21.Text);
             command.Parameters.AddWithValue("@Tor22", cbTore22.Text);
             command.Parameters.AddWithValue("@Tor23", cbTore23.Text);
+            Punkte();
             command.Parameters.AddWithValue("@Punkte", txtPunkte.Text);
             command.Parameters.AddWithValue("@Ersatzbank_24", comboBox24.Text);
             command.Parameters.AddWithValue("@Ersatzbank_25", comboBox25.Text);

@@ -140,6 +140,7 @@ namespace TrainerApp
 
             Spiele spiele = new Spiele();
             spiele.ShowDialog();
+            this.Close();
         }
 
         private void BtnSpeichern_Click(object sender, EventArgs e)
@@ -314,6 +315,7 @@ namespace TrainerApp
 
                                     cmd.Parameters.AddWithValue("@ERG1", txtERG1.Text ?? "");
                                     cmd.Parameters.AddWithValue("@ERG2", txtERG2.Text ?? "");
+                                    Punkte();
                                     cmd.Parameters.AddWithValue("@Punkte", txtPunkte.Text ?? "");
 
                                     // The NumericUpDown values are passed as decimals, while every
@@ -395,6 +397,7 @@ namespace TrainerApp
                                 this.Hide();
                                 Spiele spiele = new Spiele();
                                 spiele.ShowDialog();
+                                this.Close();
                             }
                             catch (Exception exTrans)
                             {
@@ -522,11 +525,11 @@ namespace TrainerApp
         /// <summary>
         /// Points are worked out from the viewpoint of this club. ERG1 is the home side's score and
         /// ERG2 the away side's. At home "H" a 2:1 gives 3 points; away "A" a 1:2 gives 3 points. A
-        /// blank location always gives 0.
+        /// blank location or score always gives 0.
         /// </summary>
         private void Punkte()
         {
-            if (cbHeimAusw.Text == "")
+            if (cbHeimAusw.Text == "" || txtERG1.Text == "" || txtERG2.Text == "")
             {
                 txtPunkte.Text = "0";
             }

@@ -137,6 +137,7 @@ namespace TrainerApp
                     cmd.Parameters.AddWithValue("@Tor21", cbTore21.Text);
                     cmd.Parameters.AddWithValue("@Tor22", cbTore22.Text);
                     cmd.Parameters.AddWithValue("@Tor23", cbTore23.Text);
+                    Punkte();
                     cmd.Parameters.AddWithValue("@Punkte", txtPunkte.Text);
                     cmd.Parameters.AddWithValue("@Ersatzbank_24", comboBox24.Text);
                     cmd.Parameters.AddWithValue("@Ersatzbank_25", comboBox25.Text);
@@ -275,6 +276,7 @@ namespace TrainerApp
                     cmd.Parameters.AddWithValue("@Tor21", cbTore21.Text);
                     cmd.Parameters.AddWithValue("@Tor22", cbTore22.Text);
                     cmd.Parameters.AddWithValue("@Tor23", cbTore23.Text);
+                    Punkte();
                     cmd.Parameters.AddWithValue("@Punkte", txtPunkte.Text);
                     cmd.Parameters.AddWithValue("@Ersatzbank_24", comboBox24.Text);
                     cmd.Parameters.AddWithValue("@Ersatzbank_25", comboBox25.Text);

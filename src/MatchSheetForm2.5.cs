@@ -110,6 +110,7 @@ namespace TrainerApp
             command.Parameters.AddWithValue("@ERG_1", txtERG1.Text);
             command.Parameters.AddWithValue("@ERG_2", txtERG2.Text);
             command.Parameters.AddWithValue("@Saison", cbSaison.Text);
+            Punkte();
             command.Parameters.AddWithValue("@Punkte", txtPunkte.Text);
             // NumericUpDown.Value is a decimal and is sent as its string, e.g. 3 becomes "3".
             command.Parameters.AddWithValue("@TorschuesseG", numericUpDownTG.Value.ToString());

@@ -178,8 +178,8 @@ public partial class MatchSheetForm2 : Form
                                 // Ergebnis & Punkte
                                 cmd.Parameters.AddWithValue("@ERG1", txtERG1.Text ?? "");
                                 cmd.Parameters.AddWithValue("@ERG2", txtERG2.Text ?? "");
-                                // Points are stored as the text last written by Punkte, or as
-                                // typed.
+                                // Points are worked out by Punkte from the score before they are stored.
+                                Punkte();
                                 cmd.Parameters.AddWithValue("@Punkte", txtPunkte.Text ?? "");
 
                                 // Numerics
@@ -250,6 +250,7 @@ public partial class MatchSheetForm2 : Form
                             this.Hide();
                             Spiele SP = new Spiele();
                             SP.ShowDialog();
+                            this.Close();
                         }
                         catch (Exception ex)
                         {
@@ -283,6 +284,7 @@ public partial class MatchSheetForm2 : Form
         this.Hide();
         Spiele SP = new Spiele();
         SP.ShowDialog();
+        this.Close();
     }
     private void cbSaison_DropDown(object sender, EventArgs e)
     {
@@ -377,9 +379,9 @@ public partial class MatchSheetForm2 : Form
     /// </summary>
     private void Punkte()
     {
-        // An empty venue gives 0 without reading the scores. Otherwise Convert.ToInt32 throws
-        // FormatException on empty or non-numeric score text.
-        if (cbHeimAusw.Text == "")
+        // An empty venue or score gives 0 without reading the scores. Otherwise Convert.ToInt32
+        // throws FormatException on non-numeric score text.
+        if (cbHeimAusw.Text == "" || txtERG1.Text == "" || txtERG2.Text == "")
         { txtPunkte.Text = "0"; }
         else if (cbHeimAusw.Text == "H" && Convert.ToInt32(txtERG1.Text) > Convert.ToInt32(txtERG2.Text))
         { txtPunkte.Text = "3"; }

@@ -2376,7 +2376,7 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Datum: ähnelt.
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum ähnelt.
         /// </summary>
         internal static string lblDatum {
             get {
@@ -4590,7 +4590,7 @@ namespace TrainerApp.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Ergebnis: ähnelt.
+        ///   Sucht eine lokalisierte Zeichenfolge, die Ergebnis ähnelt.
         /// </summary>
         internal static string lblErgebnis {
             get {

@@ -117,6 +117,7 @@ namespace TrainerApp.Tests
             DataRow saved = TestDb.Query("SELECT * FROM TblSpiele").Rows[0];
             int id = Convert.ToInt32(saved["Id"]);
             Assert.Equal(system, saved["System"]);
+            Assert.Equal("3", saved["Punkte"]);   // home 2:1
             Assert.Equal(new object[] { "Keeper Karl 1", "Abwehr Anton 4", "60'", "1", "Mitte Max 8", "60'", id.ToString() },
                 new[] { "TW", "LAV", "AWS1", "Tor1", "Ersatzbank_14", "EWS14", "Statistik_Nr" }.Select(c => (object)saved[c].ToString()).ToArray());
             Assert.Equal(7, Convert.ToInt32(saved["Torschüsse"]));
@@ -146,16 +147,69 @@ namespace TrainerApp.Tests
                 Assert.Equal("3", C<TextBox>(f, "txtPunkte").Text);
                 Assert.True(C<Button>(f, "btnTorschutzeEingabe").Visible);
 
-                Set(f, w.Sub, "75'"); Set(f, "txtNotiz", "Gut gespielt");
+                Set(f, w.Sub, "75'"); Set(f, "txtNotiz", "Gut gespielt"); Set(f, "txtERG1", "1");
                 Pick(f, w.Field, "Zweiter Zoe 5");
                 C<Button>(f, "btnAkt").PerformClick();
                 Assert.Equal(Msg("Msg_DatenAktualisiert"), dialogs.Last);
             }
             DataRow updated = TestDb.Query("SELECT * FROM TblSpiele WHERE Id = @p0", id).Rows[0];
-            Assert.Equal(new object[] { "75'", "Gut gespielt", "Zweiter Zoe 5", "Keeper Karl 1", "60'", system },
-                new[] { "AWS1", "Notiz_1", "LAV", "TW", "EWS14", "System" }.Select(c => (object)updated[c].ToString()).ToArray());
+            Assert.Equal(new object[] { "75'", "Gut gespielt", "Zweiter Zoe 5", "Keeper Karl 1", "60'", system, "1" },
+                new[] { "AWS1", "Notiz_1", "LAV", "TW", "EWS14", "System", "Punkte" }.Select(c => (object)updated[c].ToString()).ToArray());
             Assert.Equal(7, Convert.ToInt32(updated["Torschüsse"]));
             Assert.Equal("Zweiter Zoe 5", TestDb.Scalar("SELECT AVL FROM TblStatistik WHERE SpielId = @p0", id));
+        }
+
+        /// <summary>Spiel → Aufstellung → 4-4-2, save: the archive opens with the points; once it is closed the line-up window's dialog ends and the menu windows respond.</summary>
+        [Fact]
+        public void SavingFromAufstellung_ListsThePoints_AndClosingTheArchiveFreesTheMenuWindows()
+        {
+            Seed();
+            Ui.Language("de");
+            string archive = null;
+            bool aufstellungResponds = false;
+            LineupForm3 lineup = null;
+            var script = new Timer { Interval = 50 };
+            script.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+                {
+                    if (f is Aufstellung a && a.Enabled && a.Tag == null)
+                    {
+                        a.Tag = "used";
+                        Ui.Get<ComboBox>(a, "cbSystem").SelectedItem = "4-4-2";
+                        a.BeginInvoke((Action)(() =>   // the timer ticks on while the click's dialogs run
+                        {
+                            Ui.Get<Button>(a, "btnOeffnen").PerformClick();
+                            aufstellungResponds = a.Enabled;
+                            a.Enabled = true;   // so that a failing test ends
+                            a.Close();
+                        }));
+                    }
+                    else if (f is LineupForm3 l && lineup == null)
+                    {
+                        lineup = l;
+                        Set(l, "cbHeimAusw", "H"); Set(l, "cbGegner", "SV Nord"); Set(l, "cbSaison", "2025/26");
+                        Set(l, "txtERG1", "2"); Set(l, "txtERG2", "1");
+                        l.BeginInvoke((Action)(() => C<Button>(l, "BtnSpeichern").PerformClick()));
+                    }
+                    else if (f is Spiele sp && archive == null)
+                    {
+                        DataGridViewRow row = C<DataGridView>(sp, "dataGridView1").Rows[0];
+                        archive = row.Cells["Gegner"].Value + "|" + row.Cells["Punkte"].Value;
+                        sp.Close();
+                    }
+                }
+            };
+            using (new Dialogs())
+            using (var main = Ui.Show(new Form1()))
+            {
+                script.Start();
+                Ui.Get<ToolStripMenuItem>(main, "aufstellungToolStripMenuItem").PerformClick();
+                script.Dispose();
+                Assert.Equal("SV Nord|3", archive);
+                Assert.True(aufstellungResponds, "Aufstellung stays disabled after the archive is closed");
+                Assert.True(main.Enabled, "the main window stays disabled");
+            }
         }
 
         [Theory, InlineData("4-1-4-1"), InlineData("4-3-3"), InlineData("4-4-2")]
@@ -178,9 +232,12 @@ namespace TrainerApp.Tests
         {
             W w = Windows[system];
             Seed();
+            Ui.Language("de");
             using (var dialogs = new Dialogs())
             using (Form f = Ui.Show(w.New()))
             {
+                // the sheet's header adds ":" to the labels' texts
+                Assert.Equal("Datum:|Ergebnis:", C<Label>(f, "lblDatum").Text + ":|" + C<Label>(f, "lblErgebnis").Text + ":");
                 foreach (string doc in new[] { "printDocumentListe", "printDocumentListe2", "printDocumentListe3" })
                 {
                     Set(f, w.Gk, "");

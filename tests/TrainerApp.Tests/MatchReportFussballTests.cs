@@ -169,6 +169,7 @@ namespace TrainerApp.Tests
                 Assert.Equal(system, saved["System"]);
                 Assert.Equal(Keeper, saved["TW"]);
                 Assert.Equal(Back, saved["LIV"]);
+                Assert.Equal("3", saved["Punkte"]);   // home 2:1
                 Assert.Equal(id.ToString(), saved["Statistik_Nr"].ToString());
                 Assert.Equal(Back, TestDb.Scalar("SELECT INVL FROM TblStatistik WHERE SpielId = @p0 AND Statistik_Nr = @p0", id.ToString()));
                 TestDb.Exec("INSERT INTO TblTore (Spiel_Id, Name, Tor, Gegner, Saison, Ort) VALUES (@p0, 'Abwehr Anton', 2, 'FC Nord', '2025/26', 'H')", id);
@@ -181,10 +182,12 @@ namespace TrainerApp.Tests
                     Assert.Equal("3", f.txtPunkte.Text);
                     Assert.Equal(new[] { "Abwehr Anton 2" }, f.listBox1.Items.Cast<string>());
                     Ui.Get<ComboBox>(f, slot3Box).Text = Mid;
+                    Ui.Get<ComboBox>(f, "cbHeimAusw").Text = "A";   // the home side won 2:1
                     Ui.Get<Button>(f, "btnAkt").PerformClick();
                 });
                 Assert.Equal(LanguageHelper.GetString("Msg_DatenAktualisiert"), dialogs.Last);
                 Assert.Equal(Mid, TestDb.Scalar("SELECT LIV FROM TblSpiele WHERE Id = @p0", id));
+                Assert.Equal("0", TestDb.Scalar("SELECT Punkte FROM TblSpiele WHERE Id = @p0", id));
                 Assert.Equal(Mid, TestDb.Scalar("SELECT INVL FROM TblStatistik WHERE Statistik_Nr = @p0", id.ToString()));
             }
         }

@@ -82,6 +82,7 @@ namespace TrainerApp.Tests
             DataRow game = TestDb.Query("SELECT * FROM TblSpiele").Rows.Cast<DataRow>().Single();
             int id = Convert.ToInt32(game["Id"]);
             Assert.Equal(system, game["System"]);
+            Assert.Equal("3", game["Punkte"]);   // home 2:1
             Assert.Equal(id, Convert.ToInt32(game["Statistik_Nr"]));
             for (int i = 0; i < 11; i++)
                 Assert.Equal(picked[i], game[Cols[i]]);
@@ -105,6 +106,7 @@ namespace TrainerApp.Tests
                 Assert.Equal(new object[] { "SpielerB Vor 2 1" }, Ui.Get<ListBox>(f, "listBox1").Items.Cast<object>().ToArray());
                 Assert.Equal("3", Ui.Get<TextBox>(f, "txtPunkte").Text);
                 changed = Pick(f, slots[10]);
+                Ui.Get<TextBox>(f, "txtERG1").Text = "1";
                 Ui.Get<Button>(f, "btnAkt").PerformClick();
                 Assert.Equal(Msg("Msg_DatenAktualisiert"), dialogs.Last);
             }))
@@ -113,6 +115,7 @@ namespace TrainerApp.Tests
 
             Assert.NotEqual(picked[10], changed);
             Assert.Equal(changed, TestDb.Scalar("SELECT RST FROM TblSpiele WHERE Id = @p0", id));
+            Assert.Equal("1", TestDb.Scalar("SELECT Punkte FROM TblSpiele WHERE Id = @p0", id));   // 1:1
             Assert.Equal(changed, TestDb.Scalar("SELECT STR FROM TblStatistik WHERE SpielId = @p0", id.ToString()));
         }
 
@@ -139,6 +142,7 @@ namespace TrainerApp.Tests
                 Assert.Equal(Msg("Msg_SaveSuccess"), dialogs.Last);
             }
             Assert.Equal("", TestDb.Scalar("SELECT TW FROM TblSpiele"));
+            Assert.Equal("1", TestDb.Scalar("SELECT Punkte FROM TblSpiele"));   // away 1:1
             Assert.Equal("", TestDb.Scalar("SELECT STR FROM TblStatistik"));
         }
 
