@@ -82,6 +82,7 @@ namespace TrainerApp
             txtId.Text = "";
             dtpDatum.Value = DateTime.Today;
             foreach (Control c in Textfelder) c.Text = "";
+            foreach (ComboBox cb in Materialien) cb.SelectedIndex = -1;
             foreach (PictureBox pb in Bilder) pb.Image = null;
         }
 

@@ -79,6 +79,7 @@ namespace TrainerApp
             txtId.Text = "";
             dtpDatum.Value = DateTime.Today;
             foreach (Control c in felder) c.Text = "";
+            foreach (ComboBox cb in felder.OfType<ComboBox>()) cb.SelectedIndex = -1;
         }
 
         private void dgvVorbereitung_CellClick(object sender, DataGridViewCellEventArgs e)

@@ -209,8 +209,15 @@ namespace TrainerApp.Tests
                 plan.Bilder[2].Image = new System.Drawing.Bitmap(20, 10);
                 Click(plan, "btnTp2Speichern");
                 Assert.Equal("Die Daten wurden erfolgreich gespeichert.", dialogs.Last);
+
+                // The next plan can take the same material again.
+                plan.Uebungen[0].Text = "Torschuss";
+                Ui.Get<DateTimePicker>(plan, "dtpDatum").Value = DateTime.Today.AddDays(-1);
+                plan.Materialien[0, 0].SelectedItem = "Bälle";
+                Click(plan, "btnTp2Speichern");
             }
             Assert.Equal("Hütchen", TestDb.Scalar("SELECT Material2_8 FROM TblTrainingseinheiten2 WHERE Trainingsuebung2 = 'Passdreieck'"));
+            Assert.Equal("Bälle,Bälle", TestDb.Scalar("SELECT group_concat(Material1_1) FROM TblTrainingseinheiten2"));
 
             using (var archive = Ui.Show(new Trainingseinheiten2()))
             {
@@ -296,6 +303,13 @@ namespace TrainerApp.Tests
                 Assert.Equal("Ausdauer", row.Cells["Schwerpunkt_körperlich"].Value);
                 Assert.Equal("Kreisliga", row.Cells["Liga"].Value);
                 Assert.Equal(new DateTime(2026, 7, 1), Convert.ToDateTime(row.Cells["Datum"].Value));
+
+                // After Neu the same choices can be picked again for the next day.
+                Click(form, "btnVpNeu");
+                foreach (string name in new[] { "cbEinheit", "cbVereinsname", "cbSaison", "cbLiga" })
+                    Ui.Get<ComboBox>(form, name).SelectedIndex = 0;
+                Click(form, "btnVpSpeichern");
+                Assert.Equal(2L, TestDb.Scalar("SELECT COUNT(*) FROM TblVorbereitung WHERE Einheit = 'Athletik' AND Vereinsname = 'FC Muster' AND Saison = '2026/27' AND Liga = 'Kreisliga'"));
             }
         }
 
