@@ -2154,15 +2154,16 @@ namespace TrainerApp
                 {
                     string playerText = playerValue.ToString();
 
-                    // Split by space and get the first part (the number)
+                    // Split by space and get the last part (the number)
                     string[] parts = playerText.Split(' ');
-                    // Keeps only the text before the first space when the value has at least two
-                    // parts. For example, "9 Striker" becomes "9", while a single token such as
-                    // "9" is kept whole. A value with a leading space splits into an empty first
-                    // part and yields an empty label.
+                    // The line-up windows store "Name Vorname Trikotnummer", so only the text after
+                    // the last space is kept when the value has at least two parts. For example,
+                    // "Neuer Manuel 1" becomes "1", while a single token such as "9" is kept whole.
+                    // A value with a trailing space splits into an empty last part and yields an
+                    // empty label.
                     if (parts.Length >= 2)
                     {
-                        playerNumbers[i] = parts[0]; // First part is the number
+                        playerNumbers[i] = parts[parts.Length - 1]; // Last part is the number
                     }
                     else
                     {

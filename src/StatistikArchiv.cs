@@ -63,7 +63,9 @@ namespace TrainerApp
         /// <summary>
         /// Opens the selected match's statistics in Ballbesitz. Its Load writes TblStatistik and
         /// TblSpiele with txtIdStatistik, txtIdSpiel and lblOrt, so they are set before it is shown,
-        /// and the stored figures are loaded so that saving keeps them.
+        /// and the stored figures are loaded so that saving keeps them: the statistics row's, or,
+        /// while it holds none yet (the line-up windows save it without), the match's result and
+        /// figures from its TblSpiele row.
         /// </summary>
         private void btnLiveStatistik_Click(object sender, EventArgs e)
         {
@@ -87,6 +89,32 @@ namespace TrainerApp
                     live.dateTimePicker2.Value = Convert.ToDateTime(row.Cells["Datum"].Value);
                 }
                 live.Spielstatistik();
+                // Tore stays NULL until Ballbesitz has saved the row. Our goals and theirs are read
+                // by venue the way Ballbesitz.Spiele stores them (away: ERG_1 is the opponent's).
+                if (live.numericUpDownGesTore09.Text == "")
+                {
+                    using (SqlConnection con = new SqlConnection(Properties.Settings.Default.Teammanager))
+                    using (SqlCommand cmd = new SqlCommand("SELECT ERG_1, ERG_2, Torschüsse, Eckbälle, Torchancen100, Torschüsse_G, Eckbälle_G, Torchancen100_G FROM TblSpiele WHERE Id = @Id", con))
+                    {
+                        cmd.Parameters.AddWithValue("@Id", live.txtIdSpiel.Text);
+                        con.Open();
+                        using (SqlDataReader reader = cmd.ExecuteReader())
+                        {
+                            if (reader.Read())
+                            {
+                                bool away = live.lblOrt.Text == "A";
+                                live.numericUpDownGesTore09.Text = reader[away ? "ERG_2" : "ERG_1"].ToString();
+                                live.numericUpDownToreGegner.Text = reader[away ? "ERG_1" : "ERG_2"].ToString();
+                                live.numericUpDownT09.Text = reader["Torschüsse"].ToString();
+                                live.numericUpDownE09.Text = reader["Eckbälle"].ToString();
+                                live.numericUpDown100T09.Text = reader["Torchancen100"].ToString();
+                                live.numericUpDownTG.Text = reader["Torschüsse_G"].ToString();
+                                live.numericUpDownEG.Text = reader["Eckbälle_G"].ToString();
+                                live.numericUpDown100TG.Text = reader["Torchancen100_G"].ToString();
+                            }
+                        }
+                    }
+                }
                 // Mono's NumericUpDown keeps its Value when Text is set in code (.NET parses it), so
                 // the loaded counters are taken over into Value; otherwise saving would zero them.
                 foreach (Control c in live.Controls)

@@ -18,7 +18,7 @@ namespace TrainerApp.Tests
             TestDb.Exec("INSERT INTO TblWettbewerb (Wettbewerb) VALUES ('Liga'), ('Pokal')");
             TestDb.Exec("INSERT INTO TblTable (Vereinsname, Spitzname) VALUES ('SV Grün', 'Die Grünen')");
             const string ins = "INSERT INTO TblSpiele (Datum, Gegner, Ort, System, Ergebnis, ERG_1, ERG_2, Punkte, Saison, Wettbewerb, TW, LAV, LIV, RIV, RAV, LAS, LZM, RZM, RAS, LST, RST, Ersatzbank_12, Torschüsse, Eckbälle, Torchancen100, Statistik_Nr) "
-                + "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, '1 Tor', '2 Links', '3 Innen', '4 Innen', '5 Rechts', '6 Mitte', '7 Mitte', '8 Mitte', '9 Flügel', '10 Sturm', '11 Sturm', '12 Bank', @p10, @p11, @p12, @p13)";
+                + "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, 'Tor Tim 1', 'Links Lars 2', 'Innen Ingo 3', 'Innen Ivo 4', 'Rechts Rolf 5', 'Mitte Max 6', 'Mitte Mats 7', 'Mitte Moritz 8', 'Flügel Felix 9', 'Sturm Sven 10', 'Sturm Stefan 11', 'Bank Ben 12', @p10, @p11, @p12, @p13)";
             TestDb.Exec(ins, "2024-09-01", "FC Köln II", "H", "4-4-2", "2:1", 2, 1, "3", "2024/25", "Liga", 10, 4, 3, null);
             TestDb.Exec(ins, "2024-10-05", "TuS Bonn", "A", "4-3-3", "1:1", 1, 1, "1", "2024/25", "Pokal", 8, 2, 1, null);
             TestDb.Exec(ins, "2025-08-20", "Alemannia Aachen", "H", "4-4-2", "3:0", 3, 0, "3", "2025/26", "Liga", 12, 5, 4, "1");
@@ -247,7 +247,7 @@ namespace TrainerApp.Tests
                 WhenShown<Spielvorbereitung>(v =>
                 {
                     Assert.Equal("RW Essen", v.txtGegner.Text);
-                    Assert.Equal("1 Tor", v.lblTW.Text);
+                    Assert.Equal("Tor Tim 1", v.lblTW.Text);
                     v.textBoxML1.Text = "Drei Punkte";
                     v.txtTabellenPlatz.Text = "5";
                     Ui.Get<Button>(v, "btnVorbSpeichern").PerformClick();
@@ -260,7 +260,7 @@ namespace TrainerApp.Tests
                 {
                     Assert.Equal("Drei Punkte", again.textBoxML1.Text);
                     Assert.Equal("5", again.txtTabellenPlatz.Text);
-                    Assert.Equal("11 Sturm", again.lblSTR.Text);
+                    Assert.Equal("Sturm Stefan 11", again.lblSTR.Text);
                 }
             }
         }
@@ -300,8 +300,9 @@ namespace TrainerApp.Tests
                 Ui.Call(form, "standardsToolStripMenuItem_Click", null, EventArgs.Empty);
                 using (var sheet = Opened<StandartsTest>())
                 {
-                    Assert.Equal("1", sheet.lblSpieler1.Text);
-                    Assert.Equal("11", sheet.lblSpieler11.Text);
+                    var labels = new[] { sheet.lblSpieler1, sheet.lblSpieler2, sheet.lblSpieler3, sheet.lblSpieler4, sheet.lblSpieler5, sheet.lblSpieler6,
+                        sheet.lblSpieler7, sheet.lblSpieler8, sheet.lblSpieler9, sheet.lblSpieler10, sheet.lblSpieler11 };
+                    Assert.Equal(Enumerable.Range(1, 11).Select(n => n.ToString()), labels.Select(l => l.Text));
                     Assert.Equal("RW Essen", sheet.lblGegner.Text);
                 }
             }

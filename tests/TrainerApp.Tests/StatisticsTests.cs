@@ -10,14 +10,16 @@ namespace TrainerApp.Tests
     /// <summary>Statistics overview (StatistikArchiv) and live statistics (Ballbesitz).</summary>
     public class StatisticsTests
     {
-        /// <summary>Writes a match as a line-up window saves it: TblSpiele row, Statistik_Nr = its Id, TblStatistik row.</summary>
-        private static long SaveMatch(string datum, string gegner, string ort, int toreGegner)
+        /// <summary>Writes a match as a line-up window saves it: TblSpiele row with result (ERG_1 the home side's) and shots,
+        /// Statistik_Nr = its Id, TblStatistik row without figures.</summary>
+        private static long SaveMatch(string datum, string gegner, string ort, int erg1 = 0, int erg2 = 0, int torschuesse = 0, int torschuesseG = 0)
         {
-            TestDb.Exec("INSERT INTO TblSpiele (Datum, Ort, Gegner, System, Saison, Statistik_Nr) VALUES (@p0, @p1, @p2, '4-4-2', '2025/26', 0)", datum, ort, gegner);
+            TestDb.Exec("INSERT INTO TblSpiele (Datum, Ort, Gegner, System, Saison, Statistik_Nr, ERG_1, ERG_2, Torschüsse, Torschüsse_G) VALUES (@p0, @p1, @p2, '4-4-2', '2025/26', 0, @p3, @p4, @p5, @p6)",
+                datum, ort, gegner, erg1, erg2, torschuesse, torschuesseG);
             long id = (long)TestDb.Scalar("SELECT MAX(Id) FROM TblSpiele");
             TestDb.Exec("UPDATE TblSpiele SET Statistik_Nr = @p0 WHERE Id = @p0", id);
-            TestDb.Exec("INSERT INTO TblStatistik (Datum, Gegner, Ort, TW, Statistik_Nr, SpielId, Tore_G) VALUES (@p0, @p1, @p2, 'Keeper', @p3, @p3, @p4)",
-                datum, gegner, ort, id.ToString(), toreGegner);
+            TestDb.Exec("INSERT INTO TblStatistik (Datum, Gegner, Ort, TW, Statistik_Nr, SpielId) VALUES (@p0, @p1, @p2, 'Keeper', @p3, @p3)",
+                datum, gegner, ort, id.ToString());
             return id;
         }
 
@@ -59,8 +61,8 @@ namespace TrainerApp.Tests
         public void Archive_ListsEveryMatchNewestFirst()
         {
             TestDb.Fresh();
-            SaveMatch("2025-08-10", "FC Alt", "A", 0);
-            SaveMatch("2025-09-14", "SV Neu", "H", 0);
+            SaveMatch("2025-08-10", "FC Alt", "A");
+            SaveMatch("2025-09-14", "SV Neu", "H");
             Ui.Language("de");
             using (var form = Ui.Show(new StatistikArchiv()))
             {
@@ -77,8 +79,8 @@ namespace TrainerApp.Tests
         public void LiveStatistics_FromArchive_TimesPossessionCountsAndSaves()
         {
             TestDb.Fresh();
-            SaveMatch("2025-08-10", "FC Alt", "A", 4);
-            long spielId = SaveMatch("2025-09-14", "SV Neu", "H", 1);
+            SaveMatch("2025-08-10", "FC Alt", "A", 4, 0);
+            long spielId = SaveMatch("2025-09-14", "SV Neu", "H", 3, 1, 12, 7);
             long statId = (long)TestDb.Scalar("SELECT Id FROM TblStatistik WHERE SpielId = @p0", spielId.ToString());
             Ui.Language("de");
             string ids = null, zeit1 = null, zeit2 = null;
@@ -100,8 +102,7 @@ namespace TrainerApp.Tests
                     zeit2 = live.lblZeit2.Text;
                     live.nrSchusseT1.Value = 3;
                     live.nrFlanken.Value = 2;
-                    live.numericUpDownT09.Value = 2;
-                    live.numericUpDownGesTore09.Value = 2;
+                    live.numericUpDownGesTore09.UpButton();   // a goal counted live
                     live.btnAktualisieren.PerformClick();
                 });
                 Ui.ClickRow(form, "dgvStatistik", 0, "dgvStatistik_CellDoubleClick");
@@ -117,23 +118,44 @@ namespace TrainerApp.Tests
                 var stat = TestDb.Query("SELECT * FROM TblStatistik WHERE Id = @p0", statId).Rows[0];
                 Assert.Equal(3m, Convert.ToDecimal(stat["SchüsseT1"]));
                 Assert.Equal(2m, Convert.ToDecimal(stat["Flanken"]));
-                Assert.Equal(2m, Convert.ToDecimal(stat["Torschüsse"]));
-                Assert.Equal(2m, Convert.ToDecimal(stat["Tore"]));
+                Assert.Equal(12m, Convert.ToDecimal(stat["Torschüsse"]));
+                Assert.Equal(4m, Convert.ToDecimal(stat["Tore"]));
                 Assert.Equal(1m, Convert.ToDecimal(stat["Tore_G"]));
                 Assert.Equal(1L, Convert.ToInt64(stat["SekundenMann1_1HB"]));
                 Assert.Equal(1L, Convert.ToInt64(stat["SekundenMann2_1HB"]));
                 Assert.Equal("50,0", stat["InsgesamtProzentMann1"]);
 
                 var spiel = TestDb.Query("SELECT * FROM TblSpiele WHERE Id = @p0", spielId).Rows[0];
-                Assert.Equal("2", spiel["ERG_1"].ToString());
+                Assert.Equal("4", spiel["ERG_1"].ToString());
                 Assert.Equal("1", spiel["ERG_2"].ToString());
                 Assert.Equal("3", spiel["Punkte"].ToString());
                 Assert.Equal(statId.ToString(), spiel["Statistik_Id"].ToString());
                 Assert.Equal(spielId.ToString(), spiel["Statistik_Nr"].ToString());
 
                 // the overview shows the saved figures
-                Assert.Equal("2", Ui.Get<DataGridView>(form, "dgvStatistik").Rows[0].Cells["Tore"].Value.ToString());
+                Assert.Equal("4", Ui.Get<DataGridView>(form, "dgvStatistik").Rows[0].Cells["Tore"].Value.ToString());
             }
+        }
+
+        [Fact]
+        public void LiveStatistics_OpenedAndClosed_KeepTheMatchsStoredResultAndShots()
+        {
+            TestDb.Fresh();
+            long spielId = SaveMatch("2025-09-14", "SV Neu", "H", 3, 1, 12, 7);
+            Ui.Language("de");
+            string shown = null;
+            using (new Dialogs())
+            using (var form = Ui.Show(new StatistikArchiv()))
+            {
+                var done = WhenShown<Ballbesitz>(live => shown = string.Join("/", live.numericUpDownGesTore09.Value, live.numericUpDownToreGegner.Value,
+                    live.numericUpDownT09.Value, live.numericUpDownTG.Value));
+                Ui.Get<Button>(form, "btnLiveStatistik").PerformClick();
+                Exception error = done();
+                if (error != null) throw error;
+            }
+            Assert.Equal("3/1/12/7", shown);
+            var spiel = TestDb.Query("SELECT * FROM TblSpiele WHERE Id = @p0", spielId).Rows[0];
+            Assert.Equal("3/1/3/12/7", string.Join("/", spiel["ERG_1"], spiel["ERG_2"], spiel["Punkte"], spiel["Torschüsse"], spiel["Torschüsse_G"]));
         }
 
         [Fact]
