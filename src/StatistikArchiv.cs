@@ -100,18 +100,16 @@ namespace TrainerApp
                         con.Open();
                         using (SqlDataReader reader = cmd.ExecuteReader())
                         {
-                            if (reader.Read())
-                            {
-                                bool away = live.lblOrt.Text == "A";
-                                live.numericUpDownGesTore09.Text = reader[away ? "ERG_2" : "ERG_1"].ToString();
-                                live.numericUpDownToreGegner.Text = reader[away ? "ERG_1" : "ERG_2"].ToString();
-                                live.numericUpDownT09.Text = reader["Torschüsse"].ToString();
-                                live.numericUpDownE09.Text = reader["Eckbälle"].ToString();
-                                live.numericUpDown100T09.Text = reader["Torchancen100"].ToString();
-                                live.numericUpDownTG.Text = reader["Torschüsse_G"].ToString();
-                                live.numericUpDownEG.Text = reader["Eckbälle_G"].ToString();
-                                live.numericUpDown100TG.Text = reader["Torchancen100_G"].ToString();
-                            }
+                            reader.Read();
+                            bool away = live.lblOrt.Text == "A";
+                            live.numericUpDownGesTore09.Text = reader[away ? "ERG_2" : "ERG_1"].ToString();
+                            live.numericUpDownToreGegner.Text = reader[away ? "ERG_1" : "ERG_2"].ToString();
+                            live.numericUpDownT09.Text = reader["Torschüsse"].ToString();
+                            live.numericUpDownE09.Text = reader["Eckbälle"].ToString();
+                            live.numericUpDown100T09.Text = reader["Torchancen100"].ToString();
+                            live.numericUpDownTG.Text = reader["Torschüsse_G"].ToString();
+                            live.numericUpDownEG.Text = reader["Eckbälle_G"].ToString();
+                            live.numericUpDown100TG.Text = reader["Torchancen100_G"].ToString();
                         }
                     }
                 }
