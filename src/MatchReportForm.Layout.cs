@@ -160,6 +160,7 @@ namespace TrainerApp
         private RadioButton rbS3;
         private Button PrintListe;
         private Button btnAktual;
+        private Button BtnSpeichern;
 
         // The print sheets and the TblSpiele/TblStatistik updates name some controls differently:
         // both names reach the same control.
@@ -397,6 +398,7 @@ namespace TrainerApp
             this.rbS3 = new RadioButton();
             this.PrintListe = new Button();
             this.btnAktual = new Button();
+            this.BtnSpeichern = new Button();
 
             Place(this, this.pictureBoxLogo, "pictureBoxLogo", 10, 5, 50, 50, null);
             this.pictureBoxLogo.SizeMode = PictureBoxSizeMode.Zoom;
@@ -549,8 +551,17 @@ namespace TrainerApp
             Place(this.groupBox5, this.rbS3, "rbS3", 306, 44, 145, 22, "Spielberichtsbogen 3");
             Place(this.groupBox5, this.PrintListe, "PrintListe", 240, 12, 100, 25, "Drucken");
             Place(this, this.btnAktual, "btnAktual", 840, 615, 140, 28, "Aktualisieren");
+            Place(this, this.BtnSpeichern, "BtnSpeichern", 990, 615, 140, 28, "Speichern");
 
             this.btnAktual.Click += new System.EventHandler(this.btnAktual_Click);
+            this.BtnSpeichern.Click += new System.EventHandler(this.BtnSpeichern_Click);
+            this.cbGegner.DropDown += new System.EventHandler(this.cbGegner_DropDown);
+            this.cbSaison.DropDown += new System.EventHandler(this.cbSaison_DropDown);
+            this.cbWettbewerb.DropDown += new System.EventHandler(this.cbWettbewerb_DropDown);
+            foreach (ComboBox keeper in Keepers)
+                keeper.DropDown += new System.EventHandler(this.Keeper_DropDown);
+            foreach (ComboBox player in FieldPlayers)
+                player.DropDown += new System.EventHandler(this.FieldPlayer_DropDown);
             this.PrintListe.Click += new System.EventHandler(this.PrintListe_Click);
             this.Load += new System.EventHandler(this.MatchReportForm_Load);
             this.components = new System.ComponentModel.Container();

@@ -98,6 +98,53 @@ namespace TrainerApp.Tests
         }
 
         [Fact]
+        public void MatchReport_SavesANewMatch_ThatTheArchiveReopensPrintsAndUpdates()
+        {
+            Seed();
+            TestDb.Exec("INSERT INTO TblWettbewerb (Wettbewerb) VALUES ('Pokal')");
+            string[] sheets = { "printDocumentListe_PrintPage", "printDocumentListe2_PrintPage", "printDocumentListe3_PrintPage" };
+            using (var dialogs = new Dialogs())
+            {
+                using (var f = Ui.Show(new MatchReportForm { SystemLabel = { Text = "3-5-2" } }))
+                using (var archive = new Closes<Spiele>())
+                {
+                    foreach (var (box, item) in new[] { ("cbGegner", "FC Nord"), ("cbSaison", "2025/26"), ("cbWettbewerb", "Pokal"), ("Goalkeeper", Keeper), ("RightMidfield", Mid), ("LeftBack", Back) })
+                    {
+                        ComboBox cb = Ui.Get<ComboBox>(f, box);
+                        Ui.Call(cb, "OnDropDown", EventArgs.Empty);
+                        cb.SelectedItem = item;
+                    }
+                    Assert.Equal(new[] { Back }, Ui.Get<ComboBox>(f, "LeftBack").Items.Cast<string>());
+                    f.cbHeimAusw.SelectedItem = "A";
+                    f.txtERG1.Text = "1";
+                    f.txtERG2.Text = "2";
+                    Ui.Get<Button>(f, "BtnSpeichern").PerformClick();
+                    Assert.Contains(LanguageHelper.GetString("Msg_SaveSuccess"), dialogs.Texts);
+                    Assert.Equal(1, archive.Seen);
+                }
+                DataRow saved = TestDb.Query("SELECT * FROM TblSpiele").Rows.Cast<DataRow>().Single();
+                long id = Convert.ToInt64(saved["Id"]);
+                Assert.Equal("3-5-2|3|" + Keeper + "|" + Mid + "|" + Back + "|" + id, string.Join("|", saved["System"], saved["Punkte"], saved["TW"], saved["RZM"], saved["RAS"], saved["Statistik_Nr"]));
+                Assert.Equal(Mid, TestDb.Scalar("SELECT MTFR FROM TblStatistik WHERE SpielId = @p0 AND Statistik_Nr = @p0", id));
+
+                OpenFromArchive<MatchReportForm>(id, f =>
+                {
+                    Assert.Equal("FC Nord|A|2025/26|Pokal|1:2|3|" + Keeper + "|" + Mid + "|" + Back, string.Join("|", f.cbGegner.Text, f.cbHeimAusw.Text, f.cbSaison.Text,
+                        f.cbWettbewerb.Text, f.txtERG1.Text + ":" + f.txtERG2.Text, f.txtPunkte.Text, f.Goalkeeper.Text, f.RightMidfield.Text, f.LeftBack.Text));
+                    Bitmap[] before = sheets.Select(sheet => Render(f, sheet)).ToArray();
+                    f.RightMidfield.Text = Back;
+                    f.LeftBack.Text = Mid;
+                    for (int i = 0; i < sheets.Length; i++)
+                        Assert.True(Differing(before[i], Render(f, sheets[i])) > 20, sheets[i] + " shows the line-up");
+                    Ui.Get<Button>(f, "btnAktual").PerformClick();
+                });
+                Assert.Equal(LanguageHelper.GetString("Msg_DatenAktualisiert"), dialogs.Last);
+            }
+            Assert.Equal(Back + "|" + Mid, string.Join("|", TestDb.Query("SELECT RZM, RAS FROM TblSpiele").Rows[0].ItemArray));
+            Assert.Equal(Back + "|" + Mid, string.Join("|", TestDb.Query("SELECT MTFR, ASR FROM TblStatistik").Rows[0].ItemArray));
+        }
+
+        [Fact]
         public void MatchReport_UpdateWithoutAMatchFromTheArchive_SaysSo()
         {
             Seed();
