@@ -201,8 +201,8 @@ namespace TrainerApp
             command.Parameters.AddWithValue("@Tor22", cbTore22.Text);
             command.Parameters.AddWithValue("@Tor23", cbTore23.Text);
 
-            // Points are sent as raw text, so the database does the conversion and any error from
-            // it surfaces through the caller's catch.
+            // Points are worked out from the score and sent as text.
+            Punkte();
             command.Parameters.AddWithValue("@Punkte", txtPunkte.Text);
             command.Parameters.AddWithValue("@Ersatzbank_24", comboBox24.Text);
             command.Parameters.AddWithValue("@Ersatzbank_25", comboBox25.Text);

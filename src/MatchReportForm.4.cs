@@ -32,7 +32,6 @@ namespace TrainerApp
                         LanguageHelper.ShowInfo("Msg_PleaseFillLocationOpponentSeason");
                         return;
                     }
-                    Punkte();
 
                     using (var _con = new SqlConnection(Properties.Settings.Default.Teammanager))
                     {
@@ -112,6 +111,7 @@ namespace TrainerApp
                                 this.Hide();
                                 Spiele SP = new Spiele();
                                 SP.ShowDialog();
+                                this.Close();
                             }
                             catch (Exception)
                             {
@@ -134,11 +134,11 @@ namespace TrainerApp
 
         /// <summary>
         /// Points from the venue and the result: "H" counts txtERG1 as this team's goals, "A"
-        /// txtERG2. A win gives 3, a draw 1, a defeat 0.
+        /// txtERG2. A win gives 3, a draw 1, a defeat 0; no venue or score yet gives 0.
         /// </summary>
         private void Punkte()
         {
-            if (cbHeimAusw.Text == "")
+            if (cbHeimAusw.Text == "" || txtERG1.Text == "" || txtERG2.Text == "")
             { txtPunkte.Text = "0"; }
             else if (cbHeimAusw.Text == "H" && Convert.ToInt32(txtERG1.Text) > Convert.ToInt32(txtERG2.Text))
             { txtPunkte.Text = "3"; }

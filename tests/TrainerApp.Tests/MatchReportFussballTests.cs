@@ -134,13 +134,14 @@ namespace TrainerApp.Tests
                     Bitmap[] before = sheets.Select(sheet => Render(f, sheet)).ToArray();
                     f.RightMidfield.Text = Back;
                     f.LeftBack.Text = Mid;
+                    f.txtERG2.Text = "1";
                     for (int i = 0; i < sheets.Length; i++)
                         Assert.True(Differing(before[i], Render(f, sheets[i])) > 20, sheets[i] + " shows the line-up");
                     Ui.Get<Button>(f, "btnAktual").PerformClick();
                 });
                 Assert.Equal(LanguageHelper.GetString("Msg_DatenAktualisiert"), dialogs.Last);
             }
-            Assert.Equal(Back + "|" + Mid, string.Join("|", TestDb.Query("SELECT RZM, RAS FROM TblSpiele").Rows[0].ItemArray));
+            Assert.Equal(Back + "|" + Mid + "|1", string.Join("|", TestDb.Query("SELECT RZM, RAS, Punkte FROM TblSpiele").Rows[0].ItemArray));
             Assert.Equal(Back + "|" + Mid, string.Join("|", TestDb.Query("SELECT MTFR, ASR FROM TblStatistik").Rows[0].ItemArray));
         }
 
