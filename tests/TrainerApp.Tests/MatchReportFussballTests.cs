@@ -146,7 +146,7 @@ namespace TrainerApp.Tests
         }
 
         [Fact]
-        public void MatchReport_UpdateWithoutAMatchFromTheArchive_SaysSo()
+        public void MatchReport_UpdateWithoutAMatchFromTheArchive_AndSaveWithoutOpponent_SaySo()
         {
             Seed();
             using (var dialogs = new Dialogs())
@@ -155,6 +155,9 @@ namespace TrainerApp.Tests
                 Ui.Get<ComboBox>(f, "Goalkeeper").Text = Keeper;
                 Ui.Get<Button>(f, "btnAktual").PerformClick();
                 Assert.Equal(LanguageHelper.GetString("Msg_UpdateOnlyFromArchive"), dialogs.Last);
+                f.cbHeimAusw.SelectedItem = "H";
+                Ui.Get<Button>(f, "BtnSpeichern").PerformClick();   // no opponent
+                Assert.Equal(LanguageHelper.GetString("Msg_PleaseFillLocationOpponentSeason"), dialogs.Last);
             }
             Assert.Equal(0L, TestDb.Scalar("SELECT count(*) FROM TblSpiele"));
         }
