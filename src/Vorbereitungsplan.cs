@@ -88,6 +88,7 @@ namespace TrainerApp
             DataGridViewRow row = dgvVorbereitung.Rows[e.RowIndex];
             txtId.Text = Convert.ToString(row.Cells["Id"].Value);
             dtpDatum.Value = Convert.ToDateTime(row.Cells["Datum"].Value);
+            foreach (ComboBox cb in felder.OfType<ComboBox>()) cb.SelectedIndex = -1;
             for (int i = 0; i < spalten.Length; i++)
                 felder[i].Text = Convert.ToString(row.Cells[spalten[i]].Value);
         }

@@ -310,6 +310,16 @@ namespace TrainerApp.Tests
                     Ui.Get<ComboBox>(form, name).SelectedIndex = 0;
                 Click(form, "btnVpSpeichern");
                 Assert.Equal(2L, TestDb.Scalar("SELECT COUNT(*) FROM TblVorbereitung WHERE Einheit = 'Athletik' AND Vereinsname = 'FC Muster' AND Saison = '2026/27' AND Liga = 'Kreisliga'"));
+
+                // Clicking the full day and then the one without Ort and Schwerpunkt lets the first day's picks be made for it.
+                Ui.ClickRow(form, "dgvVorbereitung", 0, "dgvVorbereitung_CellClick");
+                Ui.ClickRow(form, "dgvVorbereitung", 1, "dgvVorbereitung_CellClick");
+                Assert.Equal("", Ui.Get<ComboBox>(form, "cbOrt").Text);
+                Ui.Get<ComboBox>(form, "cbOrt").SelectedIndex = 0;
+                Ui.Get<ComboBox>(form, "cbSchwerpunktK").SelectedIndex = 0;
+                Click(form, "btnVpAktualisieren");
+                Assert.Equal("Die Daten wurden aktualisiert.", dialogs.Last);
+                Assert.Equal(2L, TestDb.Scalar("SELECT COUNT(*) FROM TblVorbereitung WHERE Ort = 'Sportpark' AND Schwerpunkt_körperlich = 'Ausdauer'"));
             }
         }
 
