@@ -152,8 +152,9 @@ namespace TrainerApp
                                     // bytes that are not a valid image, this throws. The catch
                                     // below reports it, and the previous picture stays in place.
                                     using (MemoryStream ms = new MemoryStream((byte[])dr["Logo"]))
+                                    using (Bitmap tmp = new Bitmap(ms))
                                     {
-                                        this.pictureBoxLogo.Image = new Bitmap(ms);
+                                        this.pictureBoxLogo.Image = new Bitmap(tmp);
                                     }
                                 }
                                 else

@@ -53,11 +53,12 @@ namespace TrainerApp
                                 if (reader["Logo"] != DBNull.Value)
                                 {
                                     byte[] imgBytes = (byte[])reader["Logo"];
-                                    // The Bitmap is built from a stream over the stored bytes. The
-                                    // stream is disposed once the Bitmap has been created.
+                                    // The Bitmap is copied from one built over the stored bytes, so
+                                    // the stream can be disposed once the copy has been created.
                                     using (MemoryStream ms = new MemoryStream(imgBytes))
+                                    using (Bitmap tmp = new Bitmap(ms))
                                     {
-                                        pictureBoxLogo.Image = new Bitmap(ms);
+                                        pictureBoxLogo.Image = new Bitmap(tmp);
                                     }
                                 }
                                 else

@@ -49,8 +49,9 @@ namespace TrainerApp
                                 if (sqlRdr["Logo"] != DBNull.Value)
                                 {
                                     using (MemoryStream ms = new MemoryStream((byte[])sqlRdr["Logo"]))
+                                    using (Bitmap tmp = new Bitmap(ms))
                                     {
-                                        pictureBoxLogo.Image = new Bitmap(ms);
+                                        pictureBoxLogo.Image = new Bitmap(tmp);
                                     }
                                 }
                                 else

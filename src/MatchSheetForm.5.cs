@@ -49,11 +49,12 @@ namespace TrainerApp
                                 if (data["Logo"] != DBNull.Value)
                                 {
                                     byte[] img = (byte[])data["Logo"];
-                                    // The bitmap is created from a stream that is disposed right
-                                    // after, while the image stays in use by the PictureBox.
+                                    // The PictureBox gets a copy, so the stream can be disposed
+                                    // right after while the image stays in use.
                                     using (MemoryStream ms = new MemoryStream(img))
+                                    using (Bitmap tmp = new Bitmap(ms))
                                     {
-                                        pictureBoxLogo.Image = new Bitmap(ms);
+                                        pictureBoxLogo.Image = new Bitmap(tmp);
                                     }
                                 }
                                 else

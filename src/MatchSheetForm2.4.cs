@@ -52,8 +52,9 @@ namespace TrainerApp
                                 if (reader["Logo"] != DBNull.Value)
                                 {
                                     using (MemoryStream ms = new MemoryStream((byte[])reader["Logo"]))
+                                    using (Bitmap tmp = new Bitmap(ms))
                                     {
-                                        pictureBoxLogo.Image = new Bitmap(ms);
+                                        pictureBoxLogo.Image = new Bitmap(tmp);
                                     }
                                 }
                                 else
