@@ -221,9 +221,9 @@ namespace TrainerApp
         {
             using (SqlConnection con = new SqlConnection(Properties.Settings.Default.Teammanager))
             {
-                // Every filter is a LIKE prefix match. An empty field turns into "%" and matches
-                // every row. Example: opponent "FC" also matches "FC Köln". Spiel_Id 1 also
-                // matches 10 and 12.
+                // Gegner, Saison and Ort are LIKE prefix matches. An empty one turns into "%" and
+                // matches every row. Example: opponent "FC" also matches "FC Köln". Spiel_Id is
+                // matched exactly.
                 string strSql = "Select * from TblTore where Gegner like @Gegner and Saison like @Saison and Ort like @Ort and Spiel_Id like @SpielId order by Name asc";
                 using (SqlCommand cmd = new SqlCommand(strSql))
                 {
@@ -232,7 +232,7 @@ namespace TrainerApp
                     cmd.Parameters.AddWithValue("@Gegner", cbGegner.Text + "%");
                     cmd.Parameters.AddWithValue("@Saison", cbSaison.Text + "%");
                     cmd.Parameters.AddWithValue("@Ort", cbHeimAusw.Text + "%");
-                    cmd.Parameters.AddWithValue("@SpielId", txtId.Text + "%");
+                    cmd.Parameters.AddWithValue("@SpielId", txtId.Text);
                     SqlDataAdapter sda = new SqlDataAdapter(cmd);
                     DataTable dt = new DataTable();
                     // SqlDataAdapter.Fill opens and closes the connection by itself when it is
