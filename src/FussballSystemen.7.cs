@@ -357,6 +357,8 @@ namespace TrainerApp {
                     // all land here. The message is shown, and the method returns without
                     // rethrowing.
                     LanguageHelper.ShowError(ex.Message);
+                } finally {
+                    con.Close();
                 }
             } else if (string.IsNullOrEmpty(txtStatistikNr.Text) && lblSystem.Text == "3-4-3") {
 
@@ -472,6 +474,8 @@ namespace TrainerApp {
                     LanguageHelper.ShowInfo("Msg_DatenAktualisiert");
                 } catch (Exception ex) {
                     LanguageHelper.ShowError(ex.Message);
+                } finally {
+                    con.Close();
                 }
             } else if (Convert.ToInt32(txtStatistikNr.Text) > 0 && lblSystem.Text == "3-2-3-2") {
                 try {
@@ -608,6 +612,8 @@ namespace TrainerApp {
                     LanguageHelper.ShowInfo("Msg_DatenAktualisiert");
                 } catch (Exception ex) {
                     LanguageHelper.ShowError(ex.Message);
+                } finally {
+                    con.Close();
                 }
             } else if (Convert.ToInt32(txtStatistikNr.Text) > 0 && lblSystem.Text == "3-4-3") {
                 try {
@@ -735,6 +741,8 @@ namespace TrainerApp {
                     LanguageHelper.ShowInfo("Msg_DatenAktualisiert");
                 } catch (Exception ex) {
                     LanguageHelper.ShowError(ex.Message);
+                } finally {
+                    con.Close();
                 }
             }
         }
