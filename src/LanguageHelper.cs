@@ -93,7 +93,7 @@ namespace TrainerApp
                 // DateTimePicker auch extra behandeln:
                 if (control is DateTimePicker dtp)
                 {
-                    dtp.Format = DateTimePickerFormat.Long;
+                    dtp.Format = DateTimePickerFormat.Custom;
                     dtp.CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.LongDatePattern;
                 }
             }
