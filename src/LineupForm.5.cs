@@ -436,9 +436,8 @@ namespace TrainerApp
         {     
             using (SqlConnection cnn = new SqlConnection(Settings.Default.Teammanager))
             {
-                // Every filter uses LIKE with a trailing "%", so each field matches as a prefix.
-                // An empty field becomes "%" and matches every row. For example, Spiel_Id 1 also
-                // matches 10 to 19.
+                // Gegner, Saison and Ort use LIKE with a trailing "%", so each matches as a prefix.
+                // An empty one becomes "%" and matches every row. Spiel_Id must match exactly.
                 using (SqlCommand cmd = new SqlCommand("Select * from TblTore where Gegner like @Gegner and Saison like @Saison and Ort like @Ort and Spiel_Id like @SpielId order by Name asc"))
                 {
                     cmd.CommandType = CommandType.Text;
@@ -446,7 +445,7 @@ namespace TrainerApp
                     cmd.Parameters.AddWithValue("@Gegner", cbGegner.Text + "%");
                     cmd.Parameters.AddWithValue("@Saison", cbSaison.Text + "%");
                     cmd.Parameters.AddWithValue("@Ort", cbHeimAusw.Text + "%");
-                    cmd.Parameters.AddWithValue("@SpielId", txtId.Text + "%");
+                    cmd.Parameters.AddWithValue("@SpielId", txtId.Text);
                     SqlDataAdapter sda1 = new SqlDataAdapter(cmd);
                     DataTable dt = new DataTable();
                     // SqlDataAdapter.Fill opens and closes the connection itself when it is

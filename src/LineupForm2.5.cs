@@ -299,9 +299,9 @@ namespace TrainerApp
         {
             using (SqlConnection con = new SqlConnection(Properties.Settings.Default.Teammanager))
             {
-                // Each filter is a LIKE prefix match, so an empty field matches every value in
-                // that column, and an empty txtId does not restrict by match at all.
-                using (SqlCommand cmd = new SqlCommand("Select * from TblTore where Gegner like @Gegner + '%' and Saison like @Saison + '%' and Ort like @Ort + '%' and Spiel_Id like @SpielId + '%' order by Name asc"))
+                // Gegner, Saison and Ort are LIKE prefix matches, so an empty field matches every
+                // value in that column. Spiel_Id is matched exactly.
+                using (SqlCommand cmd = new SqlCommand("Select * from TblTore where Gegner like @Gegner + '%' and Saison like @Saison + '%' and Ort like @Ort + '%' and Spiel_Id like @SpielId order by Name asc"))
                 {
                     cmd.CommandType = CommandType.Text;
                     cmd.Connection = con; //set connection to command

@@ -429,9 +429,8 @@ namespace TrainerApp
                 cm.Parameters.AddWithValue("@Gegner", this.cbGegner.Text + "%");
                 cm.Parameters.AddWithValue("@Saison", this.cbSaison.Text + "%");
                 cm.Parameters.AddWithValue("@Ort", this.cbHeimAusw.Text + "%");
-                // Spiel_Id is matched with LIKE as text, so an id of 1 also matches 10, 11, 12 and
-                // so on.
-                cm.Parameters.AddWithValue("@SpielId", this.txtId.Text + "%");
+                // Spiel_Id is matched exactly.
+                cm.Parameters.AddWithValue("@SpielId", this.txtId.Text);
 
                 SqlDataAdapter sda = new SqlDataAdapter(cm);
 

@@ -454,10 +454,9 @@ namespace TrainerApp
         {
             using (SqlConnection sqlcon = new SqlConnection(Settings.Default.Teammanager))
             {
-                // Each filter is a prefix LIKE, so an empty field matches every row. When txtId is
-                // empty the Spiel_Id condition matches goals from any match with the same
-                // opponent, season and location.
-                SqlCommand cmd = new SqlCommand("Select * from TblTore where Gegner like @Gegner + '%' and Saison like @Saison + '%' and Ort like @Ort + '%' and Spiel_Id like @SpielId + '%' order by Name asc");
+                // Gegner, Saison and Ort are prefix LIKEs, so an empty field matches every row.
+                // Spiel_Id is matched exactly.
+                SqlCommand cmd = new SqlCommand("Select * from TblTore where Gegner like @Gegner + '%' and Saison like @Saison + '%' and Ort like @Ort + '%' and Spiel_Id like @SpielId order by Name asc");
                 cmd.Parameters.AddWithValue("@Gegner", cbGegner.Text ?? "");
                 cmd.Parameters.AddWithValue("@Saison", cbSaison.Text ?? "");
                 cmd.Parameters.AddWithValue("@Ort", cbHeimAusw.Text ?? "");

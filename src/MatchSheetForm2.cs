@@ -314,8 +314,8 @@ public partial class MatchSheetForm2 : Form
         {
 
 
-            // Every filter uses LIKE with a trailing %, so it matches by prefix. An empty box
-            // matches all rows, and Spiel_Id "1%" matches 1, 10, 11 and so on.
+            // Gegner, Saison and Ort use LIKE with a trailing %, so they match by prefix. An empty
+            // box matches all rows. Spiel_Id is matched exactly.
             using (SqlCommand cmd = new SqlCommand("Select * from TblTore where Gegner like @Gegner and Saison like @Saison and Ort like @Ort and Spiel_Id like @SpielId order by Name asc"))
             {
                 cmd.CommandType = CommandType.Text;
@@ -323,7 +323,7 @@ public partial class MatchSheetForm2 : Form
                 cmd.Parameters.AddWithValue("@Gegner", cbGegner.Text + "%");
                 cmd.Parameters.AddWithValue("@Saison", cbSaison.Text + "%");
                 cmd.Parameters.AddWithValue("@Ort", cbHeimAusw.Text + "%");
-                cmd.Parameters.AddWithValue("@SpielId", txtId.Text + "%");
+                cmd.Parameters.AddWithValue("@SpielId", txtId.Text);
                 SqlDataAdapter da = new SqlDataAdapter(cmd);
                 DataTable dt = new DataTable();
                 da.Fill(dt);
