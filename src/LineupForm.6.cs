@@ -42,6 +42,10 @@ namespace TrainerApp
                     LanguageHelper.ShowError(jj.Message);
 
                 }
+                finally
+                {
+                    Connection.Close();
+                }
             }
 
             else if (Convert.ToInt32(txtStatistikNr.Text) > 0)
@@ -86,6 +90,10 @@ namespace TrainerApp
                 {
                     LanguageHelper.ShowError(jj.Message);
 
+                }
+                finally
+                {
+                    Connection.Close();
                 }
             }
         }
