@@ -168,6 +168,10 @@ namespace TrainerApp {
                     // is reported by its message text.
                     LanguageHelper.ShowError(ex.Message);
                 }
+                finally
+                {
+                    this.sqlConnection.Close();
+                }
             }
 
             // 🔹 Fall B: Statistik_Nr vorhanden → TblSpiele & TblStatistik werden aktualisiert
@@ -213,6 +217,10 @@ namespace TrainerApp {
                 catch (Exception ex)
                 {
                     LanguageHelper.ShowError(ex.Message);
+                }
+                finally
+                {
+                    this.sqlConnection.Close();
                 }
             }
         }

@@ -28,6 +28,10 @@ namespace TrainerApp
                 {
                     LanguageHelper.ShowError(ex.Message);
                 }
+                finally
+                {
+                    databaseConnection.Close();
+                }
             }
             else if (Convert.ToInt32(txtStatistikNr.Text) > 0)
             {
@@ -57,6 +61,10 @@ namespace TrainerApp
                 catch (Exception ex)
                 {
                     LanguageHelper.ShowError(ex.Message);
+                }
+                finally
+                {
+                    databaseConnection.Close();
                 }
             }
         }
