@@ -49,10 +49,11 @@ namespace TrainerApp
                                 {
                                     byte[] bArray = (Byte[])(sdr["Logo"]);
                                     using (MemoryStream mStream = new MemoryStream(bArray))
+                                    using (Bitmap tmp = new Bitmap(mStream))
                                     {
-                                        // The image is set and the stream is disposed once this
-                                        // block ends.
-                                        pictureBoxLogo.Image = new Bitmap(mStream);
+                                        // The copy keeps no tie to the stream, which is disposed
+                                        // once this block ends.
+                                        pictureBoxLogo.Image = new Bitmap(tmp);
                                     }
                                     
                                 }
