@@ -162,67 +162,73 @@ namespace TrainerApp
             currentComboBox.Select();
 
             con.Open();
-            cmd = con.CreateCommand();
-            cmd.CommandType = CommandType.Text;
-
-            // Grundlegende Abfrage
-            cmd.CommandText = "Select Name,Vorname,Trikotnummer from TblSpieler where Anwesend=1";
-
-            // Zusätzliche Bedingung für alle ComboBoxen außer cbTow
-            if (!currentComboBox.Name.Equals("cbTow"))
+            try
             {
-                // Players whose Position is NULL are left out as well, because NULL <> 'GK' is not
-                // true in SQL. Only cbTow gets both goalkeepers and players without a position.
-                cmd.CommandText += " AND Position <> 'GK'";
-            }
+                cmd = con.CreateCommand();
+                cmd.CommandType = CommandType.Text;
 
-            // ORDER BY muss nach allen WHERE-Bedingungen stehen
-            cmd.CommandText += " order by Name asc";
+                // Grundlegende Abfrage
+                cmd.CommandText = "Select Name,Vorname,Trikotnummer from TblSpieler where Anwesend=1";
 
-            cmd.ExecuteNonQuery();
-            DataTable dt6 = new DataTable();
-            SqlDataAdapter da6 = new SqlDataAdapter(cmd);
-            // The table holds one row per present player and is sorted by Name, which gives the
-            // order in the dropdown.
-            da6.Fill(dt6);
-
-            // Eine Liste aller anwesenden Spieler
-            List<string> names = new List<string>();
-            foreach (DataRow dr in dt6.Rows)
-            {
-                // This string must be built exactly like the items in the other boxes, or Remove
-                // below finds no match. For Name "A", Vorname "B" and Trikotnummer 7 the item is
-                // "A B 7". A DBNull field turns into an empty string, so an empty Vorname gives "A
-                // 7".
-                string name = dr["Name"]?.ToString() + " " + dr["Vorname"]?.ToString() + " " + dr["Trikotnummer"].ToString();
-                names.Add(name);
-            }
-
-            // Namen aus allen Comboboxen entfernen (außer der aktuellen)
-            foreach (var otherComboBox in allComboBoxes)
-            {
-                // The current box is skipped so its own pick stays in its list. Empty slots have a
-                // null SelectedItem and are skipped too.
-                if (otherComboBox != currentComboBox && otherComboBox.SelectedItem != null)
+                // Zusätzliche Bedingung für alle ComboBoxen außer cbTow
+                if (!currentComboBox.Name.Equals("cbTow"))
                 {
-                    string selectedItem = otherComboBox.SelectedItem.ToString();
-                    // Remove compares whole strings and drops only the first equal entry. If two
-                    // present players produce the same text, one of them stays in the list.
-                    names.Remove(selectedItem);
+                    // Players whose Position is NULL are left out as well, because NULL <> 'GK' is not
+                    // true in SQL. Only cbTow gets both goalkeepers and players without a position.
+                    cmd.CommandText += " AND Position <> 'GK'";
                 }
-            }
 
-            // Hinzufügen der gefilterten Namen zur ComboBox
-            foreach (var name in names)
+                // ORDER BY muss nach allen WHERE-Bedingungen stehen
+                cmd.CommandText += " order by Name asc";
+
+                cmd.ExecuteNonQuery();
+                DataTable dt6 = new DataTable();
+                SqlDataAdapter da6 = new SqlDataAdapter(cmd);
+                // The table holds one row per present player and is sorted by Name, which gives the
+                // order in the dropdown.
+                da6.Fill(dt6);
+
+                // Eine Liste aller anwesenden Spieler
+                List<string> names = new List<string>();
+                foreach (DataRow dr in dt6.Rows)
+                {
+                    // This string must be built exactly like the items in the other boxes, or Remove
+                    // below finds no match. For Name "A", Vorname "B" and Trikotnummer 7 the item is
+                    // "A B 7". A DBNull field turns into an empty string, so an empty Vorname gives "A
+                    // 7".
+                    string name = dr["Name"]?.ToString() + " " + dr["Vorname"]?.ToString() + " " + dr["Trikotnummer"].ToString();
+                    names.Add(name);
+                }
+
+                // Namen aus allen Comboboxen entfernen (außer der aktuellen)
+                foreach (var otherComboBox in allComboBoxes)
+                {
+                    // The current box is skipped so its own pick stays in its list. Empty slots have a
+                    // null SelectedItem and are skipped too.
+                    if (otherComboBox != currentComboBox && otherComboBox.SelectedItem != null)
+                    {
+                        string selectedItem = otherComboBox.SelectedItem.ToString();
+                        // Remove compares whole strings and drops only the first equal entry. If two
+                        // present players produce the same text, one of them stays in the list.
+                        names.Remove(selectedItem);
+                    }
+                }
+
+                // Hinzufügen der gefilterten Namen zur ComboBox
+                foreach (var name in names)
+                {
+                    // The remaining names are added in the same order as the query returned them.
+                    currentComboBox.Items.Add(name);
+                }
+
+                // con is a shared field that each handler opens and closes. It has to be closed again
+                // before the next Open, because SqlConnection.Open throws on a connection that is
+                // already open.
+            }
+            finally
             {
-                // The remaining names are added in the same order as the query returned them.
-                currentComboBox.Items.Add(name);
+                con.Close();
             }
-
-            // con is a shared field that each handler opens and closes. It has to be closed again
-            // before the next Open, because SqlConnection.Open throws on a connection that is
-            // already open.
-            con.Close();
         }
 
 

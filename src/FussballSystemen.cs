@@ -168,48 +168,54 @@ namespace TrainerApp
 			// be closed before the next call. Only the Close at the end of this method releases
 			// it.
 			con.Open();
-			cmd = con.CreateCommand();
-			cmd.CommandType = CommandType.Text;
-			cmd.CommandText = "SELECT Name, Vorname, Trikotnummer FROM TblSpieler WHERE Position = 'GK' AND Anwesend = 1";
-			cmd.Parameters.AddWithValue("@posDE", "Torhüter/ Torwart");
-			cmd.Parameters.AddWithValue("@posEN", "Goalkeeper (GK)");
-			cmd.ExecuteNonQuery();
-
-			DataTable dt = new DataTable();
-			SqlDataAdapter da = new SqlDataAdapter(cmd);
-			da.Fill(dt);
-
-			List<string> originalDataList = new List<string>();
-
-			foreach (DataRow row in dt.Rows)
+			try
 			{
-				// The entry text is "Name Vorname Trikotnummer" with single spaces. Exclusion
-				// below compares whole strings, so every keeper combo must hold items in exactly
-				// this format. A NULL column turns into an empty segment, because
-				// DBNull.ToString() returns an empty string.
-				string fullname = row["Name"]?.ToString() + " " + row["Vorname"]?.ToString() + " " + row["Trikotnummer"]?.ToString();
-				originalDataList.Add(fullname);
-			}
+				cmd = con.CreateCommand();
+				cmd.CommandType = CommandType.Text;
+				cmd.CommandText = "SELECT Name, Vorname, Trikotnummer FROM TblSpieler WHERE Position = 'GK' AND Anwesend = 1";
+				cmd.Parameters.AddWithValue("@posDE", "Torhüter/ Torwart");
+				cmd.Parameters.AddWithValue("@posEN", "Goalkeeper (GK)");
+				cmd.ExecuteNonQuery();
 
-			// Keepers already chosen in the other listed combos are left out, so one keeper cannot
-			// be picked twice. The current combo's own choice stays in its list.
-			foreach (ComboBox cb in allComboBoxes)
-			{
-				if (cb != currentComboBox && cb.SelectedItem != null)
+				DataTable dt = new DataTable();
+				SqlDataAdapter da = new SqlDataAdapter(cmd);
+				da.Fill(dt);
+
+				List<string> originalDataList = new List<string>();
+
+				foreach (DataRow row in dt.Rows)
 				{
-					string selectedFullName = cb.SelectedItem.ToString();
-					// List.Remove drops only the first equal entry. If two present keepers produce
-					// the same text, one of them stays offered.
-					originalDataList.Remove(selectedFullName);
+					// The entry text is "Name Vorname Trikotnummer" with single spaces. Exclusion
+					// below compares whole strings, so every keeper combo must hold items in exactly
+					// this format. A NULL column turns into an empty segment, because
+					// DBNull.ToString() returns an empty string.
+					string fullname = row["Name"]?.ToString() + " " + row["Vorname"]?.ToString() + " " + row["Trikotnummer"]?.ToString();
+					originalDataList.Add(fullname);
 				}
-			}
 
-			foreach (string fullname in originalDataList)
+				// Keepers already chosen in the other listed combos are left out, so one keeper cannot
+				// be picked twice. The current combo's own choice stays in its list.
+				foreach (ComboBox cb in allComboBoxes)
+				{
+					if (cb != currentComboBox && cb.SelectedItem != null)
+					{
+						string selectedFullName = cb.SelectedItem.ToString();
+						// List.Remove drops only the first equal entry. If two present keepers produce
+						// the same text, one of them stays offered.
+						originalDataList.Remove(selectedFullName);
+					}
+				}
+
+				foreach (string fullname in originalDataList)
+				{
+					currentComboBox.Items.Add(fullname);
+				}
+
+			}
+			finally
 			{
-				currentComboBox.Items.Add(fullname);
+				con.Close();
 			}
-
-			con.Close();
 		}
 
 		// Handle for 3-2-3-2 formation

@@ -112,19 +112,25 @@ namespace TrainerApp
             currentComboBox.Items.Clear();
             currentComboBox.Select();
             Connection.Open();
-            cmd = Connection.CreateCommand();
-            cmd.CommandText = query;
-            System.Data.DataTable dt = new System.Data.DataTable();
-            new System.Data.SqlClient.SqlDataAdapter(cmd).Fill(dt);
-            List<string> values = new List<string>();
-            foreach (System.Data.DataRow dr in dt.Rows)
-                values.Add(dr["Name"]?.ToString() + " " + dr["Vorname"]?.ToString() + " " + dr["Trikotnummer"].ToString());
-            foreach (ComboBox comboBox in allComboBoxes)
-                if (comboBox != currentComboBox && comboBox.SelectedItem != null)
-                    values.Remove(comboBox.SelectedItem.ToString());
-            foreach (string value in values)
-                currentComboBox.Items.Add(value);
-            Connection.Close();
+            try
+            {
+                cmd = Connection.CreateCommand();
+                cmd.CommandText = query;
+                System.Data.DataTable dt = new System.Data.DataTable();
+                new System.Data.SqlClient.SqlDataAdapter(cmd).Fill(dt);
+                List<string> values = new List<string>();
+                foreach (System.Data.DataRow dr in dt.Rows)
+                    values.Add(dr["Name"]?.ToString() + " " + dr["Vorname"]?.ToString() + " " + dr["Trikotnummer"].ToString());
+                foreach (ComboBox comboBox in allComboBoxes)
+                    if (comboBox != currentComboBox && comboBox.SelectedItem != null)
+                        values.Remove(comboBox.SelectedItem.ToString());
+                foreach (string value in values)
+                    currentComboBox.Items.Add(value);
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         /// <summary>

@@ -89,41 +89,47 @@ namespace TrainerApp
             currentComboBox.Items.Clear();
             currentComboBox.Select();
             this.sqlConnection.Open();
-            this.cmd = this.sqlConnection.CreateCommand();
-            this.cmd.CommandType = CommandType.Text;
-            this.cmd.CommandText = "SELECT Name, Vorname, Trikotnummer FROM TblSpieler WHERE Position = 'GK' AND Anwesend = 1";
-            cmd.Parameters.AddWithValue("@posDE", "Torhüter/ Torwart");
-            cmd.Parameters.AddWithValue("@posEN", "Goalkeeper (GK)");
-            this.cmd.ExecuteNonQuery();
-            DataTable dataTable = new DataTable();
-            new SqlDataAdapter(this.cmd).Fill(dataTable);
-            List<string> source = new List<string>();
-            foreach (DataRow row in dataTable.Rows)
+            try
             {
-                // The entry format "Name Vorname Trikotnummer" must stay identical to the one in
-                // UpdateComboBox, because removal across boxes compares whole strings. For
-                // example, "Müller Thomas 25" is removed only if another box holds exactly that
-                // text. DBNull.ToString() gives an empty string, so a missing value leaves a
-                // double space rather than throwing.
-                string item = row["Name"]?.ToString() + " " + row["Vorname"]?.ToString() + " " + row["Trikotnummer"].ToString();
-                source.Add(item);
-            }
-
-            // Remove items that are selected in other comboboxes
-            foreach (ComboBox comboBox in allComboBoxes)
-            {
-                // The current box is skipped so that its own earlier choice stays in its list.
-                if (comboBox != currentComboBox && comboBox.SelectedItem != null)
+                this.cmd = this.sqlConnection.CreateCommand();
+                this.cmd.CommandType = CommandType.Text;
+                this.cmd.CommandText = "SELECT Name, Vorname, Trikotnummer FROM TblSpieler WHERE Position = 'GK' AND Anwesend = 1";
+                cmd.Parameters.AddWithValue("@posDE", "Torhüter/ Torwart");
+                cmd.Parameters.AddWithValue("@posEN", "Goalkeeper (GK)");
+                this.cmd.ExecuteNonQuery();
+                DataTable dataTable = new DataTable();
+                new SqlDataAdapter(this.cmd).Fill(dataTable);
+                List<string> source = new List<string>();
+                foreach (DataRow row in dataTable.Rows)
                 {
-                    string selectedItem = comboBox.SelectedItem.ToString();
-                    // List.Remove drops only the first match, so two players who render to the
-                    // same string would still leave one copy behind.
-                    source.Remove(selectedItem);
+                    // The entry format "Name Vorname Trikotnummer" must stay identical to the one in
+                    // UpdateComboBox, because removal across boxes compares whole strings. For
+                    // example, "Müller Thomas 25" is removed only if another box holds exactly that
+                    // text. DBNull.ToString() gives an empty string, so a missing value leaves a
+                    // double space rather than throwing.
+                    string item = row["Name"]?.ToString() + " " + row["Vorname"]?.ToString() + " " + row["Trikotnummer"].ToString();
+                    source.Add(item);
                 }
+
+                // Remove items that are selected in other comboboxes
+                foreach (ComboBox comboBox in allComboBoxes)
+                {
+                    // The current box is skipped so that its own earlier choice stays in its list.
+                    if (comboBox != currentComboBox && comboBox.SelectedItem != null)
+                    {
+                        string selectedItem = comboBox.SelectedItem.ToString();
+                        // List.Remove drops only the first match, so two players who render to the
+                        // same string would still leave one copy behind.
+                        source.Remove(selectedItem);
+                    }
+                }
+                foreach (string str in source)
+                    currentComboBox.Items.Add((object)str);
             }
-            foreach (string str in source)
-                currentComboBox.Items.Add((object)str);
-            this.sqlConnection.Close();
+            finally
+            {
+                this.sqlConnection.Close();
+            }
         }
         /// <summary>
         /// Rebuilds an outfield or substitute drop-down each time it opens. Unlike the goalkeeper
@@ -134,42 +140,48 @@ namespace TrainerApp
             currentComboBox.Items.Clear();
             currentComboBox.Select();
             this.sqlConnection.Open();
-            this.cmd = this.sqlConnection.CreateCommand();
-            this.cmd.CommandType = CommandType.Text;
-            this.cmd.CommandText = "Select Name,Vorname,Trikotnummer from TblSpieler where Anwesend=1";
-            // Only a box named "cbTow" receives goalkeepers through this method. Every other box
-            // gets the 'GK' filter, so keepers appear only in the keeper drop-downs.
-            if (!currentComboBox.Name.Equals("cbTow"))
+            try
             {
-                this.cmd.CommandText += " AND Position <> 'GK'";
-            }
-            // The ORDER BY clause has to come after the optional AND filter, or the SQL would be
-            // invalid.
-            this.cmd.CommandText += " order by Name asc";
-            this.cmd.ExecuteNonQuery();
-            DataTable dataTable = new DataTable();
-            new SqlDataAdapter(this.cmd).Fill(dataTable);
-            List<string> source = new List<string>();
-            foreach (DataRow row in dataTable.Rows)
-            {
-                // This must match the format in UpdateTorwartComboBox, because a pick is excluded
-                // from other lists by exact string equality.
-                string item = row["Name"]?.ToString() + " " + row["Vorname"]?.ToString() + " " + row["Trikotnummer"].ToString();
-                source.Add(item);
-            }
-
-            // Remove items that are selected in other comboboxes
-            foreach (ComboBox comboBox in allComboBoxes)
-            {
-                if (comboBox != currentComboBox && comboBox.SelectedItem != null)
+                this.cmd = this.sqlConnection.CreateCommand();
+                this.cmd.CommandType = CommandType.Text;
+                this.cmd.CommandText = "Select Name,Vorname,Trikotnummer from TblSpieler where Anwesend=1";
+                // Only a box named "cbTow" receives goalkeepers through this method. Every other box
+                // gets the 'GK' filter, so keepers appear only in the keeper drop-downs.
+                if (!currentComboBox.Name.Equals("cbTow"))
                 {
-                    string selectedItem = comboBox.SelectedItem.ToString();
-                    source.Remove(selectedItem);
+                    this.cmd.CommandText += " AND Position <> 'GK'";
                 }
+                // The ORDER BY clause has to come after the optional AND filter, or the SQL would be
+                // invalid.
+                this.cmd.CommandText += " order by Name asc";
+                this.cmd.ExecuteNonQuery();
+                DataTable dataTable = new DataTable();
+                new SqlDataAdapter(this.cmd).Fill(dataTable);
+                List<string> source = new List<string>();
+                foreach (DataRow row in dataTable.Rows)
+                {
+                    // This must match the format in UpdateTorwartComboBox, because a pick is excluded
+                    // from other lists by exact string equality.
+                    string item = row["Name"]?.ToString() + " " + row["Vorname"]?.ToString() + " " + row["Trikotnummer"].ToString();
+                    source.Add(item);
+                }
+
+                // Remove items that are selected in other comboboxes
+                foreach (ComboBox comboBox in allComboBoxes)
+                {
+                    if (comboBox != currentComboBox && comboBox.SelectedItem != null)
+                    {
+                        string selectedItem = comboBox.SelectedItem.ToString();
+                        source.Remove(selectedItem);
+                    }
+                }
+                foreach (string str in source)
+                    currentComboBox.Items.Add((object)str);
             }
-            foreach (string str in source)
-                currentComboBox.Items.Add((object)str);
-            this.sqlConnection.Close();
+            finally
+            {
+                this.sqlConnection.Close();
+            }
         }
         //-----------------------------
         //Repeated DropDown-Codes

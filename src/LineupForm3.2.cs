@@ -48,45 +48,51 @@ namespace TrainerApp
             currentComboBox.Items.Clear();
             currentComboBox.Select();
             databaseConnection.Open();
-            cmd = databaseConnection.CreateCommand();
-            cmd.CommandType = CommandType.Text;
-            // There is no ORDER BY here, so goalkeepers appear in whatever order the database
-            // returns them. The field-player query below sorts by Name.
-            cmd.CommandText = "SELECT Name, Vorname, Trikotnummer FROM TblSpieler WHERE Position = 'GK' AND Anwesend = 1";
-            cmd.Parameters.AddWithValue("@posDE", "Torhüter/ Torwart");
-            cmd.Parameters.AddWithValue("@posEN", "Goalkeeper (GK)");
-            cmd.ExecuteNonQuery();
-            DataTable dt = new DataTable();
-            SqlDataAdapter da = new SqlDataAdapter(cmd);
-            da.Fill(dt);
-            List<string> values = new List<string>();
-            foreach (DataRow dr in dt.Rows)
+            try
             {
-                // Each entry has the form "Name Vorname Trikotnummer". For example, Name "A",
-                // Vorname "B" and number 7 give "A B 7". A NULL column comes back as DBNull, which
-                // turns into an empty string, so a missing first name gives "A  7". Exclusion
-                // below compares these strings exactly.
-                string value = dr["Name"]?.ToString() + " " + dr["Vorname"]?.ToString() + " " + dr["Trikotnummer"].ToString();
-                values.Add(value);
-            }
-            foreach (ComboBox comboBox in allComboBoxes)
-            {
-                // Only boxes other than the one being opened, and only those with a selection,
-                // remove entries.
-                if (comboBox != currentComboBox && comboBox.SelectedItem != null)
+                cmd = databaseConnection.CreateCommand();
+                cmd.CommandType = CommandType.Text;
+                // There is no ORDER BY here, so goalkeepers appear in whatever order the database
+                // returns them. The field-player query below sorts by Name.
+                cmd.CommandText = "SELECT Name, Vorname, Trikotnummer FROM TblSpieler WHERE Position = 'GK' AND Anwesend = 1";
+                cmd.Parameters.AddWithValue("@posDE", "Torhüter/ Torwart");
+                cmd.Parameters.AddWithValue("@posEN", "Goalkeeper (GK)");
+                cmd.ExecuteNonQuery();
+                DataTable dt = new DataTable();
+                SqlDataAdapter da = new SqlDataAdapter(cmd);
+                da.Fill(dt);
+                List<string> values = new List<string>();
+                foreach (DataRow dr in dt.Rows)
                 {
-                    string selectedValue = comboBox.SelectedItem.ToString();
-                    // List.Remove takes out only the first equal string. If two players render to
-                    // the same text, one copy stays in the list. Nothing happens if the selected
-                    // text is no longer among the present players.
-                    values.Remove(selectedValue);
+                    // Each entry has the form "Name Vorname Trikotnummer". For example, Name "A",
+                    // Vorname "B" and number 7 give "A B 7". A NULL column comes back as DBNull, which
+                    // turns into an empty string, so a missing first name gives "A  7". Exclusion
+                    // below compares these strings exactly.
+                    string value = dr["Name"]?.ToString() + " " + dr["Vorname"]?.ToString() + " " + dr["Trikotnummer"].ToString();
+                    values.Add(value);
+                }
+                foreach (ComboBox comboBox in allComboBoxes)
+                {
+                    // Only boxes other than the one being opened, and only those with a selection,
+                    // remove entries.
+                    if (comboBox != currentComboBox && comboBox.SelectedItem != null)
+                    {
+                        string selectedValue = comboBox.SelectedItem.ToString();
+                        // List.Remove takes out only the first equal string. If two players render to
+                        // the same text, one copy stays in the list. Nothing happens if the selected
+                        // text is no longer among the present players.
+                        values.Remove(selectedValue);
+                    }
+                }
+                foreach (string value in values)
+                {
+                    currentComboBox.Items.Add(value);
                 }
             }
-            foreach (string value in values)
+            finally
             {
-                currentComboBox.Items.Add(value);
+                databaseConnection.Close();
             }
-            databaseConnection.Close();
         }
 
         private void cbTow_DropDown(object sender, EventArgs e)
@@ -105,43 +111,49 @@ namespace TrainerApp
             currentComboBox.Items.Clear();
             currentComboBox.Select();
             databaseConnection.Open();
-            cmd = databaseConnection.CreateCommand();
-            cmd.CommandType = CommandType.Text;
+            try
+            {
+                cmd = databaseConnection.CreateCommand();
+                cmd.CommandType = CommandType.Text;
     
-            cmd.CommandText = "Select Name,Vorname,Trikotnummer from TblSpieler where Anwesend=1";
+                cmd.CommandText = "Select Name,Vorname,Trikotnummer from TblSpieler where Anwesend=1";
 
-            // This check uses the control's Name property, so renaming the control in the designer
-            // changes which players it lists.
-            if (!currentComboBox.Name.Equals("cbTow"))
-            {
-                cmd.CommandText += " AND Position <> 'GK'";
-            }
-            // The sort clause must be appended last, after any WHERE condition.
-            cmd.CommandText += " order by Name asc" ;
-
-            cmd.ExecuteNonQuery();
-            DataTable dt = new DataTable();
-            SqlDataAdapter da = new SqlDataAdapter(cmd);
-            da.Fill(dt);
-            List<string> values = new List<string>();
-            foreach (DataRow dr in dt.Rows)
-            {
-                string value = dr["Name"]?.ToString() + " " + dr["Vorname"]?.ToString() + " " + dr["Trikotnummer"].ToString();
-                values.Add(value);
-            }
-            foreach (ComboBox comboBox in allComboBoxes)
-            {
-                if (comboBox != currentComboBox && comboBox.SelectedItem != null)
+                // This check uses the control's Name property, so renaming the control in the designer
+                // changes which players it lists.
+                if (!currentComboBox.Name.Equals("cbTow"))
                 {
-                    string selectedValue = comboBox.SelectedItem.ToString();
-                    values.Remove(selectedValue);
+                    cmd.CommandText += " AND Position <> 'GK'";
+                }
+                // The sort clause must be appended last, after any WHERE condition.
+                cmd.CommandText += " order by Name asc" ;
+
+                cmd.ExecuteNonQuery();
+                DataTable dt = new DataTable();
+                SqlDataAdapter da = new SqlDataAdapter(cmd);
+                da.Fill(dt);
+                List<string> values = new List<string>();
+                foreach (DataRow dr in dt.Rows)
+                {
+                    string value = dr["Name"]?.ToString() + " " + dr["Vorname"]?.ToString() + " " + dr["Trikotnummer"].ToString();
+                    values.Add(value);
+                }
+                foreach (ComboBox comboBox in allComboBoxes)
+                {
+                    if (comboBox != currentComboBox && comboBox.SelectedItem != null)
+                    {
+                        string selectedValue = comboBox.SelectedItem.ToString();
+                        values.Remove(selectedValue);
+                    }
+                }
+                foreach (string value in values)
+                {
+                    currentComboBox.Items.Add(value);
                 }
             }
-            foreach (string value in values)
+            finally
             {
-                currentComboBox.Items.Add(value);
+                databaseConnection.Close();
             }
-            databaseConnection.Close();
         }
 
         /// <summary>

@@ -19,50 +19,56 @@ namespace TrainerApp
             // SqlConnection that is already open throws. The Close at the end of the method is
             // what leaves it ready for the next dropdown.
             con.Open();
-            cmd = con.CreateCommand();
-            cmd.CommandType = CommandType.Text;
-            // Only players whose Position is 'GK' and who are marked present (Anwesend = 1) come
-            // back. No ORDER BY is given, so the entries appear in whatever order the database
-            // returns them.
-            cmd.CommandText = "SELECT Name, Vorname, Trikotnummer FROM TblSpieler WHERE Position = 'GK' AND Anwesend = 1";
-            cmd.Parameters.AddWithValue("@posDE", "Torhüter/ Torwart");
-            cmd.Parameters.AddWithValue("@posEN", "Goalkeeper (GK)");
-            cmd.ExecuteNonQuery();
-            DataTable dt = new DataTable();
-            SqlDataAdapter da = new SqlDataAdapter(cmd);
-            da.Fill(dt);
-
-            List<string> availablePlayers = new List<string>();
-            foreach (DataRow dr in dt.Rows)
+            try
             {
-                // The display text is "Name Vorname Trikotnummer", for example "Meier Jan 7". A
-                // database NULL arrives as DBNull, not null, so the ?. never applies and a missing
-                // name becomes empty text, which leaves a double space.
-                string player = dr["Name"]?.ToString() + " " + dr["Vorname"]?.ToString() + " " + dr["Trikotnummer"].ToString();
-                availablePlayers.Add(player);
-            }
+                cmd = con.CreateCommand();
+                cmd.CommandType = CommandType.Text;
+                // Only players whose Position is 'GK' and who are marked present (Anwesend = 1) come
+                // back. No ORDER BY is given, so the entries appear in whatever order the database
+                // returns them.
+                cmd.CommandText = "SELECT Name, Vorname, Trikotnummer FROM TblSpieler WHERE Position = 'GK' AND Anwesend = 1";
+                cmd.Parameters.AddWithValue("@posDE", "Torhüter/ Torwart");
+                cmd.Parameters.AddWithValue("@posEN", "Goalkeeper (GK)");
+                cmd.ExecuteNonQuery();
+                DataTable dt = new DataTable();
+                SqlDataAdapter da = new SqlDataAdapter(cmd);
+                da.Fill(dt);
 
-            // Exclusion works by comparing display strings. It only matches because every box
-            // fills its items with this same format.
-            foreach (ComboBox cb in allComboBoxes)
-            {
-                // The current box is skipped so that its own pick stays in its list and can be
-                // kept.
-                if (cb != currentComboBox && cb.SelectedItem != null)
+                List<string> availablePlayers = new List<string>();
+                foreach (DataRow dr in dt.Rows)
                 {
-                    string selectedPlayer = cb.SelectedItem.ToString();
-                    // List.Remove drops only the first match. If two present players produce the
-                    // same text, one copy is still offered.
-                    availablePlayers.Remove(selectedPlayer);
+                    // The display text is "Name Vorname Trikotnummer", for example "Meier Jan 7". A
+                    // database NULL arrives as DBNull, not null, so the ?. never applies and a missing
+                    // name becomes empty text, which leaves a double space.
+                    string player = dr["Name"]?.ToString() + " " + dr["Vorname"]?.ToString() + " " + dr["Trikotnummer"].ToString();
+                    availablePlayers.Add(player);
                 }
-            }
 
-            foreach (var player in availablePlayers)
+                // Exclusion works by comparing display strings. It only matches because every box
+                // fills its items with this same format.
+                foreach (ComboBox cb in allComboBoxes)
+                {
+                    // The current box is skipped so that its own pick stays in its list and can be
+                    // kept.
+                    if (cb != currentComboBox && cb.SelectedItem != null)
+                    {
+                        string selectedPlayer = cb.SelectedItem.ToString();
+                        // List.Remove drops only the first match. If two present players produce the
+                        // same text, one copy is still offered.
+                        availablePlayers.Remove(selectedPlayer);
+                    }
+                }
+
+                foreach (var player in availablePlayers)
+                {
+                    currentComboBox.Items.Add(player);
+                }
+
+            }
+            finally
             {
-                currentComboBox.Items.Add(player);
+                con.Close();
             }
-
-            con.Close();
         }
 
         /// <summary>
@@ -75,48 +81,54 @@ namespace TrainerApp
             currentComboBox.Select();
 
             con.Open();
-            cmd = con.CreateCommand();
-            cmd.CommandType = CommandType.Text;
-            // The clauses are appended in order. The position filter must be added before ORDER
-            // BY, which SQL requires to come last.
-            cmd.CommandText = "Select Name,Vorname,Trikotnummer from TblSpieler where Anwesend=1";
-
-            // Only a box named "cbTow" keeps goalkeepers in this query. Every other box passed
-            // here gets the extra condition and shows outfield players only.
-            if (!currentComboBox.Name.Equals("cbTow"))
+            try
             {
-                cmd.CommandText += " AND Position <> 'GK'";
-            }
+                cmd = con.CreateCommand();
+                cmd.CommandType = CommandType.Text;
+                // The clauses are appended in order. The position filter must be added before ORDER
+                // BY, which SQL requires to come last.
+                cmd.CommandText = "Select Name,Vorname,Trikotnummer from TblSpieler where Anwesend=1";
 
-            cmd.CommandText += " order by Name asc";
-            cmd.ExecuteNonQuery();
-            DataTable dt = new DataTable();
-            SqlDataAdapter da = new SqlDataAdapter(cmd);
-            da.Fill(dt);
-
-            // Rows are added in the ORDER BY sequence, so the dropdown ends up sorted by surname.
-            List<string> availablePlayers = new List<string>();
-            foreach (DataRow dr in dt.Rows)
-            {
-                string player = dr["Name"]?.ToString() + " " + dr["Vorname"]?.ToString() + " " + dr["Trikotnummer"].ToString();
-                availablePlayers.Add(player);
-            }
-
-            foreach (ComboBox cb in allComboBoxes)
-            {
-                if (cb != currentComboBox && cb.SelectedItem != null)
+                // Only a box named "cbTow" keeps goalkeepers in this query. Every other box passed
+                // here gets the extra condition and shows outfield players only.
+                if (!currentComboBox.Name.Equals("cbTow"))
                 {
-                    string selectedPlayer = cb.SelectedItem.ToString();
-                    availablePlayers.Remove(selectedPlayer);
+                    cmd.CommandText += " AND Position <> 'GK'";
                 }
-            }
 
-            foreach (var player in availablePlayers)
+                cmd.CommandText += " order by Name asc";
+                cmd.ExecuteNonQuery();
+                DataTable dt = new DataTable();
+                SqlDataAdapter da = new SqlDataAdapter(cmd);
+                da.Fill(dt);
+
+                // Rows are added in the ORDER BY sequence, so the dropdown ends up sorted by surname.
+                List<string> availablePlayers = new List<string>();
+                foreach (DataRow dr in dt.Rows)
+                {
+                    string player = dr["Name"]?.ToString() + " " + dr["Vorname"]?.ToString() + " " + dr["Trikotnummer"].ToString();
+                    availablePlayers.Add(player);
+                }
+
+                foreach (ComboBox cb in allComboBoxes)
+                {
+                    if (cb != currentComboBox && cb.SelectedItem != null)
+                    {
+                        string selectedPlayer = cb.SelectedItem.ToString();
+                        availablePlayers.Remove(selectedPlayer);
+                    }
+                }
+
+                foreach (var player in availablePlayers)
+                {
+                    currentComboBox.Items.Add(player);
+                }
+
+            }
+            finally
             {
-                currentComboBox.Items.Add(player);
+                con.Close();
             }
-
-            con.Close();
         }
 
         /// <summary>

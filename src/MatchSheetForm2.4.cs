@@ -129,50 +129,56 @@ namespace TrainerApp
             currentComboBox.Select();
 
             connection.Open();
-            cmd = connection.CreateCommand();
-            cmd.CommandType = CommandType.Text;
-            // There is no ORDER BY here, so keepers appear in the order the database returns them.
-            // The outfield list, by contrast, is sorted by name.
-            cmd.CommandText = "SELECT Name, Vorname, Trikotnummer FROM TblSpieler WHERE Position = 'GK' AND Anwesend = 1";
-            cmd.Parameters.AddWithValue("@posDE", "Torhüter/ Torwart"); // Deutsche Bezeichnung
-            cmd.Parameters.AddWithValue("@posEN", "Goalkeeper (GK)"); // Englische Bezeichnung
-            cmd.ExecuteNonQuery();
-
-            DataTable data = new DataTable();
-            SqlDataAdapter sda = new SqlDataAdapter(cmd);
-            sda.Fill(data);
-
-            List<string> availableOptions = new List<string>();
-
-            foreach (DataRow row in data.Rows)
+            try
             {
-                // The display text has the form "Name Vorname Trikotnummer", for example "Neuer
-                // Manuel 1". Duplicates are filtered by comparing this exact string, so any change
-                // to the format must be made in both update methods.
-                string displayText = row["Name"]?.ToString() + " " + row["Vorname"]?.ToString() + " " + row["Trikotnummer"].ToString();
-                availableOptions.Add(displayText);
-            }
+                cmd = connection.CreateCommand();
+                cmd.CommandType = CommandType.Text;
+                // There is no ORDER BY here, so keepers appear in the order the database returns them.
+                // The outfield list, by contrast, is sorted by name.
+                cmd.CommandText = "SELECT Name, Vorname, Trikotnummer FROM TblSpieler WHERE Position = 'GK' AND Anwesend = 1";
+                cmd.Parameters.AddWithValue("@posDE", "Torhüter/ Torwart"); // Deutsche Bezeichnung
+                cmd.Parameters.AddWithValue("@posEN", "Goalkeeper (GK)"); // Englische Bezeichnung
+                cmd.ExecuteNonQuery();
 
-            // The box being opened is skipped, so its own current choice stays selectable. Every
-            // other box that has a selection removes that player from the offer.
-            foreach (ComboBox comboBox in allComboBoxes)
-            {
-                if (comboBox != currentComboBox && comboBox.SelectedItem != null)
+                DataTable data = new DataTable();
+                SqlDataAdapter sda = new SqlDataAdapter(cmd);
+                sda.Fill(data);
+
+                List<string> availableOptions = new List<string>();
+
+                foreach (DataRow row in data.Rows)
                 {
-                    string selectedOption = comboBox.SelectedItem.ToString();
-                    // List.Remove deletes only the first matching entry. If two attending players
-                    // produce identical display text, one of them stays available after the other
-                    // is picked.
-                    availableOptions.Remove(selectedOption);
+                    // The display text has the form "Name Vorname Trikotnummer", for example "Neuer
+                    // Manuel 1". Duplicates are filtered by comparing this exact string, so any change
+                    // to the format must be made in both update methods.
+                    string displayText = row["Name"]?.ToString() + " " + row["Vorname"]?.ToString() + " " + row["Trikotnummer"].ToString();
+                    availableOptions.Add(displayText);
                 }
-            }
 
-            foreach (string option in availableOptions)
+                // The box being opened is skipped, so its own current choice stays selectable. Every
+                // other box that has a selection removes that player from the offer.
+                foreach (ComboBox comboBox in allComboBoxes)
+                {
+                    if (comboBox != currentComboBox && comboBox.SelectedItem != null)
+                    {
+                        string selectedOption = comboBox.SelectedItem.ToString();
+                        // List.Remove deletes only the first matching entry. If two attending players
+                        // produce identical display text, one of them stays available after the other
+                        // is picked.
+                        availableOptions.Remove(selectedOption);
+                    }
+                }
+
+                foreach (string option in availableOptions)
+                {
+                    currentComboBox.Items.Add(option);
+                }
+
+            }
+            finally
             {
-                currentComboBox.Items.Add(option);
+                connection.Close();
             }
-
-            connection.Close();
         }
 
         /// <summary>
@@ -196,52 +202,58 @@ namespace TrainerApp
             currentComboBox.Select();
 
             connection.Open();
-
-            cmd = connection.CreateCommand();
-            cmd.CommandType = CommandType.Text;
-            cmd.CommandText = "Select Name,Vorname,Trikotnummer from TblSpieler where Anwesend=1";
-            // Keepers are filtered out by comparing the control's Name string. Renaming the
-            // goalkeeper control in the designer would therefore let it offer outfield players,
-            // and that change would not be caught at compile time.
-            if (!currentComboBox.Name.Equals("GoalkeeperCombo"))
+            try
             {
-                cmd.CommandText += " AND Position <> 'GK'";
-            }
-            // The ORDER BY must stay at the very end, after the optional position filter.
-            // Otherwise the resulting SQL would be invalid.
-            cmd.CommandText += " order by Name asc";
 
-            cmd.ExecuteNonQuery();
-
-            DataTable data = new DataTable();
-            SqlDataAdapter sda = new SqlDataAdapter(cmd);
-            sda.Fill(data);
-
-            List<string> availableOptions = new List<string>();
-
-            foreach (DataRow row in data.Rows)
-            {
-                string displayText = row["Name"]?.ToString() + " " + row["Vorname"]?.ToString() + " " + row["Trikotnummer"].ToString();
-                availableOptions.Add(displayText);
-            }
-
-            // The same exclusion rule applies as for keepers. A player picked in any other slot
-            // disappears from this list, while this slot's own pick remains.
-            foreach (ComboBox comboBox in allComboBoxes)
-            {
-                if (comboBox != currentComboBox && comboBox.SelectedItem != null)
+                cmd = connection.CreateCommand();
+                cmd.CommandType = CommandType.Text;
+                cmd.CommandText = "Select Name,Vorname,Trikotnummer from TblSpieler where Anwesend=1";
+                // Keepers are filtered out by comparing the control's Name string. Renaming the
+                // goalkeeper control in the designer would therefore let it offer outfield players,
+                // and that change would not be caught at compile time.
+                if (!currentComboBox.Name.Equals("GoalkeeperCombo"))
                 {
-                    string selectedOption = comboBox.SelectedItem.ToString();
-                    availableOptions.Remove(selectedOption);
+                    cmd.CommandText += " AND Position <> 'GK'";
                 }
-            }
+                // The ORDER BY must stay at the very end, after the optional position filter.
+                // Otherwise the resulting SQL would be invalid.
+                cmd.CommandText += " order by Name asc";
 
-            foreach (string option in availableOptions)
+                cmd.ExecuteNonQuery();
+
+                DataTable data = new DataTable();
+                SqlDataAdapter sda = new SqlDataAdapter(cmd);
+                sda.Fill(data);
+
+                List<string> availableOptions = new List<string>();
+
+                foreach (DataRow row in data.Rows)
+                {
+                    string displayText = row["Name"]?.ToString() + " " + row["Vorname"]?.ToString() + " " + row["Trikotnummer"].ToString();
+                    availableOptions.Add(displayText);
+                }
+
+                // The same exclusion rule applies as for keepers. A player picked in any other slot
+                // disappears from this list, while this slot's own pick remains.
+                foreach (ComboBox comboBox in allComboBoxes)
+                {
+                    if (comboBox != currentComboBox && comboBox.SelectedItem != null)
+                    {
+                        string selectedOption = comboBox.SelectedItem.ToString();
+                        availableOptions.Remove(selectedOption);
+                    }
+                }
+
+                foreach (string option in availableOptions)
+                {
+                    currentComboBox.Items.Add(option);
+                }
+
+            }
+            finally
             {
-                currentComboBox.Items.Add(option);
+                connection.Close();
             }
-
-            connection.Close();
         }
 
         //startaufstellung:
