@@ -47,9 +47,10 @@ namespace TrainerApp
 
 
 
-            // This throws if pictureBoxLogo has no image, because DrawImage does not accept a null
-            // image. Printing therefore needs a logo to be loaded first.
-            e.Graphics.DrawImage(pictureBoxLogo.Image, 70, 45, 130, 130);
+            // DrawImage does not accept a null image, so the logo is only drawn when pictureBoxLogo
+            // has one. Without a logo the page prints with that area left empty.
+            if (pictureBoxLogo.Image != null)
+                e.Graphics.DrawImage(pictureBoxLogo.Image, 70, 45, 130, 130);
 
             using (Font f = new Font("Arial", 24, FontStyle.Bold, GraphicsUnit.Point))
             {
