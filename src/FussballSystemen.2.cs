@@ -1857,11 +1857,11 @@ namespace TrainerApp
                 Brushes.Black,
                 new Point(640, 15));
             // The logo is scaled into a 150 by 150 box at (500, 900), whatever its own size, so a
-            // non-square image is stretched. pictureBoxLogo.Image must hold an image here.
-            // DrawImage throws ArgumentNullException for a null image, which ends the print job
-            // with an exception. The box spans x 500 to 650, to the right of the bench columns,
+            // non-square image is stretched. Without a logo the box stays empty. The box spans
+            // x 500 to 650, to the right of the bench columns,
             // and ends at y 1050, above the footer.
-            e.Graphics.DrawImage(pictureBoxLogo.Image, 500, 900, 150, 150);
+            if (pictureBoxLogo.Image != null)
+                e.Graphics.DrawImage(pictureBoxLogo.Image, 500, 900, 150, 150);
             
             // Footer line in 20-point bold, centred in a box from x 250 to 890 and y 1085 to 1135,
             // so its centre is at (570, 1110). Its y range overlaps the last two bench rows (1075

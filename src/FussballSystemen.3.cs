@@ -511,7 +511,8 @@ namespace TrainerApp
             // The logo is scaled to a fixed 120 by 120 area whatever its original size, so images
             // that are not square are stretched. It is drawn last and sits above anything already
             // printed at x 350 to 470, y 850 to 970.
-            e.Graphics.DrawImage(pictureBoxLogo.Image, 350, 850, 120, 120);
+            if (pictureBoxLogo.Image != null)
+                e.Graphics.DrawImage(pictureBoxLogo.Image, 350, 850, 120, 120);
 
 
         }

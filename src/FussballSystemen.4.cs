@@ -428,7 +428,8 @@ namespace TrainerApp
             }
 
             //Logo
-            e.Graphics.DrawImage(pictureBoxLogo.Image, 70, 45, 130, 130);
+            if (pictureBoxLogo.Image != null)
+                e.Graphics.DrawImage(pictureBoxLogo.Image, 70, 45, 130, 130);
 
             //SpielortaktuellVertikal
             using (Font font1 = new Font("Arial", 24, FontStyle.Bold, GraphicsUnit.Point))

@@ -272,10 +272,9 @@ namespace TrainerApp
             //Aufstellung
             e.Graphics.DrawString(label19.Text, new System.Drawing.Font("Arial", Convert.ToInt16(20), System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, new Point(150, 810));
             // The 120 × 120 logo covers x 350..470 and y 850..970, below the size 20 text at y
-            // 810. If the picture box holds no image, Image is null and DrawImage throws
-            // ArgumentNullException. That ends this page's handler after all the text has already
-            // been drawn.
-            e.Graphics.DrawImage(pictureBoxLogo.Image, Convert.ToInt16(350), 850, 120, 120);
+            // 810. If the picture box holds no image, that area stays empty.
+            if (pictureBoxLogo.Image != null)
+                e.Graphics.DrawImage(pictureBoxLogo.Image, Convert.ToInt16(350), 850, 120, 120);
         }
 
 

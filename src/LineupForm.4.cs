@@ -57,7 +57,8 @@ namespace TrainerApp
 
             // The logo is drawn after the title, so where the two overlap the logo covers the
             // text. It occupies 70..200 x 45..175 in the top left corner of the form.
-            e.Graphics.DrawImage(pictureBoxLogo.Image, 70, 45, 130, 130);
+            if (pictureBoxLogo.Image != null)
+                e.Graphics.DrawImage(pictureBoxLogo.Image, 70, 45, 130, 130);
 
 
 

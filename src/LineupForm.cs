@@ -825,7 +825,8 @@ namespace TrainerApp
             e.Graphics.DrawString(lblErgebnis.Text + ": " + txtERG1.Text + lblPunkt.Text + txtERG2.Text, new Font("Arial", 12, FontStyle.Regular), Brushes.Black, new Point(640, 15));
 
             // Vereinslogo
-            e.Graphics.DrawImage(pictureBoxLogo.Image, 500, 900, 150, 150);
+            if (pictureBoxLogo.Image != null)
+                e.Graphics.DrawImage(pictureBoxLogo.Image, 500, 900, 150, 150);
             
 
             // Label19 unten auf der Seite platzieren

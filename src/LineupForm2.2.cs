@@ -298,7 +298,8 @@ namespace TrainerApp
             e.Graphics.DrawString(label19.Text, new Font("Arial", 20, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(45, 810));
 
             //Wappen
-            e.Graphics.DrawImage(pictureBoxLogo.Image, 350, 850, 120, 120);
+            if (pictureBoxLogo.Image != null)
+                e.Graphics.DrawImage(pictureBoxLogo.Image, 350, 850, 120, 120);
            
         }
     }

@@ -63,7 +63,8 @@ namespace TrainerApp
 
             //Vereinslogo            
 
-            e.Graphics.DrawImage(pictureBoxLogo.Image, 70, 45, 130, 130);
+            if (pictureBoxLogo.Image != null)
+                e.Graphics.DrawImage(pictureBoxLogo.Image, 70, 45, 130, 130);
 
 
             //Vertikaler Text mit dem Stadion

@@ -773,9 +773,9 @@ namespace TrainerApp
             e.Graphics.DrawString(lblErgebnis.Text + ": " + txtERG1.Text + lblPunkt.Text + txtERG2.Text, new Font("Arial", 12, FontStyle.Regular), Brushes.Black, new Point(640, 15));
 
             // The logo is scaled into a 150 × 150 square at x 500 to 650, beside the substitute
-            // list. DrawImage throws if pictureBoxLogo holds no image, so a logo must be loaded
-            // before printing.
-            e.Graphics.DrawImage(pictureBoxLogo.Image, 500, 900, 150, 150);
+            // list. Without a logo in pictureBoxLogo the square stays empty.
+            if (pictureBoxLogo.Image != null)
+                e.Graphics.DrawImage(pictureBoxLogo.Image, 500, 900, 150, 150);
 
             using (Font fontliste = new Font("Arial", 20, FontStyle.Bold, GraphicsUnit.Point))
             {

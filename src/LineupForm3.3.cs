@@ -42,7 +42,8 @@ namespace TrainerApp
             }
             // The logo is drawn after the header text and over the background. It is forced into a
             // 130 by 130 square, so a non-square image is distorted.
-            e.Graphics.DrawImage(pictureBoxLogo.Image, 70, 45, 130, 130);
+            if (pictureBoxLogo.Image != null)
+                e.Graphics.DrawImage(pictureBoxLogo.Image, 70, 45, 130, 130);
             using (Font font = new Font("Arial", 24, FontStyle.Bold, GraphicsUnit.Point))
             {
                 // The box is 50 wide and 1200 tall, with the text rotated by DirectionVertical.
@@ -357,7 +358,8 @@ namespace TrainerApp
             for (int i = 0; i < notes.Length; i++)
                 e.Graphics.DrawString(notes[i].Text, new Font("Arial", 10, FontStyle.Regular), Brushes.Black, new Point(45, 1030 + i * 20));
             e.Graphics.DrawString(label19.Text, new Font("Arial", 20, FontStyle.Regular), Brushes.Black, new Point(45, 810));
-            e.Graphics.DrawImage(pictureBoxLogo.Image, 350, 850, 120, 120);
+            if (pictureBoxLogo.Image != null)
+                e.Graphics.DrawImage(pictureBoxLogo.Image, 350, 850, 120, 120);
         }
     }
 }

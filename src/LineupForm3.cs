@@ -783,7 +783,8 @@ namespace TrainerApp
 
             // The logo is forced into a 150 x 150 box at (500,900), which distorts images that are
             // not square. The PictureBox must hold an image when printing starts.
-            e.Graphics.DrawImage(pictureBoxLogo.Image, 500, 900, 150, 150);
+            if (pictureBoxLogo.Image != null)
+                e.Graphics.DrawImage(pictureBoxLogo.Image, 500, 900, 150, 150);
 
             using (System.Drawing.Font fontNummer = new System.Drawing.Font("Arial", 20, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point))
             {

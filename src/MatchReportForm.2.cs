@@ -319,9 +319,9 @@ namespace TrainerApp
 
          
             // The logo fills y 850 to 970, between the title and the notes caption at y 1003.
-            // DrawImage rejects a null image, so the picture box must hold an image when printing
-            // starts.
-            e.Graphics.DrawImage(pictureBoxLogo.Image, 350, 850, 120, 120);
+            // DrawImage rejects a null image, so it is drawn only when the picture box holds one.
+            if (pictureBoxLogo.Image != null)
+                e.Graphics.DrawImage(pictureBoxLogo.Image, 350, 850, 120, 120);
 
 
 

@@ -30,7 +30,8 @@ namespace TrainerApp
                 stringFormat.LineAlignment = StringAlignment.Center;
                 e.Graphics.DrawString(lblNullneuner.Text, font, System.Drawing.Brushes.Black, rect, stringFormat);
             }
-            e.Graphics.DrawImage(pictureBoxLogo.Image, 70, 45, 130, 130);
+            if (pictureBoxLogo.Image != null)
+                e.Graphics.DrawImage(pictureBoxLogo.Image, 70, 45, 130, 130);
             using (System.Drawing.Font font = new System.Drawing.Font("Arial", 24, System.Drawing.FontStyle.Bold, GraphicsUnit.Point))
             {
                 System.Drawing.Rectangle rect = new System.Drawing.Rectangle(740, 0, 50, 1200);

@@ -790,7 +790,8 @@ namespace TrainerApp
             e.Graphics.DrawString("", new Font("Arial", 20, FontStyle.Regular), Brushes.Black, new Point(280, 1050));
 
             // Zeichne das PictureBox-Bild im PrintDocument
-            e.Graphics.DrawImage(pictureBoxLogo.Image, 500, 900, 150, 150);
+            if (pictureBoxLogo.Image != null)
+                e.Graphics.DrawImage(pictureBoxLogo.Image, 500, 900, 150, 150);
             // The footer uses a bold 20-point font centred in a rectangle from x 250 to 890, so
             // its midpoint is x 570. Text wider than 640 units is wrapped or cut by the
             // 50-unit-high rectangle.

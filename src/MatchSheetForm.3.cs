@@ -262,9 +262,10 @@ namespace TrainerApp
             // The 20 point caption starts at y 810, right after the last bench row at 804.
             e.Graphics.DrawString(label19.Text, new Font("Arial", 20, FontStyle.Regular), Brushes.Black, new Point(150, 810));
 
-            // The logo is forced into a 120 by 120 square, so a non-square image is distorted. The
-            // picture box must hold an image, because DrawImage throws on null.
-            e.Graphics.DrawImage(pictureBoxLogo.Image, 350, 850, 120, 120);
+            // The logo is forced into a 120 by 120 square, so a non-square image is distorted.
+            // Without an image in the picture box the square stays empty.
+            if (pictureBoxLogo.Image != null)
+                e.Graphics.DrawImage(pictureBoxLogo.Image, 350, 850, 120, 120);
         }
     }
 }

@@ -811,8 +811,9 @@ namespace TrainerApp
             e.Graphics.DrawString(lblErgebnis.Text + ": " + txtERG1.Text + lblPunkt.Text + txtERG2.Text, new Font("Arial", 12, FontStyle.Regular), Brushes.Black, new Point(640, 15));
 
             // The logo is scaled into a 150x150 square at x 500 to 650 and y 900 to 1050, to the
-            // right of the bench columns. DrawImage throws when the picture box holds no image.
-            e.Graphics.DrawImage(pictureBoxLogo.Image, 500, 900, 150, 150);
+            // right of the bench columns. Nothing is drawn there when the picture box holds no image.
+            if (pictureBoxLogo.Image != null)
+                e.Graphics.DrawImage(pictureBoxLogo.Image, 500, 900, 150, 150);
             // This text uses a larger bold font than the rest of the page, at 20 point.
             using (Font font10 = new Font("Arial", 20, FontStyle.Bold, GraphicsUnit.Point))
             {

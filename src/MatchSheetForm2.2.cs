@@ -268,9 +268,9 @@ namespace TrainerApp
             e.Graphics.DrawString(this.label19.Text, new Font("Arial", 20, FontStyle.Regular), Brushes.Black, new Point(45, 810));
 
             // The logo is stretched into a fixed 120 by 120 box regardless of its own aspect
-            // ratio. If pictureBoxLogo holds no image, DrawImage throws ArgumentNullException and
-            // the page fails.
-            e.Graphics.DrawImage(this.pictureBoxLogo.Image, 350, 850, 120, 120);
+            // ratio. If pictureBoxLogo holds no image, the box stays empty.
+            if (this.pictureBoxLogo.Image != null)
+                e.Graphics.DrawImage(this.pictureBoxLogo.Image, 350, 850, 120, 120);
         }
     }
 }

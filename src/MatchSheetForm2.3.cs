@@ -57,9 +57,10 @@ namespace TrainerApp
             }
 
 
-            // Logo at 70,45, scaled to a 130 x 130 square whatever its own size. DrawImage throws
-            // if pictureBoxLogo.Image is null, so a logo must be loaded before printing.
-            e.Graphics.DrawImage(pictureBoxLogo.Image, 70, 45, 130, 130);
+            // Logo at 70,45, scaled to a 130 x 130 square whatever its own size, when
+            // pictureBoxLogo holds one.
+            if (pictureBoxLogo.Image != null)
+                e.Graphics.DrawImage(pictureBoxLogo.Image, 70, 45, 130, 130);
 
 
 
