@@ -27,12 +27,15 @@ namespace TrainerApp
                         connection.Open();
                         cmd = BuildMatchUpdateCommand();
                         cmd.ExecuteNonQuery();
-                        connection.Close();
                         LanguageHelper.ShowInfo("Msg_DatenAktualisiert");
                     }
                     catch (Exception ex)
                     {
                         LanguageHelper.ShowError(ex.Message);
+                    }
+                    finally
+                    {
+                        connection.Close();
                     }
                 }
                 else
@@ -63,12 +66,15 @@ namespace TrainerApp
                         cmd1.Parameters.AddWithValue("@STR", LeftStrikerCombo.Text);
                         cmd1.Parameters.AddWithValue("@StatistikNr", txtStatistikNr.Text);
                         cmd1.ExecuteNonQuery();
-                        connection.Close();
                         LanguageHelper.ShowInfo("Msg_DatenAktualisiert");
                     }
                     catch (Exception ex)
                     {
                         LanguageHelper.ShowError(ex.Message);
+                    }
+                    finally
+                    {
+                        connection.Close();
                     }
                 }
             }
