@@ -751,10 +751,13 @@ namespace TrainerApp
             // separator label's text, then the second score. For example, "3", ":" and "1" print
             // as "3:1".
             e.Graphics.DrawString(lblErgebnis.Text + ": " + txtERG1.Text + lblPunkt.Text + txtERG2.Text, new Font("Arial", 12f, FontStyle.Regular), Brushes.Black, new Point(640, 15));
-            // DrawImage throws ArgumentNullException when the image is null, so a logo has to be
-            // loaded before printing. The logo fills x 500–650, y 900–1050, beside the lower bench
+            // DrawImage throws ArgumentNullException when the image is null, so the logo is drawn
+            // only when one is loaded. The logo fills x 500–650, y 900–1050, beside the lower bench
             // rows and above the caption.
-            e.Graphics.DrawImage(pictureBoxLogo.Image, 500, 900, 150, 150);
+            if (pictureBoxLogo.Image != null)
+            {
+                e.Graphics.DrawImage(pictureBoxLogo.Image, 500, 900, 150, 150);
+            }
             using (Font font12 = new Font("Arial", 20f, FontStyle.Bold, GraphicsUnit.Point))
             {
                 // The caption band from y 1085 to 1135 starts just below the logo's bottom edge at
