@@ -93,11 +93,23 @@ namespace TrainerApp
 
             if (dr == DialogResult.Yes)
             {
-                con.Open();
-                cmd = new SqlCommand("Delete From TblSaison where Id = @Id", con);
-                cmd.Parameters.AddWithValue("@Id", txtId.Text);
-                cmd.ExecuteNonQuery();
-                con.Close();
+                try
+                {
+                    con.Open();
+                    cmd = new SqlCommand("Delete From TblSaison where Id = @Id", con);
+                    cmd.Parameters.AddWithValue("@Id", txtId.Text);
+                    cmd.ExecuteNonQuery();
+                    con.Close();
+                }
+                catch (Exception ex)
+                {
+                    LanguageHelper.ShowError(ex.Message);
+                    return;
+                }
+                finally
+                {
+                    con.Close();
+                }
                 LanguageHelper.ShowInfo("Msg_DeleteSuccess");
 
                 FillGrid();
@@ -160,6 +172,10 @@ namespace TrainerApp
             {
                 LanguageHelper.ShowError(ex.Message);
             }
+            finally
+            {
+                con.Close();
+            }
         }
 
         // ---------------- Textboxen „löschen" ------------------------
@@ -192,6 +208,10 @@ namespace TrainerApp
             catch (Exception ex)
             {
                 LanguageHelper.ShowError(ex.Message);
+            }
+            finally
+            {
+                con.Close();
             }
         }
 
