@@ -10,7 +10,7 @@ namespace TrainerApp
 {
     /// <summary>
     /// Post-match analysis in TblSpielanalyse. Spiele fills the match for a new one, or loads a
-    /// saved one by Spielanalyse_Nr, which is the match's Id (Spiele looks it up with the Id).
+    /// saved one by Spielanalyse_Nr, which is the match's Id (Spiele looks it up by the row's Spielanalyse_Nr).
     /// </summary>
     public class Spielanalyse : Form
     {

@@ -1695,7 +1695,7 @@ namespace TrainerApp
                     {
                         command.CommandType = CommandType.Text;
                         command.Connection = connection;
-                        command.Parameters.AddWithValue("@SpielanalyseNr", txtId.Text);
+                        command.Parameters.AddWithValue("@SpielanalyseNr", dataGridView1.Rows[rowIndex].Cells[11].Value.ToString());
                         SqlDataAdapter adapter = new SqlDataAdapter(command);
                         DataSet ds = new DataSet();
                         adapter.Fill(ds);
@@ -1703,7 +1703,11 @@ namespace TrainerApp
                         connection.Open();
                         using (SqlDataReader reader = command.ExecuteReader())
                         {
-                            reader.Read();
+                            if (!reader.Read())
+                            {
+                                LanguageHelper.ShowError("Msg_SpieldatenNichtGeladen");
+                                return;
+                            }
                             spielanalyse.dateTimePicker1.Text = reader["Datum"].ToString();
                             spielanalyse.txtOrt.Text = reader["Ort"].ToString();
                             spielanalyse.txtGegner.Text = reader["Gegner"].ToString();
@@ -2044,7 +2048,8 @@ namespace TrainerApp
                 dataGridView1.ClearSelection();
                 dataGridView1.Rows[e.RowIndex].Selected = true;
                 // ColumnIndex can be -1 for a row-header click, which would make Cells[-1] throw.
-                dataGridView1.CurrentCell = dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                if (e.ColumnIndex >= 0)
+                    dataGridView1.CurrentCell = dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex];
 
 
                 rowIndex = e.RowIndex;
