@@ -123,6 +123,11 @@ namespace TrainerApp
             {
                 components.Dispose();
             }
+            if (disposing && cryrpt != null)
+            {
+                cryrpt.Close();
+                cryrpt.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -24,6 +24,9 @@ namespace CrystalDecisions.CrystalReports.Engine
             Tables = new List<DataTable>();
         }
 
+        /// <summary>Unloads the report and the data it was given.</summary>
+        public void Close() => Load("");
+
         public void SetDataSource(DataSet dataSet) => Tables = dataSet.Tables.Cast<DataTable>().ToList();
 
         public void SetDataSource(DataTable dataTable) => Tables = new List<DataTable> { dataTable };
