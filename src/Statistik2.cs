@@ -73,7 +73,10 @@ namespace TrainerApp
                                     // below reports both.
                                     using (MemoryStream ms = new MemoryStream((byte[])myReader["Logo"]))
                                     {
-                                        pictureBoxLogo.Image = new Bitmap(ms);
+                                        using (Bitmap tmp = new Bitmap(ms))
+                                        {
+                                            pictureBoxLogo.Image = new Bitmap(tmp);
+                                        }
                                     }
                                 }
                                 else
