@@ -182,6 +182,8 @@ namespace TrainerApp
             {
                 string selectedFormation = systemSelector.SelectedItem.ToString();
             }
+
+            SaveCurrentState();
         }
 
         public class Player
@@ -804,14 +806,12 @@ namespace TrainerApp
 
         private Point[] CalculateTrianglePoints(Point start, Point end)
         {
-            int width = Math.Abs(end.X - start.X);
-            int height = Math.Abs(end.Y - start.Y);
-            // The apex sits on the start row, offset by half the absolute width. The base lies on
-            // the end row. For example, start (100,50) and end (200,150) give an apex at (150,50)
-            // and a base from (200,150) to (100,150).
+            // The apex sits on the start row, midway between the start and end columns. The base
+            // lies on the end row. For example, start (100,50) and end (200,150) give an apex at
+            // (150,50) and a base from (200,150) to (100,150).
             return new[]
             {
-            new Point(start.X + width / 2, start.Y),  // Oben mitte
+            new Point(start.X + (end.X - start.X) / 2, start.Y),  // Oben mitte
             new Point(end.X, end.Y),                  // Unten rechts
             new Point(start.X, end.Y)                 // Unten links
         };
@@ -1093,7 +1093,8 @@ namespace TrainerApp
                     // The new bitmap is shown and given a new Graphics before the old canvas is
                     // disposed, so the PictureBox never holds a disposed image.
                     var oldCanvas = canvas;
-                    canvas = new Bitmap(mem);
+                    using (Bitmap loaded = new Bitmap(mem))
+                        canvas = new Bitmap(loaded);
                     pictureBox.Image = canvas;
                     graphics = Graphics.FromImage(canvas);
                     oldCanvas?.Dispose();
@@ -1129,6 +1130,7 @@ namespace TrainerApp
 
                     currentTool = ToolType.Line;
                     SaveState();
+                    SaveCurrentState();
                 }
                 catch (Exception ex)
                 {
