@@ -125,6 +125,8 @@ namespace TrainerApp.Tests
 
             // goals entered for this match (as Ergebnis stores them)
             TestDb.Exec("INSERT INTO TblTore (Spiel_Id, Name, Tor, Gegner, Saison, Ort) VALUES (@p0, 'Keeper Karl', 1, 'SV Nord', '2025/26', 'H')", id);
+            // and one of another match whose Id starts with the same digits
+            TestDb.Exec("INSERT INTO TblTore (Spiel_Id, Name, Tor, Gegner, Saison, Ort) VALUES (@p0, 'Abwehr Anton', 1, 'SV Nord', '2025/26', 'H')", id * 10);
             DataRow data = Row(id);
             var load = new Dictionary<string, string>
             {
@@ -147,6 +149,10 @@ namespace TrainerApp.Tests
                 Assert.Equal("3", C<TextBox>(f, "txtPunkte").Text);
                 Assert.True(C<Button>(f, "btnTorschutzeEingabe").Visible);
 
+                // a result that is no number fails this update only, not the next one
+                Set(f, "txtERG1", "x");
+                C<Button>(f, "btnAkt").PerformClick();
+                Assert.NotEqual(Msg("Msg_DatenAktualisiert"), dialogs.Last);
                 Set(f, w.Sub, "75'"); Set(f, "txtNotiz", "Gut gespielt"); Set(f, "txtERG1", "1");
                 Pick(f, w.Field, "Zweiter Zoe 5");
                 C<Button>(f, "btnAkt").PerformClick();

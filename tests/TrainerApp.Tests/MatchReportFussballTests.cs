@@ -224,6 +224,7 @@ namespace TrainerApp.Tests
                 Assert.Equal(id.ToString(), saved["Statistik_Nr"].ToString());
                 Assert.Equal(Back, TestDb.Scalar("SELECT INVL FROM TblStatistik WHERE SpielId = @p0 AND Statistik_Nr = @p0", id.ToString()));
                 TestDb.Exec("INSERT INTO TblTore (Spiel_Id, Name, Tor, Gegner, Saison, Ort) VALUES (@p0, 'Abwehr Anton', 2, 'FC Nord', '2025/26', 'H')", id);
+                TestDb.Exec("INSERT INTO TblTore (Spiel_Id, Name, Tor, Gegner, Saison, Ort) VALUES (@p0, 'Mitte Max', 1, 'FC Nord', '2025/26', 'H')", id * 10);
 
                 OpenFromArchive<FussballSystemen>(id, f =>
                 {
@@ -232,6 +233,9 @@ namespace TrainerApp.Tests
                     Assert.Equal(Back, Ui.Get<ComboBox>(f, slot3Box).Text);
                     Assert.Equal("3", f.txtPunkte.Text);
                     Assert.Equal(new[] { "Abwehr Anton 2" }, f.listBox1.Items.Cast<string>());
+                    f.txtERG1.Text = "x";   // a result that is no number fails this update only
+                    Ui.Get<Button>(f, "btnAkt").PerformClick();
+                    f.txtERG1.Text = "2";
                     Ui.Get<ComboBox>(f, slot3Box).Text = Mid;
                     Ui.Get<ComboBox>(f, "cbHeimAusw").Text = "A";   // the home side won 2:1
                     Ui.Get<Button>(f, "btnAkt").PerformClick();

@@ -93,6 +93,7 @@ namespace TrainerApp.Tests
                 Assert.Equal(game[Cols[i]], stat[statCols[i]]);
 
             TestDb.Exec("INSERT INTO TblTore (Spiel_Id, Name, Tor, Gegner, Saison, Ort) VALUES (@p0,'SpielerB Vor 2',1,'FC Nord','2025/26','H')", id);
+            TestDb.Exec("INSERT INTO TblTore (Spiel_Id, Name, Tor, Gegner, Saison, Ort) VALUES (@p0,'SpielerC Vor 3',1,'FC Nord','2025/26','H')", id * 10);
             string changed = null;
             using (var dialogs = new Dialogs())
             using (new OnOpen(FormName(system), f =>
@@ -105,6 +106,8 @@ namespace TrainerApp.Tests
                 Assert.Equal("1", Ui.Get<ComboBox>(f, "cbST_Tore").Text);
                 Assert.Equal(new object[] { "SpielerB Vor 2 1" }, Ui.Get<ListBox>(f, "listBox1").Items.Cast<object>().ToArray());
                 Assert.Equal("3", Ui.Get<TextBox>(f, "txtPunkte").Text);
+                Ui.Get<TextBox>(f, "txtERG1").Text = "x";   // a result that is no number fails this update only
+                Ui.Get<Button>(f, "btnAkt").PerformClick();
                 changed = Pick(f, slots[10]);
                 Ui.Get<TextBox>(f, "txtERG1").Text = "1";
                 Ui.Get<Button>(f, "btnAkt").PerformClick();

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -21,6 +22,18 @@ namespace TrainerApp.Tests
             using (var board = Ui.Show(new TaktiktafelnTT()))
             {
                 Assert.Equal("Taktiktafel", board.Text);
+                // the first line drawn on the empty field can be undone
+                Func<Color> middle = () => Ui.Get<Bitmap>(board, "canvas").GetPixel(100, 100);
+                Color empty = middle();
+                Mouse(board, "pictureBox_MouseDown_1", new Point(50, 50));
+                Mouse(board, "pictureBox_MouseMove_1", new Point(150, 150));
+                Mouse(board, "pictureBox_MouseUp_1", new Point(150, 150));
+                Assert.NotEqual(empty, middle());
+                board.Controls.OfType<Button>().Single(b => b.Text == "↩").PerformClick();
+                Assert.Equal(empty, middle());
+                // a triangle dragged from right to left keeps its apex above the middle of its base
+                Assert.Equal(new Point(150, 50), ((Point[])Ui.Call(board, "CalculateTrianglePoints", new Point(200, 50), new Point(100, 150)))[0]);
+
                 Ui.Get<ComboBox>(board, "systemSelector").SelectedItem = "4-4-2";
                 var keeper = Ui.Get<List<TaktiktafelnTT.Player>>(board, "players")[0];
                 Point from = keeper.Position, to = new Point(from.X + 40, from.Y - 60);
