@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace TrainerApp
 {
-    // Designer half of the 3-5-2 line-up window (MatchReportForm.Designer.cs holds print code).
+    // Designer half of the 3-5-2 line-up window (MatchReportForm.PrintSheet3.cs holds the third print sheet).
     public partial class MatchReportForm : Form
     {
         private IContainer components;
