@@ -37,9 +37,9 @@ namespace TrainerApp
                     LanguageHelper.ShowInfo("Msg_DatenAktualisiert");
 
                 }
-                catch (Exception jj)
+                catch (Exception ex)
                 {
-                    LanguageHelper.ShowError(jj.Message);
+                    LanguageHelper.ShowError(ex.Message);
 
                 }
                 finally
@@ -86,9 +86,9 @@ namespace TrainerApp
                     LanguageHelper.ShowInfo("Msg_DatenAktualisiert");
 
                 }
-                catch (Exception jj)
+                catch (Exception ex)
                 {
-                    LanguageHelper.ShowError(jj.Message);
+                    LanguageHelper.ShowError(ex.Message);
 
                 }
                 finally

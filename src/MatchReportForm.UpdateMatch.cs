@@ -41,11 +41,11 @@ namespace TrainerApp
                         LanguageHelper.ShowInfo("Msg_DatenAktualisiert");
 
                     }
-                    catch (Exception jj)
+                    catch (Exception ex)
                     {
                         // Any database or conversion error is shown as its message text, and the
                         // record stays as the last successful update left it.
-                        LanguageHelper.ShowError(jj.Message);
+                        LanguageHelper.ShowError(ex.Message);
                     }
                     finally
                     {
@@ -85,9 +85,9 @@ namespace TrainerApp
                         LanguageHelper.ShowInfo("Msg_DatenAktualisiert");
 
                     }
-                    catch (Exception jj)
+                    catch (Exception ex)
                     {
-                        LanguageHelper.ShowError(jj.Message);
+                        LanguageHelper.ShowError(ex.Message);
                     }
                     finally
                     {

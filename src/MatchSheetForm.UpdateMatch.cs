@@ -170,12 +170,12 @@ namespace TrainerApp
                     dbConnection.Close();
                     LanguageHelper.ShowInfo("Msg_DatenAktualisiert");
                 }
-                catch (Exception jj)
+                catch (Exception ex)
                 {
                     // Any failure, from opening the connection through the update, ends here. Only
                     // the message is shown, and the form keeps its entries, so the user can
                     // correct them and click again.
-                    LanguageHelper.ShowError(jj.Message);
+                    LanguageHelper.ShowError(ex.Message);
                 }
                 finally
                 {
@@ -327,9 +327,9 @@ namespace TrainerApp
                     LanguageHelper.ShowInfo("Msg_DatenAktualisiert");
                 }
 
-                catch (Exception ka)
+                catch (Exception ex)
                 {
-                    LanguageHelper.ShowError(ka.Message);
+                    LanguageHelper.ShowError(ex.Message);
                 }
                 finally
                 {
