@@ -187,11 +187,11 @@ namespace TrainerApp {
 
         private SqlCommand cmd;
         /// <summary>
-        /// goalkeeperQuery holds the TblStatistik lineup update, which writes all eleven starting
-        /// slots, not only TW. Both command fields get a new SqlCommand on every save, so their
+        /// statisticsCommand holds the TblStatistik lineup update, which writes all eleven starting
+        /// slots. Both command fields get a new SqlCommand on every save, so their
         /// parameter collections start empty each time.
         /// </summary>
-        private SqlCommand goalkeeperQuery;
+        private SqlCommand statisticsCommand;
 
         /// <summary>
         /// Saves the match loaded from the archive back to TblSpiele. For matches with a statistics
@@ -588,26 +588,26 @@ namespace TrainerApp {
                     // only the error message appears. Only the eleven starting slots go to
                     // TblStatistik; bench, substitutions, goals, notes and match figures are not
                     // written there.
-                    goalkeeperQuery = new SqlCommand("UPDATE TblStatistik SET TW=@TW, AVL=@AVL,INVL=@INVL, INVR=@INVR, AVR=@AVR, ASL=@ASL,  MTFL=@MTFL, MTFR=@MTFR, ASR=@ASR,STL=@STL,STR=@STR where Statistik_Nr=@StatistikNr ", con);
+                    statisticsCommand = new SqlCommand("UPDATE TblStatistik SET TW=@TW, AVL=@AVL,INVL=@INVL, INVR=@INVR, AVR=@AVR, ASL=@ASL,  MTFL=@MTFL, MTFR=@MTFR, ASR=@ASR,STL=@STL,STR=@STR where Statistik_Nr=@StatistikNr ", con);
                     // TblStatistik columns take the slots in the same order as TblSpiele: TW is
                     // slot 1, AVL 2, INVL 3, INVR 4, AVR 5, ASL 6, MTFL 7, MTFR 8, ASR 9, STL 10,
                     // STR 11. The column names differ between the two tables, so moving a player
                     // between slots means changing both statements.
-                    goalkeeperQuery.Parameters.AddWithValue("@TW", cbP3232Tow.Text);
-                    goalkeeperQuery.Parameters.AddWithValue("@AVL", cbP3232INVL.Text);
-                    goalkeeperQuery.Parameters.AddWithValue("@INVL", cbP3232ZDM.Text);
-                    goalkeeperQuery.Parameters.AddWithValue("@INVR", cbP3232INVR.Text);
-                    goalkeeperQuery.Parameters.AddWithValue("@AVR", cbP3232ZML.Text);
-                    goalkeeperQuery.Parameters.AddWithValue("@ASL", cbP3232ZMR.Text);
-                    goalkeeperQuery.Parameters.AddWithValue("@MTFL", cbP3232LA.Text);
-                    goalkeeperQuery.Parameters.AddWithValue("@MTFR", cbP3232ZOM.Text);
-                    goalkeeperQuery.Parameters.AddWithValue("@ASR", cbP3232RA.Text);
-                    goalkeeperQuery.Parameters.AddWithValue("@STL", cbP3232LST.Text);
-                    goalkeeperQuery.Parameters.AddWithValue("@STR", cbP3232RST.Text);
+                    statisticsCommand.Parameters.AddWithValue("@TW", cbP3232Tow.Text);
+                    statisticsCommand.Parameters.AddWithValue("@AVL", cbP3232INVL.Text);
+                    statisticsCommand.Parameters.AddWithValue("@INVL", cbP3232ZDM.Text);
+                    statisticsCommand.Parameters.AddWithValue("@INVR", cbP3232INVR.Text);
+                    statisticsCommand.Parameters.AddWithValue("@AVR", cbP3232ZML.Text);
+                    statisticsCommand.Parameters.AddWithValue("@ASL", cbP3232ZMR.Text);
+                    statisticsCommand.Parameters.AddWithValue("@MTFL", cbP3232LA.Text);
+                    statisticsCommand.Parameters.AddWithValue("@MTFR", cbP3232ZOM.Text);
+                    statisticsCommand.Parameters.AddWithValue("@ASR", cbP3232RA.Text);
+                    statisticsCommand.Parameters.AddWithValue("@STL", cbP3232LST.Text);
+                    statisticsCommand.Parameters.AddWithValue("@STR", cbP3232RST.Text);
                     // Bound as the same text that was parsed as Int32 in the branch condition;
                     // rows are matched on Statistik_Nr.
-                    goalkeeperQuery.Parameters.AddWithValue("@StatistikNr", txtStatistikNr.Text);
-                    goalkeeperQuery.ExecuteNonQuery();
+                    statisticsCommand.Parameters.AddWithValue("@StatistikNr", txtStatistikNr.Text);
+                    statisticsCommand.ExecuteNonQuery();
                     con.Close();
                     LanguageHelper.ShowInfo("Msg_DatenAktualisiert");
                 } catch (Exception ex) {
@@ -723,20 +723,20 @@ namespace TrainerApp {
                     // Same slot order as the TblSpiele statement of this branch, filled from the
                     // 3-4-3 controls: slot 3 is ZM6 into INVL, slot 5 is AL into AVR, slot 10 is
                     // ST into STL.
-                    goalkeeperQuery = new SqlCommand("UPDATE TblStatistik SET TW=@TW, AVL=@AVL,INVL=@INVL, INVR=@INVR, AVR=@AVR, ASL=@ASL,  MTFL=@MTFL, MTFR=@MTFR, ASR=@ASR,STL=@STL,STR=@STR where Statistik_Nr=@StatistikNr ", con);
-                    goalkeeperQuery.Parameters.AddWithValue("@TW", cbP343Tow.Text);
-                    goalkeeperQuery.Parameters.AddWithValue("@AVL", cbP343INVL.Text);
-                    goalkeeperQuery.Parameters.AddWithValue("@INVL", cbP343ZM6.Text);
-                    goalkeeperQuery.Parameters.AddWithValue("@INVR", cbP343INVR.Text);
-                    goalkeeperQuery.Parameters.AddWithValue("@AVR", cbP343AL.Text);
-                    goalkeeperQuery.Parameters.AddWithValue("@ASL", cbP343MTFL.Text);
-                    goalkeeperQuery.Parameters.AddWithValue("@MTFL", cbP343MTFR.Text);
-                    goalkeeperQuery.Parameters.AddWithValue("@MTFR", cbP343AR.Text);
-                    goalkeeperQuery.Parameters.AddWithValue("@ASR", cbP343STL.Text);
-                    goalkeeperQuery.Parameters.AddWithValue("@STL", cbP343ST.Text);
-                    goalkeeperQuery.Parameters.AddWithValue("@STR", cbP343STR.Text);
-                    goalkeeperQuery.Parameters.AddWithValue("@StatistikNr", txtStatistikNr.Text);
-                    goalkeeperQuery.ExecuteNonQuery();
+                    statisticsCommand = new SqlCommand("UPDATE TblStatistik SET TW=@TW, AVL=@AVL,INVL=@INVL, INVR=@INVR, AVR=@AVR, ASL=@ASL,  MTFL=@MTFL, MTFR=@MTFR, ASR=@ASR,STL=@STL,STR=@STR where Statistik_Nr=@StatistikNr ", con);
+                    statisticsCommand.Parameters.AddWithValue("@TW", cbP343Tow.Text);
+                    statisticsCommand.Parameters.AddWithValue("@AVL", cbP343INVL.Text);
+                    statisticsCommand.Parameters.AddWithValue("@INVL", cbP343ZM6.Text);
+                    statisticsCommand.Parameters.AddWithValue("@INVR", cbP343INVR.Text);
+                    statisticsCommand.Parameters.AddWithValue("@AVR", cbP343AL.Text);
+                    statisticsCommand.Parameters.AddWithValue("@ASL", cbP343MTFL.Text);
+                    statisticsCommand.Parameters.AddWithValue("@MTFL", cbP343MTFR.Text);
+                    statisticsCommand.Parameters.AddWithValue("@MTFR", cbP343AR.Text);
+                    statisticsCommand.Parameters.AddWithValue("@ASR", cbP343STL.Text);
+                    statisticsCommand.Parameters.AddWithValue("@STL", cbP343ST.Text);
+                    statisticsCommand.Parameters.AddWithValue("@STR", cbP343STR.Text);
+                    statisticsCommand.Parameters.AddWithValue("@StatistikNr", txtStatistikNr.Text);
+                    statisticsCommand.ExecuteNonQuery();
                     con.Close();
                     LanguageHelper.ShowInfo("Msg_DatenAktualisiert");
                 } catch (Exception ex) {
