@@ -161,7 +161,7 @@ namespace TrainerApp
         public void Ballbesitz_Load(object sender, EventArgs e)
         {
             ProzentSum();
-            Label19();
+            LoadClubData();
             // If rb1HZ was not checked yet, this fires rb1HZ_CheckedChanged, which writes the time
             // columns and resets both stopwatches. Spiele then writes the match row.
             rb1HZ.Checked = true;
@@ -318,7 +318,7 @@ namespace TrainerApp
         /// Shows the Vereinsname of the TblTable row with the highest Id. With no rows, the label
         /// reads "Vereinsname".
         /// </summary>
-        public void Label19()
+        public void LoadClubData()
         {
             try
             {

@@ -12,7 +12,7 @@ namespace TrainerApp
 {
     /// <summary>
     /// Club data (TblTable: Vereinsname, Spitzname, Stadion, Adresse, Logo). Every reader
-    /// (Form1.Label19, the line-up forms, Statistik2) takes the row with the highest Id and reads
+    /// (Form1.LoadClubData, the line-up forms, Statistik2) takes the row with the highest Id and reads
     /// Logo as byte[]; Form1 reloads name and logo when this window closes.
     /// </summary>
     public class Einstellung : Form

@@ -42,9 +42,9 @@ namespace TrainerApp
             // texts it lists. Items not assigned there, such as languageToolStripMenuItem,
             // btnLanguage and the labels, keep the designer text.
             ApplyLanguage();        // alle Menü-Texte
-            // Label19 catches its own exceptions, so a database failure here still lets the
+            // LoadClubData catches its own exceptions, so a database failure here still lets the
             // settings load and the update check run.
-            Label19();              // Logo + Vereinsname
+            LoadClubData();              // Logo + Vereinsname
             AppSettings.LoadSettings();
             UpdateService.CheckForUpdates(this);
         }
@@ -125,7 +125,7 @@ namespace TrainerApp
 
         // ------------------------------------------------------------------ //
 
-        public void Label19()
+        public void LoadClubData()
         {
             try
             {
@@ -197,7 +197,7 @@ namespace TrainerApp
         {
             // Runs after the club-data dialog closes, so a newly saved logo or name appears
             // without a restart.
-            Label19();    // neues Logo direkt sichtbar
+            LoadClubData();    // neues Logo direkt sichtbar
         }
 
         private void spielToolStripMenuItem_Click(object sender, EventArgs e)

@@ -14,7 +14,7 @@ namespace TrainerApp
         /// recently added club entry is ever displayed. With no row at all, the labels get their
         /// placeholder captions and the logo gets the default image.
         /// </summary>
-        public void Label19()
+        public void LoadClubData()
         {
             try
             {

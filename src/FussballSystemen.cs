@@ -135,7 +135,7 @@ namespace TrainerApp
 				this.comboBox12.ForeColor = Color.Black;
 				this.comboBox13.ForeColor = Color.Black;
 			}
-			this.Label19();
+			this.LoadClubData();
 			this.Tore();
 			this.Punkte();
 		}

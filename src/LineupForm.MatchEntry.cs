@@ -15,7 +15,7 @@ namespace TrainerApp
         /// Loads the club header (name, nickname, stadium, address and logo) from TblTable. Any
         /// database error is shown as a message instead of being thrown.
         /// </summary>
-        public void Label19()
+        public void LoadClubData()
         {
             try
             {

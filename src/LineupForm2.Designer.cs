@@ -38,7 +38,7 @@ namespace TrainerApp
                 comboBox12.ForeColor = Color.Black;
                 comboBox13.ForeColor = Color.Black;
             }
-            Label19();
+            LoadClubData();
             Tore();
             Punkte();
         }

@@ -17,7 +17,7 @@ namespace TrainerApp
         /// row of a descending read is used. With no rows, the labels show their field names and
         /// the logo shows the keinbild placeholder.
         /// </summary>
-        public void Label19()
+        public void LoadClubData()
         {
             try
             {

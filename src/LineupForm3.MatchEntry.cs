@@ -11,7 +11,7 @@ namespace TrainerApp
     public partial class LineupForm3 : Form
     {
         // Methode zum Laden des ersten Eintrags aus der Datenbank
-        public void Label19()
+        public void LoadClubData()
         {
             try
             {

@@ -31,7 +31,7 @@ namespace TrainerApp
             }
             // These three run on every load, after the visibility and colour setup above, whether
             // or not the lineup is saved.
-            Label19();
+            LoadClubData();
             Tore();
             Punkte();
         }

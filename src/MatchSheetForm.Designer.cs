@@ -46,7 +46,7 @@ namespace TrainerApp
                 comboBox12.ForeColor = Color.Black;
                 comboBox13.ForeColor = Color.Black;
             }
-            Label19();
+            LoadClubData();
             Tore();
             Punkte();
         }

@@ -16,7 +16,7 @@ namespace TrainerApp
         /// empty, placeholder texts and the keinbild resource are shown. Any database error is
         /// shown as a message and leaves the labels as they were.
         /// </summary>
-        public void Label19()
+        public void LoadClubData()
         {
             try
             {

@@ -16,7 +16,7 @@ namespace TrainerApp
         /// Fills the club header from TblTable. Because of ORDER BY Id desc and a single Read, only
         /// the row with the highest Id is shown, and any other rows are ignored.
         /// </summary>
-        public void Label19()
+        public void LoadClubData()
         {
             try
             {
@@ -110,7 +110,7 @@ namespace TrainerApp
                 comboBox13.ForeColor = Color.Black;
             }
             // The header, goals and points are loaded each time the form loads.
-            Label19();
+            LoadClubData();
             Tore();
             Punkte();
         }

@@ -36,10 +36,10 @@ namespace TrainerApp
 
         private void Statistik2_Load(object sender, EventArgs e)
         {
-            Label19();
+            LoadClubData();
         }
 
-        public void Label19()
+        public void LoadClubData()
         {
             try
             {

@@ -121,7 +121,7 @@ namespace TrainerApp.Tests
                 Ui.Call(form, "LogoLaden", file);
                 Click(form, "BtnStammSpeichern");
 
-                // as Form1.Label19 and the line-up forms read it: newest row, Logo as byte[]
+                // as Form1.LoadClubData and the line-up forms read it: newest row, Logo as byte[]
                 DataTable dt = TestDb.Query("SELECT Vereinsname, Logo FROM TblTable ORDER BY Id desc");
                 Assert.Equal("FC Test", dt.Rows[0]["Vereinsname"]);
                 Assert.Equal(File.ReadAllBytes(file), (byte[])dt.Rows[0]["Logo"]);
@@ -137,7 +137,7 @@ namespace TrainerApp.Tests
             using (new Dialogs(DialogResult.OK))
             using (var main = new Form1())
             {
-                main.Label19();
+                main.LoadClubData();
                 Assert.Equal("FC Neu", Ui.Get<Label>(main, "lblName").Text);
                 Assert.Equal(new Size(32, 20), Ui.Get<PictureBox>(main, "pictureBoxLogo").Image.Size);
             }
