@@ -55,7 +55,7 @@ namespace TrainerApp
                                     }
                                 }
                                 else
-                                    pictureBoxLogo.Image = (Image)Properties.Resources.keinbild;
+                                    pictureBoxLogo.Image = Properties.Resources.keinbild;
                             }
                             else
                             {
@@ -63,7 +63,7 @@ namespace TrainerApp
                                 lblNullneuner.Text = "Spitzname";
                                 lblStadion.Text = "Stadion";
                                 lblAdresse.Text = "Adresse";
-                                pictureBoxLogo.Image = (Image)Properties.Resources.keinbild;
+                                pictureBoxLogo.Image = Properties.Resources.keinbild;
                             }
                         }
                     }
