@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TrainerApp.Tests
 {
-    /// <summary>Match archive (issue 8): Spiele and the windows it opens.</summary>
+    /// <summary>Match archive: Spiele and the windows it opens.</summary>
     public class MatchArchiveTests
     {
         /// <summary>Two seasons of matches as the line-up windows store them (dates 'yyyy-MM-dd').</summary>
