@@ -36,10 +36,10 @@ namespace TrainerApp
 
         private void Statistik2_Load(object sender, EventArgs e)
         {
-            Label19();
+            LoadClubData();
         }
 
-        public void Label19()
+        public void LoadClubData()
         {
             try
             {
@@ -73,7 +73,10 @@ namespace TrainerApp
                                     // below reports both.
                                     using (MemoryStream ms = new MemoryStream((byte[])myReader["Logo"]))
                                     {
-                                        pictureBoxLogo.Image = new Bitmap(ms);
+                                        using (Bitmap tmp = new Bitmap(ms))
+                                        {
+                                            pictureBoxLogo.Image = new Bitmap(tmp);
+                                        }
                                     }
                                 }
                                 else
