@@ -46,12 +46,14 @@ namespace TrainerApp
                                 if (dataReader["Logo"] != DBNull.Value)
                                 {
                                     using (MemoryStream memoryStream = new MemoryStream((byte[])dataReader["Logo"]))
+                                    using (Bitmap tmp = new Bitmap((Stream)memoryStream))
                                     {
                                         // The Bitmap is built from the bytes read from the
                                         // database. Any byte content that is not a valid image
                                         // makes the constructor throw, and the catch below reports
-                                        // it.
-                                        pictureBoxLogo.Image = (Image)new Bitmap((Stream)memoryStream);
+                                        // it. The copy keeps no tie to the stream, which is
+                                        // disposed once this block ends.
+                                        pictureBoxLogo.Image = new Bitmap(tmp);
                                     }
                                 }
                                 else
