@@ -19,7 +19,7 @@ namespace TrainerApp
         private Stack<Bitmap> undoStack = new Stack<Bitmap>();
         /// <summary>
         /// PNG-encoded canvas states used by undo. SaveCurrentState pushes one after each committed
-        /// shape.
+        /// shape, formation and marker drag.
         /// </summary>
         private Stack<byte[]> _undoStack = new Stack<byte[]>();
 
@@ -251,6 +251,7 @@ namespace TrainerApp
                 }
 
                 DrawCurrentFormation();
+                SaveCurrentState();
             };
         }
 
@@ -571,6 +572,7 @@ namespace TrainerApp
             if (isSystemMode && draggedPlayerIndex.HasValue)
             {
                 SaveState();
+                SaveCurrentState();
                 draggedPlayerIndex = null;
                 return;
             }

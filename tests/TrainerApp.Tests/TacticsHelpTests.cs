@@ -25,11 +25,16 @@ namespace TrainerApp.Tests
                 // the first line drawn on the empty field can be undone
                 Func<Color> middle = () => Ui.Get<Bitmap>(board, "canvas").GetPixel(100, 100);
                 Color empty = middle();
-                Mouse(board, "pictureBox_MouseDown_1", new Point(50, 50));
-                Mouse(board, "pictureBox_MouseMove_1", new Point(150, 150));
-                Mouse(board, "pictureBox_MouseUp_1", new Point(150, 150));
+                Action drawLine = () =>
+                {
+                    Mouse(board, "pictureBox_MouseDown_1", new Point(50, 50));
+                    Mouse(board, "pictureBox_MouseMove_1", new Point(150, 150));
+                    Mouse(board, "pictureBox_MouseUp_1", new Point(150, 150));
+                };
+                drawLine();
                 Assert.NotEqual(empty, middle());
-                board.Controls.OfType<Button>().Single(b => b.Text == "↩").PerformClick();
+                var undo = board.Controls.OfType<Button>().Single(b => b.Text == "↩");
+                undo.PerformClick();
                 Assert.Equal(empty, middle());
                 // a triangle dragged from right to left keeps its apex above the middle of its base
                 Assert.Equal(new Point(150, 50), ((Point[])Ui.Call(board, "CalculateTrianglePoints", new Point(200, 50), new Point(100, 150)))[0]);
@@ -42,6 +47,14 @@ namespace TrainerApp.Tests
                 Mouse(board, "pictureBox_MouseMove_1", to);
                 Mouse(board, "pictureBox_MouseUp_1", to);
                 Assert.Equal(to, Ui.Get<List<TaktiktafelnTT.Player>>(board, "players")[0].Position);
+                // a line drawn after the drag is undone, and the keeper stays where he was dropped
+                Func<Color> keeperPixel = () => Ui.Get<Bitmap>(board, "canvas").GetPixel(to.X, to.Y);
+                Color dropped = keeperPixel();
+                drawLine();
+                Assert.NotEqual(empty, middle());
+                undo.PerformClick();
+                Assert.Equal(empty, middle());
+                Assert.Equal(dropped, keeperPixel());
 
                 string info = null;
                 var timer = new Timer { Interval = 100 };
