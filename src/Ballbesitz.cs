@@ -285,6 +285,10 @@ namespace TrainerApp
                 {
                     LanguageHelper.ShowError(ex.Message);
                 }
+                finally
+                {
+                    con.Close();
+                }
             }
             else
             {
@@ -990,12 +994,12 @@ namespace TrainerApp
                 cmd = new SqlCommand(query, con);
 
                 // Gemeinsame Parameter:
-                cmd.Parameters.AddWithValue("@Zeit1_1", GetSafeText(lblZeit1));
-                cmd.Parameters.AddWithValue("@Zeit2_1", GetSafeText(lblZeit2));
-                // The second-half Zeit columns take the same current label texts as the first-half
-                // ones. Only the seconds and percentage columns differ per half.
-                cmd.Parameters.AddWithValue("@Zeit1_2", GetSafeText(lblZeit1));
-                cmd.Parameters.AddWithValue("@Zeit2_2", GetSafeText(lblZeit2));
+                // Each half's Zeit columns show that half's own seconds in the clock labels' format,
+                // so switching halves keeps the time stored for the other half.
+                cmd.Parameters.AddWithValue("@Zeit1_1", TimeSpan.FromSeconds(SafeToInt(GetSafeText(txtZeitH1M1))).ToString(@"hh\:mm\:ss"));
+                cmd.Parameters.AddWithValue("@Zeit2_1", TimeSpan.FromSeconds(SafeToInt(GetSafeText(txtZeitH1M2))).ToString(@"hh\:mm\:ss"));
+                cmd.Parameters.AddWithValue("@Zeit1_2", TimeSpan.FromSeconds(SafeToInt(GetSafeText(txtZeitH2M1))).ToString(@"hh\:mm\:ss"));
+                cmd.Parameters.AddWithValue("@Zeit2_2", TimeSpan.FromSeconds(SafeToInt(GetSafeText(txtZeitH2M2))).ToString(@"hh\:mm\:ss"));
                 cmd.Parameters.AddWithValue("@Sek1_1", SafeToInt(GetSafeText(txtZeitH1M1)));
                 cmd.Parameters.AddWithValue("@Sek2_1", SafeToInt(GetSafeText(txtZeitH1M2)));
                 cmd.Parameters.AddWithValue("@Sek1_2", SafeToInt(GetSafeText(txtZeitH2M1)));

@@ -95,6 +95,10 @@ namespace TrainerApp
             {
                 LanguageHelper.ShowError("Msg_Exception", ex.Message);
             }
+            finally
+            {
+                con.Close();
+            }
         }
 
         private void cbSaison_DropDown(object sender, EventArgs e)
@@ -103,19 +107,30 @@ namespace TrainerApp
             // reopening the form.
             cbSaison.Items.Clear();
             cbSaison.Select();
-            con.Open();
-            cmd = con.CreateCommand();
-            cmd.CommandType = CommandType.Text;
-            cmd.CommandText = "Select Saison from TblSaison order by Saison desc";
-            cmd.ExecuteNonQuery();
-            DataTable dt = new DataTable();
-            SqlDataAdapter da = new SqlDataAdapter(cmd);
-            da.Fill(dt);
-            foreach (DataRow dr in dt.Rows)
+            try
             {
-                cbSaison.Items.Add(dr["Saison"].ToString());
+                con.Open();
+                cmd = con.CreateCommand();
+                cmd.CommandType = CommandType.Text;
+                cmd.CommandText = "Select Saison from TblSaison order by Saison desc";
+                cmd.ExecuteNonQuery();
+                DataTable dt = new DataTable();
+                SqlDataAdapter da = new SqlDataAdapter(cmd);
+                da.Fill(dt);
+                foreach (DataRow dr in dt.Rows)
+                {
+                    cbSaison.Items.Add(dr["Saison"].ToString());
+                }
+                con.Close();
             }
-            con.Close();
+            catch (Exception ex)
+            {
+                LanguageHelper.ShowError("Msg_Exception", ex.Message);
+            }
+            finally
+            {
+                con.Close();
+            }
         }
 
         private void btnDruckenSaison_Click_1(object sender, EventArgs e)
@@ -150,6 +165,10 @@ namespace TrainerApp
                     {
                         LanguageHelper.ShowError("Msg_Exception", ex.Message);
                     }
+                    finally
+                    {
+                        con.Close();
+                    }
                 }
                 else
                 {
@@ -175,6 +194,10 @@ namespace TrainerApp
                     {
                         LanguageHelper.ShowError("Msg_Exception", ex.Message);
                     }
+                    finally
+                    {
+                        con.Close();
+                    }
                 }
             }
         }
@@ -184,18 +207,29 @@ namespace TrainerApp
         /// </summary>
         private void btnAktualisieren_Click(object sender, EventArgs e)
         {
-            con.Open();
-            da = new SqlDataAdapter("SELECT Datum, Gegner, Ort, ERG_1, ERG_2, System, Saison, Punkte, Torschüsse, Eckbälle,Torchancen100 FROM TblSpiele WHERE Datum <= GETDATE() ORDER BY Datum desc", con);
-            DataSet ds = new DataSet();
-            da.Fill(ds, "Spiele");
-            cryrpt.Load("CrystalReportSpieleAusdrucken.rpt");
-            ds.Tables.Add(Saisonzahlen(ds.Tables["Spiele"]));
-            cryrpt.SetDataSource(ds);
-            con.Close();
+            try
+            {
+                con.Open();
+                da = new SqlDataAdapter("SELECT Datum, Gegner, Ort, ERG_1, ERG_2, System, Saison, Punkte, Torschüsse, Eckbälle,Torchancen100 FROM TblSpiele WHERE Datum <= GETDATE() ORDER BY Datum desc", con);
+                DataSet ds = new DataSet();
+                da.Fill(ds, "Spiele");
+                cryrpt.Load("CrystalReportSpieleAusdrucken.rpt");
+                ds.Tables.Add(Saisonzahlen(ds.Tables["Spiele"]));
+                cryrpt.SetDataSource(ds);
+                con.Close();
 
-            crystalReportViewer1.ReportSource = null;
-            crystalReportViewer1.ReportSource = cryrpt;
-            Cleartextbox();
+                crystalReportViewer1.ReportSource = null;
+                crystalReportViewer1.ReportSource = cryrpt;
+                Cleartextbox();
+            }
+            catch (Exception ex)
+            {
+                LanguageHelper.ShowError("Msg_Exception", ex.Message);
+            }
+            finally
+            {
+                con.Close();
+            }
         }
 
         private void cbWettbewerb_DropDown(object sender, EventArgs e)
@@ -203,19 +237,30 @@ namespace TrainerApp
             // Rebuilt on each drop-down; sorted ascending, unlike the seasons.
             cbWettbewerb.Items.Clear();
             cbWettbewerb.Select();
-            con.Open();
-            cmd = con.CreateCommand();
-            cmd.CommandType = CommandType.Text;
-            cmd.CommandText = "Select Wettbewerb from TblWettbewerb order by Wettbewerb asc";
-            cmd.ExecuteNonQuery();
-            DataTable dt = new DataTable();
-            SqlDataAdapter da = new SqlDataAdapter(cmd);
-            da.Fill(dt);
-            foreach (DataRow dr in dt.Rows)
+            try
             {
-                cbWettbewerb.Items.Add(dr["Wettbewerb"].ToString());
+                con.Open();
+                cmd = con.CreateCommand();
+                cmd.CommandType = CommandType.Text;
+                cmd.CommandText = "Select Wettbewerb from TblWettbewerb order by Wettbewerb asc";
+                cmd.ExecuteNonQuery();
+                DataTable dt = new DataTable();
+                SqlDataAdapter da = new SqlDataAdapter(cmd);
+                da.Fill(dt);
+                foreach (DataRow dr in dt.Rows)
+                {
+                    cbWettbewerb.Items.Add(dr["Wettbewerb"].ToString());
+                }
+                con.Close();
             }
-            con.Close();
+            catch (Exception ex)
+            {
+                LanguageHelper.ShowError("Msg_Exception", ex.Message);
+            }
+            finally
+            {
+                con.Close();
+            }
         }
 
         /// <summary>

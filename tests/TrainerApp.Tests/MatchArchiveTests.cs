@@ -58,6 +58,7 @@ namespace TrainerApp.Tests
         {
             SeedMatches();
             Ui.Language("de");
+            using (var dialogs = new Dialogs())
             using (var form = Ui.Show(new SpieleAusdrucken()))
             {
                 Ui.Get<ComboBox>(form, "cbSaison").Text = "2024";
@@ -71,6 +72,14 @@ namespace TrainerApp.Tests
                 Ui.Get<ComboBox>(form, "cbSaison").Text = "";
                 Ui.Get<Button>(form, "btnDruckenDatum").PerformClick();
                 Assert.Equal(3, ((DataTable)ReportGrid(form, "Spiele").DataSource).Rows.Count);
+
+                // a failed query is reported and leaves the connection closed for the next list
+                TestDb.Exec("ALTER TABLE TblSpiele RENAME TO TblSpieleWeg");
+                Ui.Get<Button>(form, "btnDruckenDatum").PerformClick();
+                TestDb.Exec("ALTER TABLE TblSpieleWeg RENAME TO TblSpiele");
+                Assert.StartsWith(LanguageHelper.GetString("Msg_Exception").Split('{')[0], dialogs.Last);
+                Ui.Call(form, "cbSaison_DropDown", null, EventArgs.Empty);
+                Assert.NotEmpty(Ui.Get<ComboBox>(form, "cbSaison").Items);
             }
         }
 

@@ -104,6 +104,8 @@ namespace TrainerApp.Tests
                     live.nrFlanken.Value = 2;
                     live.numericUpDownGesTore09.UpButton();   // a goal counted live
                     live.btnAktualisieren.PerformClick();
+                    Ui.Get<RadioButton>(live, "rb2HZ").Checked = true;   // half time: the first half's clock is stored
+                    Ui.Get<RadioButton>(live, "rb1HZ").Checked = true;   // and switching back keeps it
                 });
                 Ui.ClickRow(form, "dgvStatistik", 0, "dgvStatistik_CellDoubleClick");
                 Exception error = done();
@@ -123,6 +125,7 @@ namespace TrainerApp.Tests
                 Assert.Equal(1m, Convert.ToDecimal(stat["Tore_G"]));
                 Assert.Equal(1L, Convert.ToInt64(stat["SekundenMann1_1HB"]));
                 Assert.Equal(1L, Convert.ToInt64(stat["SekundenMann2_1HB"]));
+                Assert.Equal("00:00:01/00:00:01", stat["ZeitMann1_1HB"] + "/" + stat["ZeitMann2_1HB"]);
                 Assert.Equal("50,0", stat["InsgesamtProzentMann1"]);
 
                 var spiel = TestDb.Query("SELECT * FROM TblSpiele WHERE Id = @p0", spielId).Rows[0];
