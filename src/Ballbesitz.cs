@@ -976,6 +976,12 @@ namespace TrainerApp
                 return 0;
             }
 
+            // A half's seconds box as clock text, in the labels' hh:mm:ss format.
+            string ZeitText(Control secondsBox)
+            {
+                return TimeSpan.FromSeconds(SafeToInt(GetSafeText(secondsBox))).ToString(@"hh\:mm\:ss");
+            }
+
             try
             {
                 con.Open();
@@ -996,10 +1002,10 @@ namespace TrainerApp
                 // Gemeinsame Parameter:
                 // Each half's Zeit columns show that half's own seconds in the clock labels' format,
                 // so switching halves keeps the time stored for the other half.
-                cmd.Parameters.AddWithValue("@Zeit1_1", TimeSpan.FromSeconds(SafeToInt(GetSafeText(txtZeitH1M1))).ToString(@"hh\:mm\:ss"));
-                cmd.Parameters.AddWithValue("@Zeit2_1", TimeSpan.FromSeconds(SafeToInt(GetSafeText(txtZeitH1M2))).ToString(@"hh\:mm\:ss"));
-                cmd.Parameters.AddWithValue("@Zeit1_2", TimeSpan.FromSeconds(SafeToInt(GetSafeText(txtZeitH2M1))).ToString(@"hh\:mm\:ss"));
-                cmd.Parameters.AddWithValue("@Zeit2_2", TimeSpan.FromSeconds(SafeToInt(GetSafeText(txtZeitH2M2))).ToString(@"hh\:mm\:ss"));
+                cmd.Parameters.AddWithValue("@Zeit1_1", ZeitText(txtZeitH1M1));
+                cmd.Parameters.AddWithValue("@Zeit2_1", ZeitText(txtZeitH1M2));
+                cmd.Parameters.AddWithValue("@Zeit1_2", ZeitText(txtZeitH2M1));
+                cmd.Parameters.AddWithValue("@Zeit2_2", ZeitText(txtZeitH2M2));
                 cmd.Parameters.AddWithValue("@Sek1_1", SafeToInt(GetSafeText(txtZeitH1M1)));
                 cmd.Parameters.AddWithValue("@Sek2_1", SafeToInt(GetSafeText(txtZeitH1M2)));
                 cmd.Parameters.AddWithValue("@Sek1_2", SafeToInt(GetSafeText(txtZeitH2M1)));
